@@ -1,0 +1,1047 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Security;
+
+#nullable disable
+internal partial class Module1
+{
+  /// <summary>
+  /// The first eight bytes of the holder are its element pointer. All the accessors in this class
+  /// depend on that layout.
+  /// </summary>
+  internal static unsafe std.acs* mzr(std.aon* c) => (std.acs*) *(long*) c;
+
+  /// <summary>
+  /// Reports whether the holder's stored pointer is non-null. The result is marshalled as a single
+  /// byte.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool mzu(std.aol* c) => *(long*) c != 0L;
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool mzx(std.aok* c) => *(long*) c != 0L;
+
+  internal static unsafe std.aon* nan(std.ace* c, std.aon* r)
+  {
+    *(long*) r = *(long*) c;
+    return r;
+  }
+
+  internal static unsafe std.aoo* nax(std.afy* c, std.aoo* r)
+  {
+    *(long*) r = *(long*) c;
+    return r;
+  }
+
+  internal static unsafe void nay(std.aoc* c, weldavik.format.external.bcf.error.Error* _Val) => ngy(c, _Val);
+
+  internal static unsafe void naz(std.aoc* c) => ncu(c);
+
+  internal static unsafe std.aor* nbe(std.aav* c, std.aor* r)
+  {
+    *(long*) r = *(long*) c;
+    return r;
+  }
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool nbi(std.aos* c) => *(long*) c != 0L;
+
+  internal static unsafe std.apg* nbs(std.apf* c) => (std.apg*) c;
+
+  internal static unsafe std.ij* nbw(std.aoa* c) => (std.ij*) *(long*) c;
+
+  /// <summary>
+  /// Iterators are equal only when their stored pointers are identical. The container argument that
+  /// nby receives is never stored, so iterators over different containers that happen to share an
+  /// address also compare equal.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool nbx(std.aor* c, std.aor* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+
+  /// <summary>
+  /// Builds an iterator from a raw element pointer. _Pvector is accepted for signature
+  /// compatibility but ignored, so no ownership check happens here.
+  /// </summary>
+  internal static unsafe std.aor* nby(std.aor* c, std.abe* _Parg, std._Container_base0* _Pvector)
+  {
+    *(long*) c = (long) (System.IntPtr) _Parg;
+    return c;
+  }
+
+  /// <summary>
+  /// This compares stored pointer values only, as nbx does.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool ncc(std.aoo* c, std.aoo* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+
+  /// <summary>
+  /// This is the same construction as nby. The container pointer is discarded.
+  /// </summary>
+  internal static unsafe std.aoo* ncd(std.aoo* c, std.agg* _Parg, std._Container_base0* _Pvector)
+  {
+    *(long*) c = (long) (System.IntPtr) _Parg;
+    return c;
+  }
+
+  /// <summary>
+  /// This compares stored pointer values only.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool nce(std.aon* c, std.aon* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+
+  /// <summary>
+  /// This stores _Parg as the iterator position. _Pvector is unused.
+  /// </summary>
+  internal static unsafe std.aon* ncf(std.aon* c, std.acs* _Parg, std._Container_base0* _Pvector)
+  {
+    *(long*) c = (long) (System.IntPtr) _Parg;
+    return c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* nci(
+    std.apa* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* nck(
+    std.apb* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera*) *(long*) c;
+  }
+
+  internal static unsafe std.apj* nct(std.aoc* c) => (std.apj*) c;
+
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* ncy(std.ant* c) 
+    => (weldavik.format.external.bcf.entities.CommentAction*) *(long*) c;
+
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* ndb(std.anu* c) 
+    => (weldavik.format.external.bcf.entities.TopicAction*) *(long*) c;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* ndh(std.aot* c) 
+    => (weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper*) *(long*) c;
+
+  /// <summary>
+  /// Intentionally empty. Iterators here carry no container link, so there is nothing to check
+  /// against _Right.
+  /// </summary>
+  internal static unsafe void ndi(std.aor* c, std.aor* _Right)
+  {
+  }
+
+  internal static unsafe void ndk(std.aoo* c, std.aoo* _Right)
+  {
+  }
+
+  internal static unsafe void ndl(std.aon* c, std.aon* _Right)
+  {
+  }
+
+  internal static unsafe std.apj* ndm(std.apk* c) => (std.apj*) c;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* ndt(
+    std.aoe* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* ndv(
+    std.aof* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* ndx(
+    std.aoh* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* nea(
+    std.aok* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* neb(
+    std.aol* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* nee(
+    std.aom* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint*) *(long*) c;
+  }
+
+  internal static unsafe std.aom* nef(std.aom* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* nek(
+    std.aod* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* nes(
+    std.aop* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument*) *(long*) c;
+  }
+
+  /// <summary>
+  /// Reports whether the holder currently owns a non-null pointer. The second argument is ignored.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool neu(std.ako* _Left, void* __unnamed001) => *(long*) _Left != 0L;
+
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool nez(std.aop* _Left, void* __unnamed001) => *(long*) _Left != 0L;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* nfb(
+    std.alc* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* nfg(
+    std.aos* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper*) *(long*) c;
+  }
+
+  /// <summary>
+  /// Returns true when the stored pointer is null, which is the reverse of neu and nez.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe bool nfi(std.alt* _Left, void* __unnamed001) => (uint) (*(long*) _Left == 0L ? 1 : 0) != 0U;
+
+  internal static unsafe std.alt* nfv(std.alt* _Arg) => _Arg;
+
+  internal static unsafe std.aop* nga(std.aop* _Arg) => _Arg;
+
+  internal static unsafe std.als* ngd(std.als* _Arg) => _Arg;
+
+  internal static unsafe std.amn* ngf(std.amn* _Arg) => _Arg;
+
+  internal static unsafe std.aol* ngi(std.aol* _Arg) => _Arg;
+
+  internal static unsafe std.aok* ngk(std.aok* _Arg) => _Arg;
+
+  internal static unsafe std.aoh* ngm(std.aoh* _Arg) => _Arg;
+
+  internal static unsafe std.acm* ngo(std.acm* _Val) => _Val;
+
+  internal static unsafe std.aof* ngp(std.aof* _Arg) => _Arg;
+
+  internal static unsafe std.amo* ngr(std.amo* _Arg) => _Arg;
+
+  internal static unsafe std.aoe* ngu(std.aoe* _Arg) => _Arg;
+
+  internal static unsafe std.aiu* ngw(std.aiu* _Val) => _Val;
+
+  internal static unsafe weldavik.format.external.bcf.error.Error* ngx(
+    weldavik.format.external.bcf.error.Error* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe std.apj* ngz(std.apj* _Arg) => _Arg;
+
+  /// <summary>
+  /// Stores the new value in _Val and returns the old one. Ownership of the returned Error passes
+  /// to the caller, who must release it or the record leaks.
+  /// </summary>
+  internal static unsafe weldavik.format.external.bcf.error.Error* nha(
+    weldavik.format.external.bcf.error.Error** _Val,
+    void** _New_val)
+  {
+    weldavik.format.external.bcf.error.Error* errorPtr = (weldavik.format.external.bcf.error.Error*) *(long*) _Val;
+    *(long*) _Val = *(long*) _New_val;
+    return errorPtr;
+  }
+
+  internal static unsafe std.abs* nhd(std.abs* _Val) => _Val;
+
+  internal static unsafe std.aos* nhk(std.aos* _Arg) => _Arg;
+
+  /// <summary>
+  /// Swaps the two stored pointers without touching the objects they point to, so ownership moves
+  /// along with the pointers. Passing the same address for both leaves the value unchanged.
+  /// </summary>
+  internal static unsafe void nho(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Left,
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Right)
+  {
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* entityRef = (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument*) *(long*) _Left;
+    *(long*) _Left = *(long*) _Right;
+    *(long*) _Right = (long) entityRef;
+  }
+
+  /// <summary>
+  /// This is a raw pointer swap. Neither object is copied or destroyed.
+  /// </summary>
+  internal static unsafe void nhp(
+    weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** _Left,
+    weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** _Right)
+  {
+    weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerInterface = (weldavik.format.external.bcf.protocol.ProtocolHandlerInterface*) *(long*) _Left;
+    *(long*) _Left = *(long*) _Right;
+    *(long*) _Right = (long) protocolHandlerInterface;
+  }
+
+  /// <summary>
+  /// Only the wrapper pointers are exchanged. The handles inside them are left as they are.
+  /// </summary>
+  internal static unsafe void nhq(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** _Left,
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** _Right)
+  {
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* protocolModuleWrapper = (weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper*) *(long*) _Left;
+    *(long*) _Left = *(long*) _Right;
+    *(long*) _Right = (long) protocolModuleWrapper;
+  }
+
+  [SpecialName]
+  internal static unsafe std.apj* nhw(std.apj* c, std.apj* A_0) => c;
+
+  /// <summary>
+  /// A zero stored pointer means nothing is held, and kmy is skipped. Any other value is passed to
+  /// kmy exactly once per call, so calling this twice on the same state would release the same
+  /// pointer twice.
+  /// </summary>
+  internal static unsafe void nhx(std.apm* c)
+  {
+    ulong num = (ulong) *(long*) c;
+    if (num == 0UL)
+      return;
+    kmy((void*) num);
+  }
+
+  /// <summary>
+  /// Stores _Ptr without releasing any earlier value, so this must only be used on a holder that is
+  /// not yet initialised.
+  /// </summary>
+  internal static unsafe std.app* nif(
+    std.app* c,
+    weldavik.bridge.format.external.bcf.protocol.xml.XmlProtocolHandler* _Ptr_)
+  {
+    *(long*) c = (long) _Ptr_;
+    return c;
+  }
+
+  /// <summary>
+  /// Capacities above 1152921504606846975 (2^60 - 1) go to loj before nkj is called. Growth
+  /// requests must pass through here rather than calling nkj directly.
+  /// </summary>
+  internal static unsafe void njj(std.afw* c, ulong _Newcapacity)
+  {
+    if (_Newcapacity > 1152921504606846975UL)
+      loj();
+    nkj(c, _Newcapacity);
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* njk(
+    std.aoq* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* njl(
+    std.ald* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.DocumentReferenceInterface* njn(
+    std.ahg* c)
+  {
+    return (weldavik.format.external.bcf.entities.DocumentReferenceInterface*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* njo(
+    std.aoz* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* njp(
+    std.apc* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* njq(
+    std.apd* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* njr(
+    std.ape* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment*) *(long*) c;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* njs(
+    std.api* c)
+  {
+    return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment*) *(long*) c;
+  }
+
+  internal static unsafe std.apj* nhw(std.apj* c) => c;
+
+  internal static unsafe void njy(std.apl* c)
+  {
+  }
+
+  internal static unsafe weldavik.datetime.DateTime* nkm(weldavik.datetime.DateTime* _Arg) => _Arg;
+
+  internal static unsafe std.ob* nkn(std.ob* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* nkp(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe bool* nkr(bool* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* nkt(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* nkw(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe weldavik.math._3d.Point* nky(weldavik.math._3d.Point* _Arg) => _Arg;
+
+  internal static unsafe weldavik.math._3d.Vector* nkz(weldavik.math._3d.Vector* _Arg) => _Arg;
+
+  internal static unsafe double* nla(double* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* nlc(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* nlf(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe std.aoi* nlh(std.aoi* _Arg) => _Arg;
+
+  internal static unsafe std.aoj* nli(std.aoj* _Arg) => _Arg;
+
+  internal static unsafe weldavik.format.external.bcf.entities.EntityLifeCycle* nlj(
+    weldavik.format.external.bcf.entities.EntityLifeCycle* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* nll(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe std.go* nlr(std.go* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* nlt(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe std.aod* nlv(std.aod* _Arg) => _Arg;
+
+  internal static unsafe std.alb* nmd(std.alb* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* nmf(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions* nmh(
+    weldavik.format.external.bcf.entities.ProjectExtensions* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe std.wc* nmi(std.wc* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* nmk(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* _Val)
+  {
+    return _Val;
+  }
+
+  /// <summary>
+  /// Adopts _Ptr. The holder now owns it, and any pointer it held before is overwritten without
+  /// being released.
+  /// </summary>
+  internal static unsafe std.aou* nmw(
+    std.aou* c,
+    weldavik.format.external.bcf.entities.ProjectExtensions* _Ptr)
+  {
+    *(long*) c = (long) _Ptr;
+    return c;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions* nmx(
+    weldavik.format.external.bcf.entities.ProjectExtensions* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe a.bu* nmy(a.bu* _Arg) => _Arg;
+
+  internal static unsafe std.ako* nnd(std.ako* _Arg) => _Arg;
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* nnf(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* nnh(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe std.alu* nnj(std.alu* _Arg) => _Arg;
+
+  internal static unsafe std.ahi* nnl(std.ahi* _Arg) => _Arg;
+
+  internal static unsafe std.ij** nnm(std.ij** _Arg) => _Arg;
+
+  internal static unsafe std.ij* nno(std.ij** _It) => (std.ij*) *(long*) _It;
+
+  internal static unsafe weldavik.format.external.bcf.error.Error* nnp(
+    weldavik.format.external.bcf.error.Error* _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe std.apj* nns(std.apj* _Arg) => _Arg;
+
+  internal static unsafe weldavik.format.external.bcf.error.Error** nnt(
+    weldavik.format.external.bcf.error.Error** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe std.zj* nnu(std.zj* _Arg) => _Arg;
+
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* nnw(
+    weldavik.format.external.bcf.entities.CommentAction** _It)
+  {
+    return (weldavik.format.external.bcf.entities.CommentAction*) *(long*) _It;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* nnx(
+    weldavik.format.external.bcf.entities.CommentAction** _Val)
+  {
+    return (weldavik.format.external.bcf.entities.CommentAction*) *(long*) _Val;
+  }
+
+  internal static unsafe std.zl* nny(std.zl* _Arg) => _Arg;
+
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction** nnz(
+    weldavik.format.external.bcf.entities.TopicAction** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* nob(
+    weldavik.format.external.bcf.entities.TopicAction** _It)
+  {
+    return (weldavik.format.external.bcf.entities.TopicAction*) *(long*) _It;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* noc(
+    weldavik.format.external.bcf.entities.TopicAction** _Val)
+  {
+    return (weldavik.format.external.bcf.entities.TopicAction*) *(long*) _Val;
+  }
+
+  internal static unsafe std.zg* nod(std.zg* _Arg) => _Arg;
+
+  internal static unsafe weldavik.format.external.bcf.entities.ProjectAction** noe(
+    weldavik.format.external.bcf.entities.ProjectAction** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.error.Error* nog(
+    weldavik.format.external.bcf.error.Error* _Ptr)
+  {
+    return _Ptr;
+  }
+
+  internal static unsafe void noh(std.apj* __unnamed000, weldavik.format.external.bcf.error.Error* _Ptr) => jyn(_Ptr);
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** noi(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** noj(
+    weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** nok(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Destroying the wrapper frees only its own handle, never a copy made by mzf.
+  /// </summary>
+  internal static unsafe void nol(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj) => mze((aov*) _Obj);
+
+  internal static unsafe std.aoj* now(std.aoj* _Arg) => _Arg;
+
+  internal static unsafe std.aoi* noy(std.aoi* _Arg) => _Arg;
+
+  internal static unsafe std.aog* npa(std.aog* _Arg) => _Arg;
+
+  /// <summary>
+  /// This is a raw pointer swap with the same aliasing behaviour as the other swaps.
+  /// </summary>
+  internal static unsafe void npd(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Left,
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Right)
+  {
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* interfacePtr = (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface*) *(long*) _Left;
+    *(long*) _Left = *(long*) _Right;
+    *(long*) _Right = (long) interfacePtr;
+  }
+
+  /// <summary>
+  /// Destroys an Error through jyn, then frees it only when the low bit of A_0 is set. The 64 bytes
+  /// passed to delete must match the record stride used by nps. The pointer is returned even after
+  /// it has been freed, so callers must not dereference it when that bit was set.
+  /// </summary>
+  internal static unsafe void* npf(weldavik.format.external.bcf.error.Error* c, uint A_0)
+  {
+    jyn(c);
+    // Only the low bit of A_0 is tested. An even value destroys the record in place without
+    // releasing its memory.
+    if ((int) A_0 % 2 != 0)
+      delete((void*) c, 64UL);
+    return (void*) c;
+  }
+
+  /// <summary>
+  /// Releases the handle held by the wrapper through mze, then frees the 8-byte wrapper only when
+  /// the low bit of A_0 is set. As in npf, the returned pointer is dangling whenever it was freed.
+  /// </summary>
+  internal static unsafe void* npg(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c,
+    uint A_0)
+  {
+    mze((aov*) c);
+    if ((int) A_0 % 2 != 0)
+      delete((void*) c, 8UL);
+    return (void*) c;
+  }
+
+  internal static unsafe void npn(
+    std.aoc* c,
+    weldavik.format.external.bcf.error.Error* A_0,
+    weldavik.format.external.bcf.error.Error* A_1)
+  {
+  }
+
+  /// <summary>
+  /// This maximum element count is 2^58 - 1, the largest count whose size at 64 bytes per record
+  /// still fits in a ulong. It has to agree with the guard in nps and nrp.
+  /// </summary>
+  internal static unsafe ulong npr(std.aoc* c) => 288230376151711743;
+
+  /// <summary>
+  /// Allocates raw storage for _Count Error records of 64 bytes each and constructs none of them.
+  /// Counts above 288230376151711743 (2^58 - 1) go to ien before multiplying, because 2^58 * 64 =
+  /// 2^64 would wrap to zero. For example, a count of 3 asks for 192 bytes.
+  /// </summary>
+  internal static unsafe weldavik.format.external.bcf.error.Error* nps(std.apj* c, ulong _Count)
+  {
+    if (_Count > 288230376151711743UL)
+      ien();
+    ulong count = _Count * 64UL;
+    void* memory;
+    // Requests of 4096 bytes or more go through ivk, and smaller ones through @new. Memory from
+    // each path must be released through the matching path, so this threshold has to stay the same
+    // as the one used on release.
+    if (count >= 4096UL)
+      memory = (void*) ivk(count);
+    else if (count != 0UL)
+      memory = (void*) @new(count);
+    else
+      memory = null;
+    weldavik.format.external.bcf.error.Error* errorPtr = (weldavik.format.external.bcf.error.Error*) memory;
+    return errorPtr;
+  }
+
+  internal static unsafe std.apj* pum(std.aoc* c) => (std.apj*) c;
+
+  /// <summary>
+  /// This is the same 2^58 - 1 limit as npr, reported for the apj view.
+  /// </summary>
+  internal static unsafe ulong npx(std.apj* A_0) => 288230376151711743;
+
+  internal static unsafe std.apj* pun(std.apk* c) => (std.apj*) c;
+
+  internal static unsafe void nqd(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _Obj,
+    std.fo* c,
+    std.fo* r,
+    bool* s,
+    std.fo* t)
+  {
+    // The stored bool is read as a byte, and any nonzero byte counts as true.
+    mfd(_Obj, c, r, *(byte*) s != (byte) 0, t);
+  }
+
+  internal static unsafe void nqf(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* _Obj,
+    weldavik.math._3d.Point* c,
+    weldavik.math._3d.Vector* r,
+    weldavik.math._3d.Vector* s,
+    double* t,
+    double* x)
+  {
+    // The two doubles are read through their pointers before the call, so later changes to them do
+    // not affect _Obj.
+    mwb(_Obj, c, r, s, *t, *x);
+  }
+
+  internal static unsafe void nqg(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* _Obj,
+    weldavik.math._3d.Point* c,
+    weldavik.math._3d.Vector* r,
+    weldavik.math._3d.Vector* s,
+    double* t,
+    double* x)
+  {
+    mwj(_Obj, c, r, s, *t, *x);
+  }
+
+  internal static unsafe void nqo(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _Obj,
+    std.fo* c,
+    std.fo* r,
+    std.alb* s)
+  {
+    mdz(_Obj, c, r, s);
+  }
+
+  /// <summary>
+  /// This takes over the ProjectExtensions pointer held in r without clearing r, so the caller must
+  /// not release it through r as well.
+  /// </summary>
+  internal static unsafe std.apf* nqu(
+    std.apf* c,
+    std._Zero_then_variadic_args_t __unnamed000,
+    weldavik.format.external.bcf.entities.ProjectExtensions** r)
+  {
+    *(long*) c = *(long*) r;
+    return c;
+  }
+
+  internal static unsafe void nqx(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _Obj,
+    std.fo* c,
+    std.fo* r)
+  {
+    mkg(_Obj, c, r);
+  }
+
+  /// <summary>
+  /// This constructs _Obj as a copy of c, with the same independent-handle rule as mzf.
+  /// </summary>
+  internal static unsafe void nra(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj,
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
+  {
+    mzf((aov*) _Obj, (aov*) c);
+  }
+
+  internal static unsafe std.ij** nrc(std.ij** _Arg) => _Arg;
+
+  internal static unsafe void nre(
+    weldavik.format.external.bcf.error.Error* _Obj,
+    weldavik.format.external.bcf.error.Error* c)
+  {
+    jyc(_Obj, c);
+  }
+
+  internal static unsafe void nrf(
+    std.apj* __unnamed000,
+    weldavik.format.external.bcf.error.Error* _Ptr,
+    weldavik.format.external.bcf.error.Error* c)
+  {
+    jyc(_Ptr, c);
+  }
+
+  internal static unsafe weldavik.format.external.bcf.error.Error* nrh(
+    weldavik.format.external.bcf.error.Error** _It)
+  {
+    return (weldavik.format.external.bcf.error.Error*) *(long*) _It;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction** nri(
+    weldavik.format.external.bcf.entities.CommentAction** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction** nrl(
+    weldavik.format.external.bcf.entities.TopicAction** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** nro(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Returns the byte size of _Count Error records, using the same 2^58 - 1 overflow guard and
+  /// 64-byte stride as nps. For example, 10 records come to 640 bytes.
+  /// </summary>
+  internal static ulong nrp(ulong _Count)
+  {
+    if (_Count > 288230376151711743UL)
+      ien();
+    return _Count * 64UL;
+  }
+
+  /// <summary>
+  /// This is a copy constructor for the wrapper. c receives its own handle, so destroying A_0
+  /// afterwards leaves c valid.
+  /// </summary>
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* mxw(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c,
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* A_0)
+  {
+    mzf((aov*) c, (aov*) A_0);
+    return c;
+  }
+
+  /// <summary>
+  /// Copies a managed handle. It reads the GCHandle stored in r and allocates a new, separate
+  /// GCHandle to the same target, then stores that in c. Each copy is owned independently and needs
+  /// its own release. r must hold a live handle, because casting a zero or freed value to GCHandle
+  /// throws.
+  /// </summary>
+  [SpecialName]
+  internal static unsafe aov* mzf(aov* c, aov* r)
+  {
+    IntPtr handle = new IntPtr(*(long*) r);
+    // The new handle is a normal (strong) handle, so the target stays reachable until this copy is
+    // freed, whatever happens to the source handle.
+    void* pointer = GCHandle.ToIntPtr(GCHandle.Alloc(((GCHandle) handle).Target)).ToPointer();
+    *(long*) c = (long) pointer;
+    return c;
+  }
+
+  internal static unsafe void* nrz(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsb(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsc(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsd(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nse(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsf(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsg(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsh(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe void* nsi(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions** nsk(
+    weldavik.format.external.bcf.entities.ProjectExtensions** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe void* nsl(
+    weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _It)
+  {
+    return (void*) _It;
+  }
+
+  internal static unsafe std.ij* nsm(std.ij* _Arg) => _Arg;
+
+  internal static unsafe weldavik.format.external.bcf.error.Error* nso(
+    weldavik.format.external.bcf.error.Error* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe void* nsp(weldavik.format.external.bcf.error.Error* _It) => (void*) _It;
+
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* nsr(
+    weldavik.format.external.bcf.entities.CommentAction* _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Copies only the first four bytes, so CommentAction is treated as a plain 32-bit value. The
+  /// allocator argument is unused.
+  /// </summary>
+  internal static unsafe void nss(
+    std.zj* __unnamed000,
+    weldavik.format.external.bcf.entities.CommentAction* _Ptr,
+    weldavik.format.external.bcf.entities.CommentAction* c)
+  {
+    *(int*) _Ptr = *(int*) c;
+  }
+
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* nst(
+    weldavik.format.external.bcf.entities.TopicAction* _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// This is the same 32-bit value copy, for TopicAction.
+  /// </summary>
+  internal static unsafe void nsu(
+    std.zl* __unnamed000,
+    weldavik.format.external.bcf.entities.TopicAction* _Ptr,
+    weldavik.format.external.bcf.entities.TopicAction* c)
+  {
+    *(int*) _Ptr = *(int*) c;
+  }
+
+  internal static unsafe std.aeb* nsv(std.aeb* _Arg) => _Arg;
+
+  /// <summary>
+  /// This is a raw pointer swap. Identical arguments are harmless.
+  /// </summary>
+  internal static unsafe void nsx(
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface** _Left,
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface** _Right)
+  {
+    weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* valuePtr = (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface*) *(long*) _Left;
+    *(long*) _Left = *(long*) _Right;
+    *(long*) _Right = (long) valuePtr;
+  }
+
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface** 
+  ntb(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface** _Arg) => _Arg;
+
+  /// <summary>
+  /// This overload only widens count to ulong and forwards to the overload that takes a ulong
+  /// count. size is the byte size of each element and destructor runs once per element.
+  /// </summary>
+  [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+  [SecurityCritical]
+  internal static unsafe void __ehvec_dtor(void* ptr, ulong size, int count, delegate*<void*, void> destructor) 
+    => __ehvec_dtor(ptr, size, (ulong) count, destructor);
+
+  /// <summary>
+  /// Raised when cleanup fails after a load failure. Both exceptions are kept so the first cause is
+  /// not hidden by the later one.
+  /// </summary>
+  internal static void ntg(Exception innerException, Exception nestedException) 
+    => throw new b.ModuleLoadExceptionHandlerException(
+      "A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", 
+      innerException, 
+      nestedException);
+
+  /// <summary>
+  /// This always throws. Callers treat it as a point they never return from.
+  /// </summary>
+  internal static void nth(string errorMessage) => throw new b.ModuleLoadException(errorMessage);
+
+  internal static void nth(string errorMessage, Exception innerException)
+    => throw new b.ModuleLoadException(errorMessage, innerException);
+
+  /// <summary>
+  /// Handlers added here run when the module is torn down, so they must not rely on state that has
+  /// already been torn down.
+  /// </summary>
+  internal static void nti(EventHandler handler)
+    => b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+
+  /// <summary>
+  /// Managed code is refused while the native entry reason is 0 or 1, and allowed for every other
+  /// value.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool __scrt_is_safe_for_managed_code()
+  {
+    switch (__scrt_native_dllmain_reason)
+    {
+      case 0:
+      case 1:
+        return false;
+      default:
+        return true;
+    }
+  }
+}
