@@ -1,13 +1,22 @@
 internal unsafe partial class Module1
 {
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig), global::System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern void delete(void* p0, ulong p1);
+    [global::System.Security.SuppressUnmanagedCodeSecurity]
+    internal static void delete(void* p0, ulong p1)
+    {
+        global::System.Runtime.InteropServices.Marshal.FreeHGlobal((global::System.IntPtr)p0);
+    }
 
     [global::System.Runtime.InteropServices.DllImport("GarvoLix.cpp-110.dll",
         CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true),
         global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged),
         global::System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern weldavik.datetime.DateTime* nwd(weldavik.datetime.DateTime* p0);
+
+    [global::System.Runtime.InteropServices.DllImport("GarvoLix.cpp-110.dll",
+        CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true),
+        global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged),
+        global::System.Security.SuppressUnmanagedCodeSecurity]
+    internal static extern weldavik.datetime.DateTime* nwk(weldavik.datetime.DateTime* p0);
 
     /// <summary>
     /// Copy-assignment: self-assignment is skipped, because ipk clears the target before ipp copies
@@ -1201,7 +1210,7 @@ internal unsafe partial class Module1
         // The handle is allocated as a normal handle and is never freed in this method, so the
         // module stays alive until the handle is freed elsewhere.
         nint _Tmp = ((nint)(global::System.Runtime.InteropServices.GCHandle.Alloc(((object)(new weldavik.format.external.bcf.protocol.rest.module.RestProtocolModule())))));
-        *((weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper**)(c)) = ((weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(_Tmp.ToPointer()));
+        *((weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper**)(c)) = ((weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(((global::System.IntPtr)_Tmp).ToPointer()));
         return c;
     }
 

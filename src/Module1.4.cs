@@ -7,11 +7,6 @@ using System.Windows.Forms;
 
 internal unsafe partial class Module1
 {
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged |
-        System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
     internal static unsafe void lzw(std.xh* __unnamed000, weldavik.format.external.bcf.entities.AvailableServer*
         _Ptr, weldavik.format.external.bcf.entities.AvailableServer* c)
     {

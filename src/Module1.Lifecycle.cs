@@ -1,0 +1,117 @@
+using System;
+using System.Runtime.InteropServices;
+using RestProtocolModuleWrapper = weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper;
+using XmlProtocolModuleWrapper = weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper;
+
+/// <summary>
+/// Native memory and the module's lifecycle: its start, its two static module holders and their
+/// teardown.
+/// </summary>
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// No native entry is in progress, so managed code is safe to run.
+    /// </summary>
+    internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
+
+    /// <summary>
+    /// The module's REST wrapper holder (a unique_ptr, 8 bytes), torn down by kdo.
+    /// </summary>
+    internal static readonly std.afu* restProtocolModuleHolder = (std.afu*)newZeroed(8);
+
+    /// <summary>
+    /// The module's XML wrapper holder (a unique_ptr, 8 bytes), torn down by mxu.
+    /// </summary>
+    internal static readonly std.aos* xmlProtocolModuleHolder = (std.aos*)newZeroed(8);
+
+    /// <summary>
+    /// The module's start: the dynamic initializers register the teardown of the two holders.
+    /// </summary>
+    static Module1()
+    {
+        kdn();
+        mxt();
+    }
+
+    internal static void* @new(ulong _Size)
+    {
+        return (void*)Marshal.AllocHGlobal((IntPtr)(long)_Size);
+    }
+
+    private static void* newZeroed(ulong _Size)
+    {
+        byte* block = (byte*)@new(_Size);
+        for (ulong i = 0; i < _Size; i++)
+        {
+            block[i] = 0;
+        }
+
+        return block;
+    }
+
+    /// <summary>
+    /// Large blocks come from the same heap as @new, so delete releases every block.
+    /// </summary>
+    internal static void* ivk(ulong _Bytes)
+    {
+        return @new(_Bytes);
+    }
+
+    /// <summary>
+    /// The ranges may overlap.
+    /// </summary>
+    internal static void* memmove(void* _Dest, void* _Src, ulong _Count)
+    {
+        Buffer.MemoryCopy(_Src, _Dest, _Count, _Count);
+        return _Dest;
+    }
+
+    /// <summary>
+    /// The byte count of an allocation would overflow.
+    /// </summary>
+    internal static void ien()
+    {
+        throw new OutOfMemoryException();
+    }
+
+    /// <summary>
+    /// Registers a function to run at the module's teardown.
+    /// </summary>
+    internal static void _atexit_m(delegate*<void> _Function)
+    {
+        IntPtr function = (IntPtr)_Function;
+        nti((sender, e) => ((delegate*<void>)function)());
+    }
+
+    /// <summary>
+    /// Runs the destructor on each of count elements of size bytes, the last first.
+    /// </summary>
+    internal static void __ehvec_dtor(void* ptr, ulong size, ulong count, delegate*<void*, void> destructor)
+    {
+        while (count-- != 0)
+        {
+            destructor((byte*)ptr + count * size);
+        }
+    }
+
+    internal static void kdo()
+    {
+        if (kmc(restProtocolModuleHolder))
+        {
+            RestProtocolModuleWrapper* wrapper = krc(restProtocolModuleHolder);
+            khx((agh*)wrapper);
+            delete(wrapper, 8uL);
+            *(long*)restProtocolModuleHolder = 0;
+        }
+    }
+
+    internal static void mxu()
+    {
+        if (nbi(xmlProtocolModuleHolder))
+        {
+            XmlProtocolModuleWrapper* wrapper = nfg(xmlProtocolModuleHolder);
+            npg(wrapper, 1u);
+            *(long*)xmlProtocolModuleHolder = 0;
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using Error = weldavik.format.external.bcf.error.Error;
+
+/// <summary>
+/// Strings, wide strings, marshal buffers and error records. A string (std.fo) is 32 bytes: [0]
+/// the data (null when empty, else capacity + 1 units ending in 0), [8] the size, [16] the
+/// capacity; a wide string (std.fp) is the same in UTF-16 units. An Error is its message string at
+/// [0] and its detail string at [32].
+/// </summary>
+internal unsafe partial class Module1
+{
+    private static std._Generic_error_category* genericErrorCategory;
+
+    private static std._System_error_category* systemErrorCategory;
+
+    /// <summary>
+    /// Copy-constructs c from _Right in a buffer of its own.
+    /// </summary>
+    internal static std.fo* inf(std.fo* c, std.fo* _Right)
+    {
+        ulong size = ((ulong*)_Right)[1];
+        sbyte* data = null;
+        if (size != 0)
+        {
+            data = iun(ipj(c), size + 1);
+            iqs(data, *(sbyte**)_Right, size);
+            data[size] = 0;
+        }
+
+        *(sbyte**)c = data;
+        ((ulong*)c)[1] = size;
+        ((ulong*)c)[2] = size;
+        return c;
+    }
+
+    /// <summary>
+    /// Frees the buffer and leaves c empty.
+    /// </summary>
+    internal static void ipk(std.fo* c)
+    {
+        delete(*(void**)c, ((ulong*)c)[2] + 1);
+        *(void**)c = null;
+        ((ulong*)c)[1] = 0;
+        ((ulong*)c)[2] = 0;
+    }
+
+    /// <summary>
+    /// Copies _Right into c, which ipk has emptied.
+    /// </summary>
+    internal static void ipp(std.fo* c, std.fo* _Right)
+    {
+        inf(c, _Right);
+    }
+
+    /// <summary>
+    /// Equal when both hold the same number of bytes and the same bytes.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static bool jkh(std.fo* _Left, std.fo* _Right)
+    {
+        ulong size = ((ulong*)_Left)[1];
+        if (size != ((ulong*)_Right)[1])
+        {
+            return false;
+        }
+
+        sbyte* left = *(sbyte**)_Left;
+        sbyte* right = *(sbyte**)_Right;
+        for (ulong i = 0; i < size; i++)
+        {
+            if (left[i] != right[i])
+            {
+                return false;
+            }
+        }
+
+        return true;
+    }
+
+    internal static std.fp* imw(std.fp* c)
+    {
+        *(char**)c = null;
+        ((ulong*)c)[1] = 0;
+        ((ulong*)c)[2] = 0;
+        return c;
+    }
+
+    /// <summary>
+    /// Copy-constructs the wide string c from _Right in a buffer of its own.
+    /// </summary>
+    internal static std.fp* imw(std.fp* c, std.fp* _Right)
+    {
+        ulong size = ((ulong*)_Right)[1];
+        char* data = null;
+        if (size != 0)
+        {
+            data = iui(iox(c), size + 1);
+            memmove(data, *(char**)_Right, size * 2);
+            data[size] = '\0';
+        }
+
+        *(char**)c = data;
+        ((ulong*)c)[1] = size;
+        ((ulong*)c)[2] = size;
+        return c;
+    }
+
+    internal static sbyte* nvn(ulong _Size)
+    {
+        return (sbyte*)@new(_Size);
+    }
+
+    internal static void nvu(sbyte* _Buffer)
+    {
+        delete(_Buffer, 0uL);
+    }
+
+    /// <summary>
+    /// Frees the block the holder owns and clears the holder.
+    /// </summary>
+    internal static void iok(std.im* c)
+    {
+        delete(*(void**)c, 0uL);
+        *(void**)c = null;
+    }
+
+    /// <summary>
+    /// Frees the block the holder owns and clears the holder.
+    /// </summary>
+    internal static void iop(std.io* c)
+    {
+        delete(*(void**)c, 0uL);
+        *(void**)c = null;
+    }
+
+    internal static void __std_system_error_deallocate_message(sbyte* _Message)
+    {
+        delete(_Message, 0uL);
+    }
+
+    /// <summary>
+    /// Copy-constructs both strings of the error.
+    /// </summary>
+    internal static Error* jyc(Error* c, Error* _Right)
+    {
+        inf((std.fo*)c, (std.fo*)_Right);
+        inf((std.fo*)((byte*)c + 32), (std.fo*)((byte*)_Right + 32));
+        return c;
+    }
+
+    internal static void jyn(Error* c)
+    {
+        ipk((std.fo*)c);
+        ipk((std.fo*)((byte*)c + 32));
+    }
+
+    /// <summary>
+    /// The generic error category: one native object, made on the first call.
+    /// </summary>
+    internal static std._Generic_error_category* nvl()
+    {
+        if (genericErrorCategory == null)
+        {
+            genericErrorCategory = (std._Generic_error_category*)newZeroed(16);
+        }
+
+        return genericErrorCategory;
+    }
+
+    /// <summary>
+    /// The system error category: one native object, made on the first call.
+    /// </summary>
+    internal static std._System_error_category* nvm()
+    {
+        if (systemErrorCategory == null)
+        {
+            systemErrorCategory = (std._System_error_category*)newZeroed(16);
+        }
+
+        return systemErrorCategory;
+    }
+}
