@@ -444,8 +444,7 @@ internal unsafe partial class Module1
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 64)
         {
-            ipk((std.fo*)element);
-            ipk((std.fo*)(element + 32));
+            destroyStringPair(element);
         }
 
         vectorTidy(c);

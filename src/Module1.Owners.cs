@@ -109,8 +109,7 @@ internal unsafe partial class Module1
         XmlTopic* pointer = mde(c);
         if (pointer != null)
         {
-            ipk((std.fo*)pointer);
-            ipk((std.fo*)((byte*)pointer + 32));
+            destroyStringPair(pointer);
             mml(pointer);
             delete(pointer, 64uL);
             *(void**)c = null;

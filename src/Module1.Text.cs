@@ -138,19 +138,29 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs both strings of the error.
+    /// Copy-constructs the two strings at [0] and [32] of c, as in an Error or an AvailableServer.
     /// </summary>
-    internal static Error* jyc(Error* c, Error* _Right)
+    private static void copyStringPair(void* c, void* _Right)
     {
         inf((std.fo*)c, (std.fo*)_Right);
         inf((std.fo*)((byte*)c + 32), (std.fo*)((byte*)_Right + 32));
+    }
+
+    private static void destroyStringPair(void* c)
+    {
+        ipk((std.fo*)c);
+        ipk((std.fo*)((byte*)c + 32));
+    }
+
+    internal static Error* jyc(Error* c, Error* _Right)
+    {
+        copyStringPair(c, _Right);
         return c;
     }
 
     internal static void jyn(Error* c)
     {
-        ipk((std.fo*)c);
-        ipk((std.fo*)((byte*)c + 32));
+        destroyStringPair(c);
     }
 
     /// <summary>

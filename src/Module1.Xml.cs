@@ -70,8 +70,7 @@ internal unsafe partial class Module1
 
     internal static AvailableServer* ptz(AvailableServer* c, AvailableServer* _Right)
     {
-        inf((std.fo*)c, (std.fo*)_Right);
-        inf((std.fo*)((byte*)c + 32), (std.fo*)((byte*)_Right + 32));
+        copyStringPair(c, _Right);
         return c;
     }
 
