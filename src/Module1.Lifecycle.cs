@@ -58,11 +58,27 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The ranges may overlap.
+    /// The ranges may overlap: a destination above the source is copied from the end.
     /// </summary>
     internal static void* memmove(void* _Dest, void* _Src, ulong _Count)
     {
-        Buffer.MemoryCopy(_Src, _Dest, _Count, _Count);
+        byte* dest = (byte*)_Dest;
+        byte* source = (byte*)_Src;
+        if (dest > source && dest < source + _Count)
+        {
+            for (ulong i = _Count; i-- != 0;)
+            {
+                dest[i] = source[i];
+            }
+        }
+        else
+        {
+            for (ulong i = 0; i < _Count; i++)
+            {
+                dest[i] = source[i];
+            }
+        }
+
         return _Dest;
     }
 

@@ -56,7 +56,7 @@ namespace b
             }
         }
 
-        private void RunHandlers(object sender, EventArgs e)
+        internal void RunHandlers(object sender, EventArgs e)
         {
             while (true)
             {
