@@ -147,11 +147,13 @@ internal partial class Module1
     {
         // The epoch is built with DateTimeKind.Utc, so the result stays UTC. For example, a stored
         // value of 86400000.0 gives 1970-01-02 00:00:00 UTC. A fractional value such as 1500.5
-        // keeps its sub-second part, because AddMilliseconds takes a double. A value outside the
-        // range of DateTime makes AddMilliseconds throw ArgumentOutOfRangeException.
+        // keeps its sub-second part, added as ticks, because AddMilliseconds rounds to a whole
+        // millisecond on .NET Framework. A value outside the range of DateTime makes
+        // AddMilliseconds throw ArgumentOutOfRangeException.
         DateTime _to_obj = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+        double _whole = Math.Floor(*(double*)(nint)_from_obj);
 
-        return _to_obj.AddMilliseconds(*(double*)(nint)_from_obj);
+        return _to_obj.AddMilliseconds(_whole).AddTicks((long)Math.Round((*(double*)(nint)_from_obj - _whole) * TimeSpan.TicksPerMillisecond));
     }
 
     internal static unsafe double ijm(weldavik.math._3d.Point* _0)
