@@ -103,10 +103,7 @@ internal unsafe partial class Module1
     private static void moveOut(void* dest, void* source, ulong count)
     {
         memmove(dest, source, count);
-        for (ulong i = 0; i < count; i++)
-        {
-            ((byte*)source)[i] = 0;
-        }
+        zeroBytes(source, count);
     }
 
     internal static void jkm(std.zb* c, ulong _Newcapacity)

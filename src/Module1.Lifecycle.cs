@@ -40,13 +40,17 @@ internal unsafe partial class Module1
 
     private static void* newZeroed(ulong _Size)
     {
-        byte* block = (byte*)@new(_Size);
-        for (ulong i = 0; i < _Size; i++)
-        {
-            block[i] = 0;
-        }
-
+        void* block = @new(_Size);
+        zeroBytes(block, _Size);
         return block;
+    }
+
+    private static void zeroBytes(void* block, ulong count)
+    {
+        for (ulong i = 0; i < count; i++)
+        {
+            ((byte*)block)[i] = 0;
+        }
     }
 
     /// <summary>
