@@ -8,9 +8,10 @@ using TopicAction = weldavik.format.external.bcf.entities.TopicAction;
 /// <summary>
 /// Vectors and owning pointers. A vector is three pointers: [0] the first element, [8] the end of
 /// the elements, [16] the end of the buffer; all zero is an empty vector. Elements hold no pointer
-/// into themselves, so they are moved bitwise. A unique_ptr holds its object at [0]; a shared_ptr
-/// holds its object at [0] and its control block at [8], whose use count is the int at [8] and
-/// weak count the int at [12].
+/// into themselves, so they are moved bitwise. A push builds its element before the buffer may
+/// move, so the value pushed may be an element of the same vector. A unique_ptr holds its object
+/// at [0]; a shared_ptr holds its object at [0] and its control block at [8], whose use count is
+/// the int at [8] and weak count the int at [12].
 /// </summary>
 internal unsafe partial class Module1
 {
@@ -60,7 +61,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The slot past the last element, counted in: the caller constructs the element there.
+    /// The slot past the last element, counted in: the caller constructs or moves the element there.
     /// </summary>
     private static byte* vectorEmplace(void* v, ulong size)
     {
@@ -93,8 +94,10 @@ internal unsafe partial class Module1
 
     private static void vectorPushSharedPointer(void* v, void* _Val)
     {
+        long* copy = stackalloc long[2];
+        jan((std.vd*)copy, (std.vd*)_Val);
         vectorReserve(v, vectorRoom(v, 16), 16);
-        jan((std.vd*)vectorEmplace(v, 16), (std.vd*)_Val);
+        memmove(vectorEmplace(v, 16), copy, 16);
     }
 
     /// <summary>
@@ -196,99 +199,120 @@ internal unsafe partial class Module1
 
     internal static void kvz(std.zb* c, ProjectAction* _Val)
     {
+        ProjectAction value = *_Val;
         jjv(c, vectorRoom(c, 4));
-        jot(jgh(c), (ProjectAction*)vectorEmplace(c, 4), _Val);
+        jot(jgh(c), (ProjectAction*)vectorEmplace(c, 4), &value);
     }
 
     internal static void kwl(std.yv* c, CommentAction* _Val)
     {
+        CommentAction value = *_Val;
         jjx(c, vectorRoom(c, 4));
-        jov(jgl(c), (CommentAction*)vectorEmplace(c, 4), _Val);
+        jov(jgl(c), (CommentAction*)vectorEmplace(c, 4), &value);
     }
 
     internal static void kwt(std.ys* c, TopicAction* _Val)
     {
+        TopicAction value = *_Val;
         jke(c, vectorRoom(c, 4));
-        jox(jgv(c), (TopicAction*)vectorEmplace(c, 4), _Val);
+        jox(jgv(c), (TopicAction*)vectorEmplace(c, 4), &value);
     }
 
     internal static void kxg(std.go* c, std.fo* _Val)
     {
+        long* copy = stackalloc long[4];
+        joz(jgz(c), (std.fo*)copy, _Val);
         jkg(c, vectorRoom(c, 32));
-        joz(jgz(c), (std.fo*)vectorEmplace(c, 32), _Val);
+        memmove(vectorEmplace(c, 32), copy, 32);
     }
 
     internal static void kvp(std.hk* c, std.he* _Val)
     {
+        long* copy = stackalloc long[2];
+        jan((std.vd*)copy, (std.vd*)_Val);
         lcb(c, vectorRoom(c, 16));
-        jan((std.vd*)vectorEmplace(c, 16), (std.vd*)_Val);
+        memmove(vectorEmplace(c, 16), copy, 16);
     }
 
     internal static void kvq(std.hk* c, std.he* _Val)
     {
+        long* moved = stackalloc long[2];
+        moveOut(moved, _Val, 16);
         lcb(c, vectorRoom(c, 16));
-        moveOut(vectorEmplace(c, 16), _Val, 16);
+        memmove(vectorEmplace(c, 16), moved, 16);
     }
 
     internal static void ktn(std.afw* c, std.ij* _Val)
     {
+        long* copy = stackalloc long[2];
+        jan((std.vd*)copy, (std.vd*)_Val);
         njj(c, vectorRoom(c, 16));
-        jan((std.vd*)vectorEmplace(c, 16), (std.vd*)_Val);
+        memmove(vectorEmplace(c, 16), copy, 16);
     }
 
     internal static void kur(std.ace* c, std.acs* _Val)
     {
+        long* copy = stackalloc long[2];
+        jan((std.vd*)copy, (std.vd*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
             vectorAdopt(c, ldm(knu(c), capacity), capacity, 16);
         }
 
-        jan((std.vd*)vectorEmplace(c, 16), (std.vd*)_Val);
+        memmove(vectorEmplace(c, 16), copy, 16);
     }
 
     internal static void mox(std.ho* c, std.hd* _Val)
     {
+        long* copy = stackalloc long[2];
+        jan((std.vd*)copy, (std.vd*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
             vectorAdopt(c, mrl(mnr(c), capacity), capacity, 16);
         }
 
-        jan((std.vd*)vectorEmplace(c, 16), (std.vd*)_Val);
+        memmove(vectorEmplace(c, 16), copy, 16);
     }
 
     internal static void moy(std.ho* c, std.hd* _Val)
     {
+        long* moved = stackalloc long[2];
+        moveOut(moved, _Val, 16);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
             vectorAdopt(c, mrl(mnr(c), capacity), capacity, 16);
         }
 
-        moveOut(vectorEmplace(c, 16), _Val, 16);
+        memmove(vectorEmplace(c, 16), moved, 16);
     }
 
     internal static void mpe(std.hp* c, std.hg* _Val)
     {
+        long* copy = stackalloc long[2];
+        jan((std.vd*)copy, (std.vd*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
             vectorAdopt(c, mrq(mnu(c), capacity), capacity, 16);
         }
 
-        jan((std.vd*)vectorEmplace(c, 16), (std.vd*)_Val);
+        memmove(vectorEmplace(c, 16), copy, 16);
     }
 
     internal static void ngy(std.aoc* c, Error* _Val)
     {
+        long* copy = stackalloc long[8];
+        nrf(nct(c), (Error*)copy, _Val);
         ulong capacity = vectorRoom(c, 64);
         if (capacity > vectorCapacity(c, 64))
         {
             vectorAdopt(c, nps(nct(c), capacity), capacity, 64);
         }
 
-        nrf(nct(c), (Error*)vectorEmplace(c, 64), _Val);
+        memmove(vectorEmplace(c, 64), copy, 64);
     }
 
     internal static void kvi(std.aav* c, std.abe* _Val)
@@ -298,8 +322,10 @@ internal unsafe partial class Module1
 
     internal static void mhy(std.aav* c, std.abe* _Val)
     {
+        long* moved = stackalloc long[2];
+        moveOut(moved, _Val, 16);
         vectorReserve(c, vectorRoom(c, 16), 16);
-        moveOut(vectorEmplace(c, 16), _Val, 16);
+        memmove(vectorEmplace(c, 16), moved, 16);
     }
 
     internal static void kth(std.aga* c, std.agb* _Val)
@@ -314,20 +340,26 @@ internal unsafe partial class Module1
 
     internal static void kst(std.age* c, std.ach* _Val)
     {
+        long moved = 0;
+        moveOut(&moved, _Val, 8);
         vectorReserve(c, vectorRoom(c, 8), 8);
-        moveOut(vectorEmplace(c, 8), _Val, 8);
+        memmove(vectorEmplace(c, 8), &moved, 8);
     }
 
     internal static void ksz(std.agc* c, std.za* _Val)
     {
+        long moved = 0;
+        moveOut(&moved, _Val, 8);
         vectorReserve(c, vectorRoom(c, 8), 8);
-        moveOut(vectorEmplace(c, 8), _Val, 8);
+        memmove(vectorEmplace(c, 8), &moved, 8);
     }
 
     internal static void kts(std.xd* c, AvailableServer* _Val)
     {
+        long* copy = stackalloc long[8];
+        lzw(kna(c), (AvailableServer*)copy, _Val);
         vectorReserve(c, vectorRoom(c, 64), 64);
-        lzw(kna(c), (AvailableServer*)vectorEmplace(c, 64), _Val);
+        memmove(vectorEmplace(c, 64), copy, 64);
     }
 
     /// <summary>

@@ -200,6 +200,27 @@ public unsafe class ContainerTests
         Assert.Equal(1, Uses(s));
     }
 
+    /// push_back of the vector's own first element when the buffer is full and moves.
+    [Fact]
+    public void PushingAnOwnElementIntoAFullVectorCopiesIt()
+    {
+        long* actions = Zeroed(24), strings = Zeroed(24), shared = Zeroed(24);
+        int action = 7;
+        Module1.klf((std.zb*)actions, (ProjectAction*)&action);
+        Module1.klf((std.zb*)actions, (ProjectAction*)actions[0]);
+        Assert.Equal(new[] { 7, 7 }, new[] { ((int*)actions[0])[0], ((int*)actions[0])[1] });
+
+        Module1.kly((std.go*)strings, Native.Text("own"));
+        Module1.kly((std.go*)strings, (std.fo*)strings[0]);
+        Assert.Equal("own", Native.Read((std.fo*)(strings[0] + 32)));
+
+        long* s = Shared();
+        Module1.klc((std.hk*)shared, (std.he*)s);
+        Module1.klc((std.hk*)shared, (std.he*)shared[0]);
+        Assert.Equal(Read(s, 0, 1), Read((long*)shared[0], 2, 3));
+        Assert.Equal(3, Uses(s));
+    }
+
     [Fact]
     public void EmptyVectorsAndHoldersTearDownToZero()
     {
