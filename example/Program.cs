@@ -18,16 +18,16 @@ internal static unsafe class Program
         Console.WriteLine("plug-in interfaces: " + Module1.weldavikGetNumPluginInterfaces());
 
         // The REST wrapper goes into the module's holder; the module's teardown releases it at exit.
-        RestProtocolModuleWrapper* rest = Module1.kdp((RestProtocolModuleWrapper*)Module1.@new(8));
+        RestProtocolModuleWrapper* rest = Module1.restProtocolModuleWrapperConstruct((RestProtocolModuleWrapper*)Module1.@new(8));
         *(RestProtocolModuleWrapper**)Module1.restProtocolModuleHolder = rest;
-        Console.WriteLine("REST module: " + Module1.kdq(rest).GetType());
+        Console.WriteLine("REST module: " + Module1.restProtocolModuleWrapperGet(rest).GetType());
 
-        ExcelExportModuleWrapper* excel = Module1.ikf((ExcelExportModuleWrapper*)Module1.@new(8));
-        Console.WriteLine("Excel exporter: " + Module1.ikg(excel).GetType());
-        Module1.ivt(excel, 1u);
+        ExcelExportModuleWrapper* excel = Module1.excelExportModuleWrapperConstruct((ExcelExportModuleWrapper*)Module1.@new(8));
+        Console.WriteLine("Excel exporter: " + Module1.excelExportModuleWrapperGetExporter(excel).GetType());
+        Module1.excelExportModuleWrapperDeletingDestroy(excel, 1u);
 
-        aov* xml = Module1.mzf((aov*)Module1.@new(8));
-        Module1.mzd(xml, new HostXmlHandler());
-        Console.WriteLine("XML handler: " + Module1.mxx((XmlProtocolModuleWrapper*)xml).GetType());
+        aov* xml = Module1.xmlHandlerHandleConstruct((aov*)Module1.@new(8));
+        Module1.xmlHandlerHandleAssign(xml, new HostXmlHandler());
+        Console.WriteLine("XML handler: " + Module1.xmlProtocolModuleWrapperHandlerGet((XmlProtocolModuleWrapper*)xml).GetType());
     }
 }

@@ -50,13 +50,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Grows the buffer to newCapacity elements from itf when it holds fewer.
+    /// Grows the buffer to newCapacity elements from memoryBlockAllocate when it holds fewer.
     /// </summary>
     private static void vectorReserve(void* v, ulong newCapacity, ulong size)
     {
         if (newCapacity > vectorCapacity(v, size))
         {
-            vectorAdopt(v, itf(newCapacity * size), newCapacity, size);
+            vectorAdopt(v, memoryBlockAllocate(newCapacity * size), newCapacity, size);
         }
     }
 
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
     {
         for (byte* element = ((byte**)v)[0]; element != ((byte**)v)[1]; element += 16)
         {
-            ixr((std.vd*)element);
+            sharedPointerRelease((std.vd*)element);
         }
 
         vectorTidy(v);
@@ -95,7 +95,7 @@ internal unsafe partial class Module1
     private static void vectorPushSharedPointer(void* v, void* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
         vectorReserve(v, vectorRoom(v, 16), 16);
         memmove(vectorEmplace(v, 16), copy, 16);
     }
@@ -109,218 +109,218 @@ internal unsafe partial class Module1
         zeroBytes(source, count);
     }
 
-    internal static void jkm(std.zb* c, ulong _Newcapacity)
+    internal static void projectActionVectorReallocateExactly(std.zb* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 4))
         {
-            vectorAdopt(c, jld(jgh(c), _Newcapacity), _Newcapacity, 4);
+            vectorAdopt(c, projectActionVectorAllocate(projectActionVectorGetAllocator(c), _Newcapacity), _Newcapacity, 4);
         }
     }
 
-    internal static void jkp(std.yv* c, ulong _Newcapacity)
+    internal static void commentActionVectorReallocateExactly(std.yv* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 4))
         {
-            vectorAdopt(c, jlg(jgl(c), _Newcapacity), _Newcapacity, 4);
+            vectorAdopt(c, commentActionVectorAllocate(commentActionVectorGetAllocator(c), _Newcapacity), _Newcapacity, 4);
         }
     }
 
-    internal static void jkv(std.ys* c, ulong _Newcapacity)
+    internal static void topicActionVectorReallocateExactly(std.ys* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 4))
         {
-            vectorAdopt(c, jli(jgv(c), _Newcapacity), _Newcapacity, 4);
+            vectorAdopt(c, topicActionVectorAllocate(topicActionVectorGetAllocator(c), _Newcapacity), _Newcapacity, 4);
         }
     }
 
-    internal static void jky(std.go* c, ulong _Newcapacity)
+    internal static void stringVectorReallocateExactly(std.go* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 32))
         {
-            vectorAdopt(c, jlk(jgz(c), _Newcapacity), _Newcapacity, 32);
+            vectorAdopt(c, stringVectorAllocate(stringVectorGetAllocator(c), _Newcapacity), _Newcapacity, 32);
         }
     }
 
-    internal static void jvo(std.hq* c, ulong _Newcapacity)
+    internal static void byteVectorReallocateExactly(std.hq* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 1))
         {
-            vectorAdopt(c, jvs(juo(c), _Newcapacity), _Newcapacity, 1);
+            vectorAdopt(c, byteVectorAllocate(byteVectorGetAllocator(c), _Newcapacity), _Newcapacity, 1);
         }
     }
 
-    internal static void ldf(std.hk* c, ulong _Newcapacity)
+    internal static void topicSharedPointerVectorReallocateExactly(std.hk* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 16))
         {
-            vectorAdopt(c, ldp(jrq(c), _Newcapacity), _Newcapacity, 16);
+            vectorAdopt(c, topicSharedPointerAllocatorAllocate(topicSharedPointerVectorGetAllocator(c), _Newcapacity), _Newcapacity, 16);
         }
     }
 
-    internal static void nkj(std.afw* c, ulong _Newcapacity)
+    internal static void projectSharedPointerVectorReallocateExactly(std.afw* c, ulong _Newcapacity)
     {
         vectorReserve(c, _Newcapacity, 16);
     }
 
-    internal static void jkl()
+    internal static void projectActionVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void jko()
+    internal static void commentActionVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void jku()
+    internal static void topicActionVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void jkx()
+    internal static void stringVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void jvn()
+    internal static void byteVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void lde()
+    internal static void topicSharedPointerVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void loj()
+    internal static void projectSharedPointerVectorThrowLengthError()
     {
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void kvz(std.zb* c, ProjectAction* _Val)
+    internal static void projectActionVectorEmplaceOneAtBack(std.zb* c, ProjectAction* _Val)
     {
         ProjectAction value = *_Val;
-        jjv(c, vectorRoom(c, 4));
-        jot(jgh(c), (ProjectAction*)vectorEmplace(c, 4), &value);
+        projectActionVectorReserve(c, vectorRoom(c, 4));
+        projectActionAllocatorTraitsConstruct(projectActionVectorGetAllocator(c), (ProjectAction*)vectorEmplace(c, 4), &value);
     }
 
-    internal static void kwl(std.yv* c, CommentAction* _Val)
+    internal static void commentActionVectorEmplaceOneAtBack(std.yv* c, CommentAction* _Val)
     {
         CommentAction value = *_Val;
-        jjx(c, vectorRoom(c, 4));
-        jov(jgl(c), (CommentAction*)vectorEmplace(c, 4), &value);
+        commentActionVectorReserve(c, vectorRoom(c, 4));
+        commentActionAllocatorTraitsConstruct(commentActionVectorGetAllocator(c), (CommentAction*)vectorEmplace(c, 4), &value);
     }
 
-    internal static void kwt(std.ys* c, TopicAction* _Val)
+    internal static void topicActionVectorEmplaceOneAtBack(std.ys* c, TopicAction* _Val)
     {
         TopicAction value = *_Val;
-        jke(c, vectorRoom(c, 4));
-        jox(jgv(c), (TopicAction*)vectorEmplace(c, 4), &value);
+        topicActionVectorReserve(c, vectorRoom(c, 4));
+        topicActionAllocatorTraitsConstruct(topicActionVectorGetAllocator(c), (TopicAction*)vectorEmplace(c, 4), &value);
     }
 
-    internal static void kxg(std.go* c, std.fo* _Val)
+    internal static void stringVectorEmplaceOneAtBack(std.go* c, std.fo* _Val)
     {
         long* copy = stackalloc long[4];
-        joz(jgz(c), (std.fo*)copy, _Val);
-        jkg(c, vectorRoom(c, 32));
+        stringAllocatorTraitsConstruct(stringVectorGetAllocator(c), (std.fo*)copy, _Val);
+        stringVectorReserve(c, vectorRoom(c, 32));
         memmove(vectorEmplace(c, 32), copy, 32);
     }
 
-    internal static void kvp(std.hk* c, std.he* _Val)
+    internal static void topicSharedPointerVectorEmplaceOneAtBackCopy(std.hk* c, std.he* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
-        lcb(c, vectorRoom(c, 16));
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        topicSharedPointerVectorReserve(c, vectorRoom(c, 16));
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void kvq(std.hk* c, std.he* _Val)
+    internal static void topicSharedPointerVectorEmplaceOneAtBackMove(std.hk* c, std.he* _Val)
     {
         long* moved = stackalloc long[2];
         moveOut(moved, _Val, 16);
-        lcb(c, vectorRoom(c, 16));
+        topicSharedPointerVectorReserve(c, vectorRoom(c, 16));
         memmove(vectorEmplace(c, 16), moved, 16);
     }
 
-    internal static void ktn(std.afw* c, std.ij* _Val)
+    internal static void projectSharedPointerVectorEmplaceOneAtBack(std.afw* c, std.ij* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
-        njj(c, vectorRoom(c, 16));
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        projectSharedPointerVectorReserve(c, vectorRoom(c, 16));
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void kur(std.ace* c, std.acs* _Val)
+    internal static void componentSharedPointerVectorEmplaceOneAtBack(std.ace* c, std.acs* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
-            vectorAdopt(c, ldm(knu(c), capacity), capacity, 16);
+            vectorAdopt(c, componentSharedPointerAllocatorAllocate(componentSharedPointerVectorGetAllocator(c), capacity), capacity, 16);
         }
 
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void mox(std.ho* c, std.hd* _Val)
+    internal static void viewPointSharedPointerVectorEmplaceOneAtBackCopy(std.ho* c, std.hd* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
-            vectorAdopt(c, mrl(mnr(c), capacity), capacity, 16);
+            vectorAdopt(c, viewPointSharedPointerVectorAllocate(viewPointSharedPointerVectorGetAllocator(c), capacity), capacity, 16);
         }
 
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void moy(std.ho* c, std.hd* _Val)
+    internal static void viewPointSharedPointerVectorEmplaceOneAtBackMove(std.ho* c, std.hd* _Val)
     {
         long* moved = stackalloc long[2];
         moveOut(moved, _Val, 16);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
-            vectorAdopt(c, mrl(mnr(c), capacity), capacity, 16);
+            vectorAdopt(c, viewPointSharedPointerVectorAllocate(viewPointSharedPointerVectorGetAllocator(c), capacity), capacity, 16);
         }
 
         memmove(vectorEmplace(c, 16), moved, 16);
     }
 
-    internal static void mpe(std.hp* c, std.hg* _Val)
+    internal static void commentSharedPointerVectorEmplaceOneAtBack(std.hp* c, std.hg* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
-            vectorAdopt(c, mrq(mnu(c), capacity), capacity, 16);
+            vectorAdopt(c, commentSharedPointerVectorAllocate(commentSharedPointerVectorGetAllocator(c), capacity), capacity, 16);
         }
 
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void ngy(std.aoc* c, Error* _Val)
+    internal static void errorVectorEmplaceOneAtBack(std.aoc* c, Error* _Val)
     {
         long* copy = stackalloc long[8];
-        nrf(nct(c), (Error*)copy, _Val);
+        errorAllocatorTraitsConstruct(errorVectorGetAllocator(c), (Error*)copy, _Val);
         ulong capacity = vectorRoom(c, 64);
         if (capacity > vectorCapacity(c, 64))
         {
-            vectorAdopt(c, nps(nct(c), capacity), capacity, 64);
+            vectorAdopt(c, errorVectorAllocate(errorVectorGetAllocator(c), capacity), capacity, 64);
         }
 
         memmove(vectorEmplace(c, 64), copy, 64);
     }
 
-    internal static void kvi(std.aav* c, std.abe* _Val)
+    internal static void documentSharedPointerVectorEmplaceOneAtBackCopy(std.aav* c, std.abe* _Val)
     {
         vectorPushSharedPointer(c, _Val);
     }
 
-    internal static void mhy(std.aav* c, std.abe* _Val)
+    internal static void documentSharedPointerVectorEmplaceOneAtBackMove(std.aav* c, std.abe* _Val)
     {
         long* moved = stackalloc long[2];
         moveOut(moved, _Val, 16);
@@ -328,7 +328,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), moved, 16);
     }
 
-    internal static void kth(std.aga* c, std.agb* _Val)
+    internal static void restTopicInterfaceSharedPointerVectorEmplaceOneAtBack(std.aga* c, std.agb* _Val)
     {
         vectorPushSharedPointer(c, _Val);
     }
@@ -338,7 +338,7 @@ internal unsafe partial class Module1
         vectorPushSharedPointer(c, _Val);
     }
 
-    internal static void kst(std.age* c, std.ach* _Val)
+    internal static void restViewPointInterfacePointerVectorEmplaceOneAtBack(std.age* c, std.ach* _Val)
     {
         long moved = 0;
         moveOut(&moved, _Val, 8);
@@ -346,7 +346,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 8), &moved, 8);
     }
 
-    internal static void ksz(std.agc* c, std.za* _Val)
+    internal static void restCommentInterfacePointerVectorEmplaceOneAtBack(std.agc* c, std.za* _Val)
     {
         long moved = 0;
         moveOut(&moved, _Val, 8);
@@ -354,10 +354,10 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 8), &moved, 8);
     }
 
-    internal static void kts(std.xd* c, AvailableServer* _Val)
+    internal static void availableServerVectorEmplaceOneAtBack(std.xd* c, AvailableServer* _Val)
     {
         long* copy = stackalloc long[8];
-        lzw(kna(c), (AvailableServer*)copy, _Val);
+        availableServerAllocatorConstructElementCopy(availableServerVectorGetAllocator(c), (AvailableServer*)copy, _Val);
         vectorReserve(c, vectorRoom(c, 64), 64);
         memmove(vectorEmplace(c, 64), copy, 64);
     }
@@ -366,12 +366,12 @@ internal unsafe partial class Module1
     /// Inserts a copy of _Val before _Where, growing the buffer when it is full; r gets the new
     /// element's address. The copy is taken first, so _Val may be an element of c.
     /// </summary>
-    internal static std.adz* kvo(std.hk* c, std.adz* r, std.hl _Where, std.he* _Val)
+    internal static std.adz* topicSharedPointerVectorEmplace(std.hk* c, std.adz* r, std.hl _Where, std.he* _Val)
     {
         long* copy = stackalloc long[2];
-        jan((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
         long offset = *(byte**)&_Where - *(byte**)c;
-        lcb(c, vectorRoom(c, 16));
+        topicSharedPointerVectorReserve(c, vectorRoom(c, 16));
         byte* slot = *(byte**)c + offset;
         memmove(slot + 16, slot, (ulong)(vectorEmplace(c, 16) - slot));
         memmove(slot, copy, 16);
@@ -379,57 +379,57 @@ internal unsafe partial class Module1
         return r;
     }
 
-    internal static void jgi(std.zb* c)
+    internal static void projectActionVectorTidy(std.zb* c)
     {
         vectorTidy(c);
     }
 
-    internal static void jgm(std.yv* c)
+    internal static void commentActionVectorTidy(std.yv* c)
     {
         vectorTidy(c);
     }
 
-    internal static void jgw(std.ys* c)
+    internal static void topicActionVectorTidy(std.ys* c)
     {
         vectorTidy(c);
     }
 
-    internal static void jup(std.hq* c)
+    internal static void byteVectorTidy(std.hq* c)
     {
         vectorTidy(c);
     }
 
-    internal static void jha(std.go* c)
+    internal static void stringVectorTidy(std.go* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 32)
         {
-            ipk((std.fo*)element);
+            stringDestroy((std.fo*)element);
         }
 
         vectorTidy(c);
     }
 
-    internal static void jrg(std.hk* c)
+    internal static void topicSharedPointerVectorTidy(std.hk* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void jrf(std.aav* c)
+    internal static void documentSharedPointerVectorTidy(std.aav* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void knv(std.ace* c)
+    internal static void componentSharedPointerVectorTidy(std.ace* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void kmy(std.afw* c)
+    internal static void projectSharedPointerVectorTidy(std.afw* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void kms(std.aga* c)
+    internal static void restTopicInterfaceSharedPointerVectorTidy(std.aga* c)
     {
         vectorTidySharedPointers(c);
     }
@@ -439,37 +439,37 @@ internal unsafe partial class Module1
         vectorTidySharedPointers(c);
     }
 
-    internal static void mnt(std.ho* c)
+    internal static void viewPointSharedPointerVectorTidy(std.ho* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void mnw(std.hp* c)
+    internal static void commentSharedPointerVectorTidy(std.hp* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void kml(std.age* c)
+    internal static void restViewPointInterfacePointerVectorTidy(std.age* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 8)
         {
-            knz((std.acq*)element);
+            restViewPointPointerRelease((std.acq*)element);
         }
 
         vectorTidy(c);
     }
 
-    internal static void kmp(std.agc* c)
+    internal static void restCommentInterfacePointerVectorTidy(std.agc* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 8)
         {
-            jgr((std.zd*)element);
+            restCommentInterfacePointerRelease((std.zd*)element);
         }
 
         vectorTidy(c);
     }
 
-    internal static void knb(std.xd* c)
+    internal static void availableServerVectorTidy(std.xd* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 64)
         {
@@ -479,11 +479,11 @@ internal unsafe partial class Module1
         vectorTidy(c);
     }
 
-    internal static void ncu(std.aoc* c)
+    internal static void errorVectorTidy(std.aoc* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 64)
         {
-            noh(nct(c), (Error*)element);
+            errorAllocatorDestroy(errorVectorGetAllocator(c), (Error*)element);
         }
 
         vectorTidy(c);
@@ -492,60 +492,60 @@ internal unsafe partial class Module1
     /// <summary>
     /// Frees the buffer at that address.
     /// </summary>
-    internal static void jgi(ulong _Ptr)
+    internal static void projectActionVectorTidy(ulong _Ptr)
     {
         delete((void*)_Ptr, 0uL);
     }
 
-    internal static void jgm(ulong _Ptr)
+    internal static void commentActionVectorTidy(ulong _Ptr)
     {
         delete((void*)_Ptr, 0uL);
     }
 
-    internal static void jgw(ulong _Ptr)
+    internal static void topicActionVectorTidy(ulong _Ptr)
     {
         delete((void*)_Ptr, 0uL);
     }
 
-    internal static void jha(ulong _Ptr)
+    internal static void stringVectorTidy(ulong _Ptr)
     {
         delete((void*)_Ptr, 0uL);
     }
 
-    internal static void jup(ulong _Ptr)
+    internal static void byteVectorTidy(ulong _Ptr)
     {
         delete((void*)_Ptr, 0uL);
     }
 
-    internal static void jrg(ulong _Ptr)
+    internal static void topicSharedPointerVectorTidy(ulong _Ptr)
     {
         delete((void*)_Ptr, 0uL);
     }
 
-    internal static void kmy(void* _Ptr)
+    internal static void projectSharedPointerVectorTidy(void* _Ptr)
     {
         delete(_Ptr, 0uL);
     }
 
-    internal static CommentAction* jmb(CommentAction* _First, ulong _Count, CommentAction* _Dest)
+    internal static CommentAction* commentActionCopyMemmoveN(CommentAction* _First, ulong _Count, CommentAction* _Dest)
     {
         memmove(_Dest, _First, _Count * 4);
         return _Dest + _Count;
     }
 
-    internal static TopicAction* mji(TopicAction* _First, ulong _Count, TopicAction* _Dest)
+    internal static TopicAction* topicActionCopyMemmoveN(TopicAction* _First, ulong _Count, TopicAction* _Dest)
     {
         memmove(_Dest, _First, _Count * 4);
         return _Dest + _Count;
     }
 
-    internal static ProjectAction* mjn(ProjectAction* _First, ulong _Count, ProjectAction* _Dest)
+    internal static ProjectAction* projectActionCopyMemmoveN(ProjectAction* _First, ulong _Count, ProjectAction* _Dest)
     {
         memmove(_Dest, _First, _Count * 4);
         return _Dest + _Count;
     }
 
-    internal static ProjectAction* mjq(ProjectAction* _First, ulong _Count, ProjectAction* _Dest)
+    internal static ProjectAction* projectActionCopyMemmoveNTwin(ProjectAction* _First, ulong _Count, ProjectAction* _Dest)
     {
         memmove(_Dest, _First, _Count * 4);
         return _Dest + _Count;
@@ -555,7 +555,7 @@ internal unsafe partial class Module1
     /// Releases the shared object: the last use frees it, and the last use or weak reference frees
     /// the control block. Both fields are cleared.
     /// </summary>
-    internal static void ixr(std.vd* c)
+    internal static void sharedPointerRelease(std.vd* c)
     {
         void** pointer = (void**)c;
         int* counts = (int*)((byte*)pointer[1] + 8);
@@ -575,7 +575,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies the shared pointer _Right into c and counts the new use.
     /// </summary>
-    internal static void jan(std.vd* c, std.vd* _Right)
+    internal static void sharedPointerCopyConstructFrom(std.vd* c, std.vd* _Right)
     {
         void** pointer = (void**)c;
         pointer[0] = ((void**)_Right)[0];

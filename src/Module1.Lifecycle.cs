@@ -15,12 +15,12 @@ internal unsafe partial class Module1
     internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
 
     /// <summary>
-    /// The module's REST wrapper holder (a unique_ptr, 8 bytes), torn down by kdo.
+    /// The module's REST wrapper holder (a unique_ptr, 8 bytes), torn down by restProtocolModuleHolderDestroy.
     /// </summary>
     internal static readonly std.afu* restProtocolModuleHolder = (std.afu*)newZeroed(8);
 
     /// <summary>
-    /// The module's XML wrapper holder (a unique_ptr, 8 bytes), torn down by mxu.
+    /// The module's XML wrapper holder (a unique_ptr, 8 bytes), torn down by xmlProtocolModuleHolderDestroy.
     /// </summary>
     internal static readonly std.aos* xmlProtocolModuleHolder = (std.aos*)newZeroed(8);
 
@@ -29,8 +29,8 @@ internal unsafe partial class Module1
     /// </summary>
     static Module1()
     {
-        kdn();
-        mxt();
+        restProtocolModuleHolderInitialize();
+        xmlProtocolModuleHolderInitialize();
     }
 
     internal static void* @new(ulong _Size)
@@ -56,7 +56,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Large blocks come from the same heap as @new, so delete releases every block.
     /// </summary>
-    internal static void* ivk(ulong _Bytes)
+    internal static void* largeBlockAllocate(ulong _Bytes)
     {
         return @new(_Bytes);
     }
@@ -89,7 +89,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The byte count of an allocation would overflow.
     /// </summary>
-    internal static void ien()
+    internal static void allocationSizeOverflowThrow()
     {
         throw new OutOfMemoryException();
     }
@@ -100,7 +100,7 @@ internal unsafe partial class Module1
     internal static void _atexit_m(delegate*<void> _Function)
     {
         IntPtr function = (IntPtr)_Function;
-        nti((sender, e) => ((delegate*<void>)function)());
+        moduleUninitializerRegister((sender, e) => ((delegate*<void>)function)());
     }
 
     /// <summary>
@@ -114,23 +114,23 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void kdo()
+    internal static void restProtocolModuleHolderDestroy()
     {
-        if (kmc(restProtocolModuleHolder))
+        if (restProtocolModuleHolderIsSet(restProtocolModuleHolder))
         {
-            RestProtocolModuleWrapper* wrapper = krc(restProtocolModuleHolder);
-            khx((agh*)wrapper);
+            RestProtocolModuleWrapper* wrapper = restProtocolModuleHolderGet(restProtocolModuleHolder);
+            restProtocolModuleGcRootDestroy((agh*)wrapper);
             delete(wrapper, 8uL);
             *(long*)restProtocolModuleHolder = 0;
         }
     }
 
-    internal static void mxu()
+    internal static void xmlProtocolModuleHolderDestroy()
     {
-        if (nbi(xmlProtocolModuleHolder))
+        if (xmlProtocolModuleWrapperPointerIsSet(xmlProtocolModuleHolder))
         {
-            XmlProtocolModuleWrapper* wrapper = nfg(xmlProtocolModuleHolder);
-            npg(wrapper, 1u);
+            XmlProtocolModuleWrapper* wrapper = xmlProtocolModuleWrapperPointerGet(xmlProtocolModuleHolder);
+            xmlProtocolModuleWrapperDeletingDestroy(wrapper, 1u);
             *(long*)xmlProtocolModuleHolder = 0;
         }
     }

@@ -17,20 +17,20 @@ using XmlTopic = weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTo
 /// </summary>
 internal unsafe partial class Module1
 {
-    internal static void jgr(std.zd* c)
+    internal static void restCommentInterfacePointerRelease(std.zd* c)
     {
         RestCommentInterface* pointer = jgt(c);
         if (pointer != null)
         {
-            jec(pointer);
+            restCommentInterfaceDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }
     }
 
-    internal static void jgo(std.zf* c)
+    internal static void restTopicInterfacePointerRelease(std.zf* c)
     {
-        RestTopicInterface* pointer = jkb(c);
+        RestTopicInterface* pointer = restTopicInterfacePointerGet(c);
         if (pointer != null)
         {
             delete(pointer, 0uL);
@@ -38,9 +38,9 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void jri(std.abb* c)
+    internal static void restProjectPointerRelease(std.abb* c)
     {
-        RestProject* pointer = kod(c);
+        RestProject* pointer = restProjectPointerGet(c);
         if (pointer != null)
         {
             delete(pointer, 0uL);
@@ -48,9 +48,9 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void jrn(std.abc* c)
+    internal static void restDocumentPointerRelease(std.abc* c)
     {
-        RestDocument* pointer = knq(c);
+        RestDocument* pointer = restDocumentPointerGet(c);
         if (pointer != null)
         {
             delete(pointer, 0uL);
@@ -58,31 +58,31 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void jtm(std.abx* c)
+    internal static void restProjectInterfacePointerRelease(std.abx* c)
     {
-        RestProjectInterface* pointer = jtu(c);
+        RestProjectInterface* pointer = restProjectInterfacePointerGet(c);
         if (pointer != null)
         {
-            jpq(pointer);
+            restProjectInterfaceDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }
     }
 
-    internal static void jrj(std.lo* c)
+    internal static void projectPointerRelease(std.lo* c)
     {
-        ProjectInterface* pointer = iny(c);
+        ProjectInterface* pointer = projectUniquePointerGet(c);
         if (pointer != null)
         {
-            jpt(pointer);
+            projectInterfaceDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }
     }
 
-    internal static void knz(std.acq* c)
+    internal static void restViewPointPointerRelease(std.acq* c)
     {
-        RestViewPoint* pointer = koa(c);
+        RestViewPoint* pointer = restViewPointPointerGet(c);
         if (pointer != null)
         {
             delete(pointer, 0uL);
@@ -90,12 +90,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void jaa(std.xe* c)
+    internal static void restProtocolHandlerInterfacePointerRelease(std.xe* c)
     {
         RestProtocolHandlerInterface* pointer = *(RestProtocolHandlerInterface**)c;
         if (pointer != null)
         {
-            kdw(pointer);
+            restProtocolHandlerInterfaceDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }
@@ -104,46 +104,46 @@ internal unsafe partial class Module1
     /// <summary>
     /// An XmlTopic owns its guid and title strings.
     /// </summary>
-    internal static void mdc(std.akp* c)
+    internal static void xmlTopicPointerRelease(std.akp* c)
     {
-        XmlTopic* pointer = mde(c);
+        XmlTopic* pointer = xmlTopicPointerGet(c);
         if (pointer != null)
         {
             destroyStringPair(pointer);
-            mml(pointer);
+            xmlTopicDestroy(pointer);
             delete(pointer, 64uL);
             *(void**)c = null;
         }
     }
 
-    internal static void mdi(std.akr* c)
+    internal static void xmlCommentInterfacePointerRelease(std.akr* c)
     {
-        XmlCommentInterface* pointer = mpt(c);
+        XmlCommentInterface* pointer = xmlCommentInterfacePointerGet(c);
         if (pointer != null)
         {
-            mbw(pointer);
+            xmlCommentInterfaceDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }
     }
 
-    internal static void mes(std.ald* c)
+    internal static void xmlProjectInterfacePointerRelease(std.ald* c)
     {
-        XmlProjectInterface* pointer = njl(c);
+        XmlProjectInterface* pointer = xmlProjectInterfacePointerGet(c);
         if (pointer != null)
         {
-            mfp(pointer);
+            xmlProjectInterfaceDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }
     }
 
-    internal static void mhl(std.aly* c)
+    internal static void xmlProjectPointerRelease(std.aly* c)
     {
-        XmlProject* pointer = mnq(c);
+        XmlProject* pointer = xmlProjectPointerGet(c);
         if (pointer != null)
         {
-            mbi(pointer);
+            xmlProjectDestroy(pointer);
             delete(pointer, 0uL);
             *(void**)c = null;
         }

@@ -19,41 +19,41 @@ internal unsafe partial class Module1
     internal static extern weldavik.datetime.DateTime* nwk(weldavik.datetime.DateTime* p0);
 
     /// <summary>
-    /// Copy-assignment: self-assignment is skipped, because ipk clears the target before ipp copies
+    /// Copy-assignment: self-assignment is skipped, because stringDestroy clears the target before stringCopyIntoEmpty copies
     /// from the source, and on the same object that would lose the data.
     /// </summary>
-    internal static std.fo* pqs(std.fo* c, std.fo* _Right)
+    internal static std.fo* stringAssign(std.fo* c, std.fo* _Right)
     {
         if (c != _Right)
         {
-            ipk(c);
-            ipp(c, _Right);
+            stringDestroy(c);
+            stringCopyIntoEmpty(c, _Right);
         }
 
         return c;
     }
 
-    internal static std.zg* jgh(std.zb* c)
+    internal static std.zg* projectActionVectorGetAllocator(std.zb* c)
     {
         return ((std.zg*)(c));
     }
 
-    internal static std.zg* jgj(std.zg* c, std.zg* _Al)
+    internal static std.zg* projectActionVectorAllocatorSelectOnCopy(std.zg* c, std.zg* _Al)
     {
         return c;
     }
 
-    internal static std.zj* jgl(std.yv* c)
+    internal static std.zj* commentActionVectorGetAllocator(std.yv* c)
     {
         return ((std.zj*)(c));
     }
 
-    internal static std.zj* prw(std.yv* c)
+    internal static std.zj* commentActionVectorGetAllocatorConst(std.yv* c)
     {
         return ((std.zj*)(c));
     }
 
-    internal static std.zj* jgn(std.zj* c, std.zj* _Al)
+    internal static std.zj* commentActionVectorAllocatorSelectOnCopy(std.zj* c, std.zj* _Al)
     {
         return c;
     }
@@ -63,92 +63,92 @@ internal unsafe partial class Module1
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(c));
     }
 
-    internal static std.zl* jgv(std.ys* c)
+    internal static std.zl* topicActionVectorGetAllocator(std.ys* c)
     {
         return ((std.zl*)(c));
     }
 
-    internal static std.zl* jgx(std.zl* c, std.zl* _Al)
+    internal static std.zl* topicActionVectorAllocatorSelectOnCopy(std.zl* c, std.zl* _Al)
     {
         return c;
     }
 
-    internal static std.lz* jgz(std.go* c)
+    internal static std.lz* stringVectorGetAllocator(std.go* c)
     {
         return ((std.lz*)(c));
     }
 
-    internal static std.lz* jhb(std.lz* c, std.lz* _Al)
+    internal static std.lz* stringVectorAllocatorSelectOnCopy(std.lz* c, std.lz* _Al)
     {
         return c;
     }
 
-    internal static std.zg* jhc(std.zg* c, std.zg* A_0)
+    internal static std.zg* projectActionVectorAllocatorConstruct(std.zg* c, std.zg* A_0)
     {
         return c;
     }
 
-    internal static std.zj* jhd(std.zj* c, std.zj* A_0)
+    internal static std.zj* commentActionVectorAllocatorConstruct(std.zj* c, std.zj* A_0)
     {
         return c;
     }
 
-    internal static std.zl* jhe(std.zl* c, std.zl* A_0)
+    internal static std.zl* topicActionVectorAllocatorConstruct(std.zl* c, std.zl* A_0)
     {
         return c;
     }
 
-    internal static std.zg* jhf(std.zp* c)
+    internal static std.zg* projectActionVectorPairGetFirst(std.zp* c)
     {
         return ((std.zg*)(c));
     }
 
-    internal static std.zg* pru(std.zb* c)
+    internal static std.zg* projectActionVectorGetAllocatorConst(std.zb* c)
     {
         return ((std.zg*)(c));
     }
 
-    internal static std.zj* jhh(std.zq* c)
+    internal static std.zj* commentActionVectorPairGetFirst(std.zq* c)
     {
         return ((std.zj*)(c));
     }
 
-    internal static std.zj* psa(std.zq* c)
+    internal static std.zj* commentActionVectorPairGetFirstConst(std.zq* c)
     {
         return ((std.zj*)(c));
     }
 
-    internal static std.zl* jhk(std.zr* c)
+    internal static std.zl* topicActionVectorPairGetFirst(std.zr* c)
     {
         return ((std.zl*)(c));
     }
 
-    internal static std.zl* prx(std.ys* c)
+    internal static std.zl* topicActionVectorGetAllocatorConst(std.ys* c)
     {
         return ((std.zl*)(c));
     }
 
-    internal static std.lz* jhm(std.nd* c)
+    internal static std.lz* stringVectorPairGetFirst(std.nd* c)
     {
         return ((std.lz*)(c));
     }
 
-    internal static std.lz* pry(std.go* c)
+    internal static std.lz* stringVectorGetAllocatorConst(std.go* c)
     {
         return ((std.lz*)(c));
     }
 
-    internal static std.zg* prz(std.zp* c)
+    internal static std.zg* projectActionVectorPairGetFirstConst(std.zp* c)
     {
         return ((std.zg*)(c));
     }
 
-    internal static std.zl* psb(std.zr* c)
+    internal static std.zl* topicActionVectorPairGetFirstConst(std.zr* c)
     {
         return ((std.zl*)(c));
     }
 
-    internal static std.lz* psc(std.nd* c)
+    internal static std.lz* stringVectorPairGetFirstConst(std.nd* c)
     {
         return ((std.lz*)(c));
     }
@@ -164,12 +164,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Equality of the two values, delegated to jkh.
+    /// Equality of the two values, delegated to stringEquals.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jht(std.fo* _Left, std.fo* _Right)
+    internal static bool stringOperatorEquals(std.fo* _Left, std.fo* _Right)
     {
-        return jkh(_Left, _Right);
+        return stringEquals(_Left, _Right);
     }
 
     internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* jhv(std.za* c)
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.za* jhz(std.za* _Arg)
+    internal static std.za* restCommentInterfacePointerForward(std.za* _Arg)
     {
         return _Arg;
     }
@@ -192,7 +192,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.yw* jie(std.yw* _Arg)
+    internal static std.yw* restCommentPointerForward(std.yw* _Arg)
     {
         return _Arg;
     }
@@ -210,20 +210,20 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static void jix(weldavik.format.external.bcf.entities.ProjectAction* _First, weldavik.format.external.bcf.entities.ProjectAction* _Last, std.zg* _Al)
+    internal static void projectActionRangeDestroy(weldavik.format.external.bcf.entities.ProjectAction* _First, weldavik.format.external.bcf.entities.ProjectAction* _Last, std.zg* _Al)
     {
     }
 
-    internal static std.yu* jiy(std.yu* _Arg)
+    internal static std.yu* restTopicInterfacePointerForward(std.yu* _Arg)
     {
         return _Arg;
     }
 
-    internal static void jja(weldavik.format.external.bcf.entities.CommentAction* _First, weldavik.format.external.bcf.entities.CommentAction* _Last, std.zj* _Al)
+    internal static void commentActionRangeDestroy(weldavik.format.external.bcf.entities.CommentAction* _First, weldavik.format.external.bcf.entities.CommentAction* _Last, std.zj* _Al)
     {
     }
 
-    internal static void jjc(weldavik.format.external.bcf.entities.TopicAction* _First, weldavik.format.external.bcf.entities.TopicAction* _Last, std.zl* _Al)
+    internal static void topicActionRangeDestroy(weldavik.format.external.bcf.entities.TopicAction* _First, weldavik.format.external.bcf.entities.TopicAction* _Last, std.zl* _Al)
     {
     }
 
@@ -231,7 +231,7 @@ internal unsafe partial class Module1
     /// Swaps two handler pointers through a temporary. Only the pointers are exchanged, and the
     /// objects they point to are not touched.
     /// </summary>
-    internal static void jje(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** _Left, weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** _Right)
+    internal static void restProtocolHandlerRawPointerSwap(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** _Left, weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** _Right)
     {
         weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* _Tmp = *((weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)(_Left));
         *((weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)(_Left)) = *((weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)(_Right));
@@ -239,14 +239,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Byte size for a count of 32-byte elements. Counts above 2^59 - 1 go to ien before the
+    /// Byte size for a count of 32-byte elements. Counts above 2^59 - 1 go to allocationSizeOverflowThrow before the
     /// multiply could wrap.
     /// </summary>
-    internal static ulong jjf(ulong _Count)
+    internal static ulong stringElementCountToBytes(ulong _Count)
     {
         if (_Count > 576460752303423487U)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         return _Count * 32;
@@ -256,138 +256,138 @@ internal unsafe partial class Module1
     /// Releases the element buffer only when its pointer is non-null, so an empty container never
     /// calls the release routine.
     /// </summary>
-    internal static void jji(std.zt* c)
+    internal static void projectActionBufferRelease(std.zt* c)
     {
         weldavik.format.external.bcf.entities.ProjectAction* __formal = *((weldavik.format.external.bcf.entities.ProjectAction**)(c));
         if (__formal != null)
         {
-            jha((ulong)(__formal));
+            stringVectorTidy((ulong)(__formal));
         }
     }
 
     /// <summary>
     /// The same null-checked release for the comment action buffer.
     /// </summary>
-    internal static void jjj(std.zu* c)
+    internal static void commentActionBufferRelease(std.zu* c)
     {
         weldavik.format.external.bcf.entities.CommentAction* __formal = *((weldavik.format.external.bcf.entities.CommentAction**)(c));
         if (__formal != null)
         {
-            jgw((ulong)(__formal));
+            topicActionVectorTidy((ulong)(__formal));
         }
     }
 
     /// <summary>
     /// The same null-checked release for the topic action buffer.
     /// </summary>
-    internal static void jjk(std.zv* c)
+    internal static void topicActionBufferRelease(std.zv* c)
     {
         weldavik.format.external.bcf.entities.TopicAction* __formal = *((weldavik.format.external.bcf.entities.TopicAction**)(c));
         if (__formal != null)
         {
-            jgm((ulong)(__formal));
+            commentActionVectorTidy((ulong)(__formal));
         }
     }
 
     /// <summary>
     /// The same null-checked release for this buffer.
     /// </summary>
-    internal static void jjl(std.zw* c)
+    internal static void projectInterfaceSharedPointerBufferRelease(std.zw* c)
     {
         std.ij* __formal = *((std.ij**)(c));
         if (__formal != null)
         {
-            jgi((ulong)(__formal));
+            projectActionVectorTidy((ulong)(__formal));
         }
     }
 
     /// <summary>
-    /// Iterators differ when their stored element pointers differ. jkk is the exact opposite test.
+    /// Iterators differ when their stored element pointers differ. commentActionVectorIteratorEquals is the exact opposite test.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jjm(std.yr* c, std.yr* _Right)
+    internal static bool commentActionVectorIteratorNotEquals(std.yr* c, std.yr* _Right)
     {
         return (((*((void**)(c))) != (*((void**)(_Right))))?(true):(false));
     }
 
-    internal static std.zx* jjr(std.zx* c, weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* _Ptr_)
+    internal static std.zx* restCommentPointerConstruct(std.zx* c, weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* _Ptr_)
     {
         *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment**)(c)) = _Ptr_;
         return c;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* jjt(std.ze* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* restCommentHolderGet(std.ze* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment**)(c));
     }
 
     /// <summary>
-    /// Capacities above the 2^62 - 1 element maximum go to jkl before jkm is asked to grow the
+    /// Capacities above the 2^62 - 1 element maximum go to projectActionVectorThrowLengthError before projectActionVectorReallocateExactly is asked to grow the
     /// storage.
     /// </summary>
-    internal static void jjv(std.zb* c, ulong _Newcapacity)
+    internal static void projectActionVectorReserve(std.zb* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 4611686018427387903U)
         {
-            jkl();
+            projectActionVectorThrowLengthError();
         }
 
-        jkm(c, _Newcapacity);
+        projectActionVectorReallocateExactly(c, _Newcapacity);
     }
 
     /// <summary>
-    /// The same capacity guard as jjv, for this container type, through jko and jkp.
+    /// The same capacity guard as projectActionVectorReserve, for this container type, through commentActionVectorThrowLengthError and commentActionVectorReallocateExactly.
     /// </summary>
-    internal static void jjx(std.yv* c, ulong _Newcapacity)
+    internal static void commentActionVectorReserve(std.yv* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 4611686018427387903U)
         {
-            jko();
+            commentActionVectorThrowLengthError();
         }
 
-        jkp(c, _Newcapacity);
+        commentActionVectorReallocateExactly(c, _Newcapacity);
     }
 
-    internal static std.yr* jjz(std.yv* c, std.yr* r)
+    internal static std.yr* commentActionVectorBegin(std.yv* c, std.yr* r)
     {
         *((void**)(r)) = *((void**)(c));
         return r;
     }
 
-    internal static std.zj* jhd(std.zj* c)
+    internal static std.zj* commentActionVectorAllocatorConstruct(std.zj* c)
     {
         return c;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* jkb(std.zf* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfacePointerGet(std.zf* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface**)(c));
     }
 
     /// <summary>
-    /// The same capacity guard, for this container type, through jku and jkv.
+    /// The same capacity guard, for this container type, through topicActionVectorThrowLengthError and topicActionVectorReallocateExactly.
     /// </summary>
-    internal static void jke(std.ys* c, ulong _Newcapacity)
+    internal static void topicActionVectorReserve(std.ys* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 4611686018427387903U)
         {
-            jku();
+            topicActionVectorThrowLengthError();
         }
 
-        jkv(c, _Newcapacity);
+        topicActionVectorReallocateExactly(c, _Newcapacity);
     }
 
     /// <summary>
-    /// The limit here is 2^59 - 1, matching the 32-byte element size allocated by jlk.
+    /// The limit here is 2^59 - 1, matching the 32-byte element size allocated by stringVectorAllocate.
     /// </summary>
-    internal static void jkg(std.go* c, ulong _Newcapacity)
+    internal static void stringVectorReserve(std.go* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 576460752303423487U)
         {
-            jkx();
+            stringVectorThrowLengthError();
         }
 
-        jky(c, _Newcapacity);
+        stringVectorReallocateExactly(c, _Newcapacity);
     }
 
     internal static void jkj(std.zs* c)
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jkk(std.yr* c, std.yr* _Right)
+    internal static bool commentActionVectorIteratorEquals(std.yr* c, std.yr* _Right)
     {
         return *((void**)(c)) == *((void**)(_Right));
     }
@@ -404,219 +404,219 @@ internal unsafe partial class Module1
     /// These maximum-size values must agree with the guards in the matching allocate and reserve
     /// helpers, or an accepted size could overflow the byte count.
     /// </summary>
-    internal static ulong jkn(std.zb* c)
+    internal static ulong projectActionVectorMaxSize(std.zb* c)
     {
         return 4611686018427387903U;
     }
 
-    internal static ulong jkr(std.yv* c)
+    internal static ulong commentActionVectorMaxSize(std.yv* c)
     {
         return 4611686018427387903U;
     }
 
-    internal static std.yr* jkt(std.yv* c, std.yr* r)
+    internal static std.yr* commentActionVectorBeginTwin(std.yv* c, std.yr* r)
     {
         *((long*)(r)) = *((long*)(c));
         return r;
     }
 
-    internal static ulong jkw(std.ys* c)
+    internal static ulong topicActionVectorMaxSize(std.ys* c)
     {
         return 4611686018427387903U;
     }
 
-    internal static ulong jkz(std.go* c)
+    internal static ulong stringVectorMaxSize(std.go* c)
     {
         return 576460752303423487U;
     }
 
-    internal static void jla(std.yr* c, std.yr* _Right)
+    internal static void commentActionVectorIteratorCompat(std.yr* c, std.yr* _Right)
     {
     }
 
-    internal static std.yr* jlb(std.yr* c, weldavik.format.external.bcf.entities.CommentAction* _Parg, std._Container_base0* _Pvector)
+    internal static std.yr* commentActionVectorIteratorConstruct(std.yr* c, weldavik.format.external.bcf.entities.CommentAction* _Parg, std._Container_base0* _Pvector)
     {
         *((weldavik.format.external.bcf.entities.CommentAction**)(c)) = _Parg;
         return c;
     }
 
-    internal static ulong jlc(std.zg* A_0)
+    internal static ulong projectActionVectorAllocatorMaxSize(std.zg* A_0)
     {
         return 4611686018427387903U;
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction* jld(std.zg* c, ulong _Count)
+    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionVectorAllocate(std.zg* c, ulong _Count)
     {
         // 4611686018427387903 is 2^62 - 1, the largest count for which count * 4 still fits in 64
-        // bits. A larger count goes to ien first.
+        // bits. A larger count goes to allocationSizeOverflowThrow first.
         if (_Count > 4611686018427387903U)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         // Example: 10 elements need 40 bytes, which is below 4096, so they come from @new.
         ulong _Bytes = _Count * 4;
-        // Requests of 4096 bytes or more go to ivk, zero bytes give null without allocating, and
+        // Requests of 4096 bytes or more go to largeBlockAllocate, zero bytes give null without allocating, and
         // every other size goes to @new. Memory from each path has to be released by the matching
         // call.
-        void* _Ptr = ((_Bytes >= 4096U)?(ivk(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
+        void* _Ptr = ((_Bytes >= 4096U)?(largeBlockAllocate(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
         return ((weldavik.format.external.bcf.entities.ProjectAction*)(_Ptr));
     }
 
-    internal static ulong jlf(std.zj* A_0)
+    internal static ulong commentActionVectorAllocatorMaxSize(std.zj* A_0)
     {
         return 4611686018427387903U;
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jlg(std.zj* c, ulong _Count)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorAllocate(std.zj* c, ulong _Count)
     {
         if (_Count > 4611686018427387903U)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         ulong _Bytes = _Count * 4;
-        void* _Ptr = ((_Bytes >= 4096U)?(ivk(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
+        void* _Ptr = ((_Bytes >= 4096U)?(largeBlockAllocate(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
         return ((weldavik.format.external.bcf.entities.CommentAction*)(_Ptr));
     }
 
-    internal static ulong jlh(std.zl* A_0)
+    internal static ulong topicActionVectorAllocatorMaxSize(std.zl* A_0)
     {
         return 4611686018427387903U;
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction* jli(std.zl* c, ulong _Count)
+    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionVectorAllocate(std.zl* c, ulong _Count)
     {
         if (_Count > 4611686018427387903U)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         ulong _Bytes = _Count * 4;
-        void* _Ptr = ((_Bytes >= 4096U)?(ivk(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
+        void* _Ptr = ((_Bytes >= 4096U)?(largeBlockAllocate(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
         return ((weldavik.format.external.bcf.entities.TopicAction*)(_Ptr));
     }
 
-    internal static ulong jlj(std.lz* A_0)
+    internal static ulong stringVectorAllocatorMaxSize(std.lz* A_0)
     {
         return 576460752303423487U;
     }
 
-    internal static std.fo* jlk(std.lz* c, ulong _Count)
+    internal static std.fo* stringVectorAllocate(std.lz* c, ulong _Count)
     {
         if (_Count > 576460752303423487U)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         // Elements are 32 bytes each, so the count limit 576460752303423487 (2^59 - 1) keeps count
-        // * 32 below 2^64. Example: 128 elements give 4096 bytes, which reaches the ivk path.
+        // * 32 below 2^64. Example: 128 elements give 4096 bytes, which reaches the largeBlockAllocate path.
         ulong _Bytes = _Count * 32;
-        void* _Ptr = ((_Bytes >= 4096U)?(ivk(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
+        void* _Ptr = ((_Bytes >= 4096U)?(largeBlockAllocate(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
         return ((std.fo*)(_Ptr));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jlq(std.yr* _It)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorGetUnwrapped(std.yr* _It)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_It));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jlr(std.yr* _It)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorGetUnwrappedTwin(std.yr* _It)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_It));
     }
 
-    internal static std.zg* jlt(std.zg* _Arg)
+    internal static std.zg* projectActionVectorAllocatorForward(std.zg* _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction** jlu(weldavik.format.external.bcf.entities.ProjectAction** _Arg)
+    internal static weldavik.format.external.bcf.entities.ProjectAction** projectActionPointerForward(weldavik.format.external.bcf.entities.ProjectAction** _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction* jlw(weldavik.format.external.bcf.entities.ProjectAction** _It)
+    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerGetUnwrapped(weldavik.format.external.bcf.entities.ProjectAction** _It)
     {
         return *((weldavik.format.external.bcf.entities.ProjectAction**)(_It));
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction* jlx(weldavik.format.external.bcf.entities.ProjectAction** _Val)
+    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerToAddress(weldavik.format.external.bcf.entities.ProjectAction** _Val)
     {
         return *((weldavik.format.external.bcf.entities.ProjectAction**)(_Val));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction** jly(weldavik.format.external.bcf.entities.CommentAction** _Arg)
+    internal static weldavik.format.external.bcf.entities.CommentAction** commentActionPointerForwardTwin(weldavik.format.external.bcf.entities.CommentAction** _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jma(weldavik.format.external.bcf.entities.CommentAction** _It)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionPointerGetUnwrapped(weldavik.format.external.bcf.entities.CommentAction** _It)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_It));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jmc(weldavik.format.external.bcf.entities.CommentAction* _First, ulong _Count, weldavik.format.external.bcf.entities.CommentAction* _Dest)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionCopyN(weldavik.format.external.bcf.entities.CommentAction* _First, ulong _Count, weldavik.format.external.bcf.entities.CommentAction* _Dest)
     {
-        return jmb(_First, _Count, _Dest);
+        return commentActionCopyMemmoveN(_First, _Count, _Dest);
     }
 
-    internal static std.zj* jmd(std.zj* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal static weldavik.format.external.bcf.entities.CommentAction** jme(weldavik.format.external.bcf.entities.CommentAction** _Arg)
+    internal static std.zj* commentActionVectorAllocatorForward(std.zj* _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jmg(weldavik.format.external.bcf.entities.CommentAction** _Val)
+    internal static weldavik.format.external.bcf.entities.CommentAction** commentActionPointerForward(weldavik.format.external.bcf.entities.CommentAction** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionPointerToAddress(weldavik.format.external.bcf.entities.CommentAction** _Val)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_Val));
     }
 
-    internal static std.zl* jmi(std.zl* _Arg)
+    internal static std.zl* topicActionVectorAllocatorForward(std.zl* _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction** jmj(weldavik.format.external.bcf.entities.TopicAction** _Arg)
+    internal static weldavik.format.external.bcf.entities.TopicAction** topicActionPointerForward(weldavik.format.external.bcf.entities.TopicAction** _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction* jml(weldavik.format.external.bcf.entities.TopicAction** _It)
+    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionPointerGetUnwrapped(weldavik.format.external.bcf.entities.TopicAction** _It)
     {
         return *((weldavik.format.external.bcf.entities.TopicAction**)(_It));
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction* jmm(weldavik.format.external.bcf.entities.TopicAction** _Val)
+    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionPointerToAddress(weldavik.format.external.bcf.entities.TopicAction** _Val)
     {
         return *((weldavik.format.external.bcf.entities.TopicAction**)(_Val));
     }
 
-    internal static std.lz* jmn(std.lz* _Arg)
+    internal static std.lz* stringVectorAllocatorForward(std.lz* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.fo** jmo(std.fo** _Arg)
+    internal static std.fo** stringPointerForward(std.fo** _Arg)
     {
         return _Arg;
     }
 
-    internal static std.fo* jmq(std.fo** _It)
+    internal static std.fo* stringPointerGetUnwrapped(std.fo** _It)
     {
         return *((std.fo**)(_It));
     }
 
-    internal static std.fo* jmr(std.fo* _Ptr)
+    internal static std.fo* stringPointerUnfancy(std.fo* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** jmt(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** _Arg)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** restProtocolHandlerInterfaceRawPointerForward(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface** _Arg)
     {
         return _Arg;
     }
@@ -624,11 +624,11 @@ internal unsafe partial class Module1
     /// <summary>
     /// Byte size for a count of 4-byte elements, guarded at 2^62 - 1 so the product cannot wrap.
     /// </summary>
-    internal static ulong jmu(ulong _Count)
+    internal static ulong fourByteElementCountToBytes(ulong _Count)
     {
         if (_Count > 4611686018427387903U)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         return _Count * 4;
@@ -651,56 +651,56 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jnn(std.yr* c)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorUnwrapped(std.yr* c)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(c));
     }
 
-    internal static weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* jno(std.xa* c)
+    internal static weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerInterfaceHolderGet(std.xa* c)
     {
         return *((weldavik.format.external.bcf.protocol.ProtocolHandlerInterface**)(c));
     }
 
-    internal static void jnv(std.yr* _First, std.yr* _Last)
+    internal static void commentActionVectorIteratorVerifyRange(std.yr* _First, std.yr* _Last)
     {
     }
 
-    internal static void jnx(std.yr* _It, weldavik.format.external.bcf.entities.CommentAction** _UIt)
+    internal static void commentActionVectorIteratorSeekWrapped(std.yr* _It, weldavik.format.external.bcf.entities.CommentAction** _UIt)
     {
         *((weldavik.format.external.bcf.entities.CommentAction***)(_It)) = *((weldavik.format.external.bcf.entities.CommentAction***)(_UIt));
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction** jny(weldavik.format.external.bcf.entities.ProjectAction** _Arg)
+    internal static weldavik.format.external.bcf.entities.ProjectAction** projectActionPointerForwardTwin(weldavik.format.external.bcf.entities.ProjectAction** _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction* jnz(weldavik.format.external.bcf.entities.ProjectAction* _Ptr)
+    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerUnfancy(weldavik.format.external.bcf.entities.ProjectAction* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* joc(weldavik.format.external.bcf.entities.CommentAction* _Ptr)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionPointerUnfancy(weldavik.format.external.bcf.entities.CommentAction* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction** jof(weldavik.format.external.bcf.entities.TopicAction** _Arg)
+    internal static weldavik.format.external.bcf.entities.TopicAction** topicActionPointerForwardTwin(weldavik.format.external.bcf.entities.TopicAction** _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction* jog(weldavik.format.external.bcf.entities.TopicAction* _Ptr)
+    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionPointerUnfancy(weldavik.format.external.bcf.entities.TopicAction* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static std.fo** joj(std.fo** _Arg)
+    internal static std.fo** stringPointerForwardTwin(std.fo** _Arg)
     {
         return _Arg;
     }
 
-    internal static void jol(std.yr* c, weldavik.format.external.bcf.entities.CommentAction* _It)
+    internal static void commentActionVectorIteratorSeekTo(std.yr* c, weldavik.format.external.bcf.entities.CommentAction* _It)
     {
         *((weldavik.format.external.bcf.entities.CommentAction**)(c)) = _It;
     }
@@ -710,7 +710,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction* jos(weldavik.format.external.bcf.entities.ProjectAction* _Arg)
+    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionValueForward(weldavik.format.external.bcf.entities.ProjectAction* _Arg)
     {
         return _Arg;
     }
@@ -719,81 +719,81 @@ internal unsafe partial class Module1
     /// Copy-constructs an action in place as a plain 4-byte int copy. This works only while the
     /// action type stays a single 4-byte value.
     /// </summary>
-    internal static void jot(std.zg* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr, weldavik.format.external.bcf.entities.ProjectAction* c)
+    internal static void projectActionAllocatorTraitsConstruct(std.zg* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr, weldavik.format.external.bcf.entities.ProjectAction* c)
     {
         *((int*)(_Ptr)) = *((int*)(c));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jou(weldavik.format.external.bcf.entities.CommentAction* _Arg)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionValueForward(weldavik.format.external.bcf.entities.CommentAction* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The same 4-byte copy as jot, for comment actions.
+    /// The same 4-byte copy as projectActionAllocatorTraitsConstruct, for comment actions.
     /// </summary>
-    internal static void jov(std.zj* __unnamed000, weldavik.format.external.bcf.entities.CommentAction* _Ptr, weldavik.format.external.bcf.entities.CommentAction* c)
+    internal static void commentActionAllocatorTraitsConstruct(std.zj* __unnamed000, weldavik.format.external.bcf.entities.CommentAction* _Ptr, weldavik.format.external.bcf.entities.CommentAction* c)
     {
         *((int*)(_Ptr)) = *((int*)(c));
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction* jow(weldavik.format.external.bcf.entities.TopicAction* _Arg)
+    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionValueForward(weldavik.format.external.bcf.entities.TopicAction* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// The same 4-byte copy as jot, for topic actions.
+    /// The same 4-byte copy as projectActionAllocatorTraitsConstruct, for topic actions.
     /// </summary>
-    internal static void jox(std.zl* __unnamed000, weldavik.format.external.bcf.entities.TopicAction* _Ptr, weldavik.format.external.bcf.entities.TopicAction* c)
+    internal static void topicActionAllocatorTraitsConstruct(std.zl* __unnamed000, weldavik.format.external.bcf.entities.TopicAction* _Ptr, weldavik.format.external.bcf.entities.TopicAction* c)
     {
         *((int*)(_Ptr)) = *((int*)(c));
     }
 
-    internal static std.fo* joy(std.fo* _Arg)
+    internal static std.fo* stringValueForward(std.fo* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Elements of this type are not plain values, so construction in place goes through inf.
+    /// Elements of this type are not plain values, so construction in place goes through stringCopyConstruct.
     /// </summary>
-    internal static void joz(std.lz* __unnamed000, std.fo* _Ptr, std.fo* c)
+    internal static void stringAllocatorTraitsConstruct(std.lz* __unnamed000, std.fo* _Ptr, std.fo* c)
     {
-        inf(_Ptr, c);
+        stringCopyConstruct(_Ptr, c);
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* jpa(weldavik.format.external.bcf.entities.CommentAction* _Ptr)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionPointerUnfancyTwin(weldavik.format.external.bcf.entities.CommentAction* _Ptr)
     {
         return _Ptr;
     }
 
     /// <summary>
-    /// Swaps two comment-interface pointers in the same way as jje.
+    /// Swaps two comment-interface pointers in the same way as restProtocolHandlerRawPointerSwap.
     /// </summary>
-    internal static void jpb(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** _Left, weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** _Right)
+    internal static void restCommentInterfaceRawPointerSwap(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** _Left, weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** _Right)
     {
         weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* _Tmp = *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(_Left));
         *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(_Left)) = *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(_Right));
         *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(_Right)) = _Tmp;
     }
 
-    internal static void* jpe(weldavik.format.external.bcf.entities.ProjectAction* _It)
+    internal static void* projectActionPointerVoidify(weldavik.format.external.bcf.entities.ProjectAction* _It)
     {
         return _It;
     }
 
-    internal static void* jpf(weldavik.format.external.bcf.entities.CommentAction* _It)
+    internal static void* commentActionPointerVoidify(weldavik.format.external.bcf.entities.CommentAction* _It)
     {
         return _It;
     }
 
-    internal static void* jpg(weldavik.format.external.bcf.entities.TopicAction* _It)
+    internal static void* topicActionPointerVoidify(weldavik.format.external.bcf.entities.TopicAction* _It)
     {
         return _It;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** jph(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** _Arg)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** restCommentInterfaceRawPointerForward(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface** _Arg)
     {
         return _Arg;
     }
@@ -809,83 +809,83 @@ internal unsafe partial class Module1
     /// <summary>
     /// A REST project always reports BCF_REST as its protocol.
     /// </summary>
-    internal static weldavik.format.external.bcf.entities.ProtocolType jpj(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject* c)
+    internal static weldavik.format.external.bcf.entities.ProtocolType restProjectGetProtocolType(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject* c)
     {
         return weldavik.format.external.bcf.entities.ProtocolType.BCF_REST;
     }
 
-    internal static void jpq(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* c)
+    internal static void restProjectInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* c)
     {
     }
 
-    internal static void jpr(std.aar* c)
+    internal static void restProjectPointerDestroy(std.aar* c)
     {
-        jri(((std.abb*)(c)));
+        restProjectPointerRelease(((std.abb*)(c)));
     }
 
-    internal static void jpt(weldavik.format.external.bcf.entities.ProjectInterface* c)
-    {
-    }
-
-    internal static void jpw(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocumentInterface* c)
+    internal static void projectInterfaceDestroy(weldavik.format.external.bcf.entities.ProjectInterface* c)
     {
     }
 
-    internal static void jpx(std.aat* c)
-    {
-        jrn(((std.abc*)(c)));
-    }
-
-    internal static void jpy(weldavik.format.external.bcf.entities.DocumentInterface* c)
+    internal static void restDocumentInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocumentInterface* c)
     {
     }
 
-    internal static void jqo(std.aav* c)
+    internal static void restDocumentPointerDestroy(std.aat* c)
     {
-        jrf(c);
+        restDocumentPointerRelease(((std.abc*)(c)));
     }
 
-    internal static void jqp(std.hk* c)
+    internal static void documentInterfaceDestroy(weldavik.format.external.bcf.entities.DocumentInterface* c)
     {
-        jrg(c);
     }
 
-    internal static void jqr(std.aax* c)
+    internal static void documentSharedPointerVectorDestroy(std.aav* c)
     {
-        jri(((std.abb*)(c)));
+        documentSharedPointerVectorTidy(c);
     }
 
-    internal static void jqs(std.zb* c)
+    internal static void topicSharedPointerVectorDestroy(std.hk* c)
     {
-        jgi(c);
+        topicSharedPointerVectorTidy(c);
     }
 
-    internal static void jqv(std.aas* c)
+    internal static void restProjectPointerDestroyTwin(std.aax* c)
     {
-        jrj(((std.lo*)(c)));
+        restProjectPointerRelease(((std.abb*)(c)));
     }
 
-    internal static void jqx(std.aay* c)
+    internal static void projectActionVectorDestroy(std.zb* c)
     {
-        jrn(((std.abc*)(c)));
+        projectActionVectorTidy(c);
     }
 
-    internal static std.abd* jro(std.aav* c)
+    internal static void projectInterfacePointerDestroy(std.aas* c)
+    {
+        projectPointerRelease(((std.lo*)(c)));
+    }
+
+    internal static void restDocumentPointerDestroyTwin(std.aay* c)
+    {
+        restDocumentPointerRelease(((std.abc*)(c)));
+    }
+
+    internal static std.abd* documentSharedPointerVectorGetAllocator(std.aav* c)
     {
         return ((std.abd*)(c));
     }
 
-    internal static std.abf* jrq(std.hk* c)
+    internal static std.abf* topicSharedPointerVectorGetAllocator(std.hk* c)
     {
         return ((std.abf*)(c));
     }
 
-    internal static std.abd* jrs(std.abg* c)
+    internal static std.abd* documentSharedPointerVectorPairGetAllocator(std.abg* c)
     {
         return ((std.abd*)(c));
     }
 
-    internal static std.abf* jrt(std.abh* c)
+    internal static std.abf* topicSharedPointerVectorPairGetAllocator(std.abh* c)
     {
         return ((std.abf*)(c));
     }
@@ -895,17 +895,17 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.hj* jsa(std.hj* _Arg)
+    internal static std.hj* projectPointerForward(std.hj* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.abe* jsg(std.abe* _Ptr)
+    internal static std.abe* documentSharedPointerUnfancy(std.abe* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static std.he* jsi(std.he* _Ptr)
+    internal static std.he* topicSharedPointerUnfancy(std.he* _Ptr)
     {
         return _Ptr;
     }
@@ -915,7 +915,7 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static void jsu(weldavik.format.external.bcf.entities.DocumentReferenceInterface* c)
+    internal static void documentReferenceInterfaceDestroy(weldavik.format.external.bcf.entities.DocumentReferenceInterface* c)
     {
     }
 
@@ -923,32 +923,32 @@ internal unsafe partial class Module1
     /// Reports whether the owned pointer is set.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jtd(std.abe* c)
+    internal static bool documentSharedPointerToBool(std.abe* c)
     {
         return *((long*)(c)) != 0;
     }
 
-    internal static void jtg(std.abv* c)
+    internal static void restProjectInterfacePointerDestroy(std.abv* c)
     {
-        jtm(((std.abx*)(c)));
+        restProjectInterfacePointerRelease(((std.abx*)(c)));
     }
 
-    internal static weldavik.format.external.bcf.entities.DocumentInterface* jtl(std.abm* c)
+    internal static weldavik.format.external.bcf.entities.DocumentInterface* documentInterfaceHolderGet(std.abm* c)
     {
         return *((weldavik.format.external.bcf.entities.DocumentInterface**)(c));
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* jto(std.abw* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* restProjectInterfaceHolderGet(std.abw* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface**)(c));
     }
 
-    internal static std.abw* jts(std.abw* _Arg)
+    internal static std.abw* restProjectInterfaceHolderForward(std.abw* _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* jtu(std.abx* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* restProjectInterfacePointerGet(std.abx* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface**)(c));
     }
@@ -958,82 +958,82 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static std.aco* juo(std.hq* c)
+    internal static std.aco* byteVectorGetAllocator(std.hq* c)
     {
         return ((std.aco*)(c));
     }
 
-    internal static std.aco* psk(std.hq* c)
+    internal static std.aco* byteVectorGetAllocatorConst(std.hq* c)
     {
         return ((std.aco*)(c));
     }
 
-    internal static std.aco* juq(std.aco* c, std.aco* _Al)
+    internal static std.aco* byteVectorAllocatorSelectOnCopy(std.aco* c, std.aco* _Al)
     {
         return c;
     }
 
-    internal static std.aco* jut(std.aco* c, std.aco* A_0)
+    internal static std.aco* byteVectorAllocatorConstruct(std.aco* c, std.aco* A_0)
     {
         return c;
     }
 
-    internal static std.aco* juu(std.act* c)
+    internal static std.aco* byteVectorPairGetAllocator(std.act* c)
     {
         return ((std.aco*)(c));
     }
 
-    internal static std.aco* psl(std.act* c)
+    internal static std.aco* byteVectorPairGetAllocatorConst(std.act* c)
     {
         return ((std.aco*)(c));
     }
 
-    internal static std.ach* jux(std.ach* _Arg)
+    internal static std.ach* restViewPointInterfacePointerForward(std.ach* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.acg* juz(std.acg* _Arg)
+    internal static std.acg* restViewPointInterfaceHolderForward(std.acg* _Arg)
     {
         return _Arg;
     }
 
-    internal static void jvg(std.@byte* _First, std.@byte* _Last, std.aco* _Al)
+    internal static void byteRangeDestroy(std.@byte* _First, std.@byte* _Last, std.aco* _Al)
     {
     }
 
     /// <summary>
     /// The same null-checked release for the byte buffer.
     /// </summary>
-    internal static void jvh(std.acu* c)
+    internal static void byteBufferHolderDestroy(std.acu* c)
     {
         std.@byte* __formal = *((std.@byte**)(c));
         if (__formal != null)
         {
-            jup((ulong)(__formal));
+            byteVectorTidy((ulong)(__formal));
         }
     }
 
     /// <summary>
-    /// This container allows up to 2^63 - 1 elements; a larger capacity goes to jvn before jvo
+    /// This container allows up to 2^63 - 1 elements; a larger capacity goes to byteVectorThrowLengthError before byteVectorReallocateExactly
     /// runs.
     /// </summary>
-    internal static void jvj(std.hq* c, ulong _Newcapacity)
+    internal static void byteVectorReserve(std.hq* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 9223372036854775807U)
         {
-            jvn();
+            byteVectorThrowLengthError();
         }
 
-        jvo(c, _Newcapacity);
+        byteVectorReallocateExactly(c, _Newcapacity);
     }
 
-    internal static ulong jvp(std.hq* c)
+    internal static ulong byteVectorMaxSize(std.hq* c)
     {
         return 9223372036854775807U;
     }
 
-    internal static ulong jvr(std.aco* A_0)
+    internal static ulong byteVectorAllocatorMaxSize(std.aco* A_0)
     {
         return ~0UL;
     }
@@ -1042,9 +1042,9 @@ internal unsafe partial class Module1
     /// Here each element is one byte, so the count is the byte size and the same three-way split
     /// applies. There is no count check in this method.
     /// </summary>
-    internal static std.@byte* jvs(std.aco* c, ulong _Count)
+    internal static std.@byte* byteVectorAllocate(std.aco* c, ulong _Count)
     {
-        void* _Ptr = ((_Count >= 4096U)?(ivk(_Count)):((((_Count == 0U)?(null):(@new(_Count))))));
+        void* _Ptr = ((_Count >= 4096U)?(largeBlockAllocate(_Count)):((((_Count == 0U)?(null):(@new(_Count))))));
         return ((std.@byte*)(_Ptr));
     }
 
@@ -1053,27 +1053,27 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.@byte** jvv(std.@byte** _Arg)
+    internal static std.@byte** bytePointerForward(std.@byte** _Arg)
     {
         return _Arg;
     }
 
-    internal static std.@byte* jvw(std.@byte** _It)
+    internal static std.@byte* bytePointerGetUnwrapped(std.@byte** _It)
     {
         return *((std.@byte**)(_It));
     }
 
-    internal static std.aco* jvx(std.aco* _Arg)
+    internal static std.aco* byteVectorAllocatorForward(std.aco* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.@byte** jvy(std.@byte** _Arg)
+    internal static std.@byte** bytePointerForwardTwin(std.@byte** _Arg)
     {
         return _Arg;
     }
 
-    internal static std.@byte* jwa(std.@byte** _Val)
+    internal static std.@byte* bytePointerToAddress(std.@byte** _Val)
     {
         return *((std.@byte**)(_Val));
     }
@@ -1082,12 +1082,12 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static std.@byte* jwi(std.@byte* _Ptr)
+    internal static std.@byte* bytePointerUnfancy(std.@byte* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static std.@byte* jwl(std.@byte* _Arg)
+    internal static std.@byte* byteValueForward(std.@byte* _Arg)
     {
         return _Arg;
     }
@@ -1095,12 +1095,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Byte elements are copied one byte at a time in place.
     /// </summary>
-    internal static void jwm(std.aco* __unnamed000, std.@byte* _Ptr, std.@byte* c)
+    internal static void byteAllocatorTraitsConstruct(std.aco* __unnamed000, std.@byte* _Ptr, std.@byte* c)
     {
         *((byte*)(_Ptr)) = (*((byte*)(c)));
     }
 
-    internal static void* jwn(std.@byte* _It)
+    internal static void* bytePointerVoidify(std.@byte* _It)
     {
         return _It;
     }
@@ -1120,22 +1120,22 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores a raw millisecond value as the native date without any conversion.
     /// </summary>
-    internal static weldavik.datetime.DateTime* jwp(weldavik.datetime.DateTime* c, double date)
+    internal static weldavik.datetime.DateTime* dateTimeConstruct(weldavik.datetime.DateTime* c, double date)
     {
         *((double*)(c)) = date;
         return c;
     }
 
-    internal static void jxs(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* c)
+    internal static void restViewPointInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* c)
     {
     }
 
-    internal static void jxt(std.acf* c)
+    internal static void restViewPointPointerDestroy(std.acf* c)
     {
-        knz(((std.acq*)(c)));
+        restViewPointPointerRelease(((std.acq*)(c)));
     }
 
-    internal static void jxw(weldavik.format.external.bcf.entities.ViewPointInterface* c)
+    internal static void viewPointInterfaceDestroy(weldavik.format.external.bcf.entities.ViewPointInterface* c)
     {
     }
 
@@ -1143,7 +1143,7 @@ internal unsafe partial class Module1
     /// Character pointer at offset _Off from the stored data pointer. The offset is not checked
     /// against the length.
     /// </summary>
-    internal static sbyte* jyf(std.bt* c, ulong _Off)
+    internal static sbyte* charSequenceSubscript(std.bt* c, ulong _Off)
     {
         return *((sbyte**)(c)) + ((long)(_Off));
     }
@@ -1152,7 +1152,7 @@ internal unsafe partial class Module1
     /// Converts a managed DateTime into the native DateTime by storing milliseconds since
     /// 1970-01-01 UTC as a double in its first field.
     /// </summary>
-    internal static weldavik.datetime.DateTime* jzm(weldavik.datetime.DateTime* c, global::System.DateTime* _from_obj)
+    internal static weldavik.datetime.DateTime* dateTimeConstructFromManaged(weldavik.datetime.DateTime* c, global::System.DateTime* _from_obj)
     {
         // A DateTime with zero ticks is treated as "no date": the native value goes through nwd
         // instead of being set to a large negative millisecond count.
@@ -1173,39 +1173,39 @@ internal unsafe partial class Module1
         return c;
     }
 
-    internal static void kbh(weldavik.format.external.bcf.entities.ComponentInterface* c)
+    internal static void componentInterfaceDestroy(weldavik.format.external.bcf.entities.ComponentInterface* c)
     {
     }
 
-    internal static void kca(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestOrthogonalCamera* c)
+    internal static void restOrthogonalCameraDestroy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestOrthogonalCamera* c)
     {
     }
 
-    internal static void kcc(weldavik.format.external.bcf.entities.OrthogonalCameraInterface* c)
+    internal static void orthogonalCameraInterfaceDestroy(weldavik.format.external.bcf.entities.OrthogonalCameraInterface* c)
     {
     }
 
-    internal static void kcp(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestPerspectiveCamera* c)
+    internal static void restPerspectiveCameraDestroy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestPerspectiveCamera* c)
     {
     }
 
-    internal static void kcr(weldavik.format.external.bcf.entities.PerspectiveCameraInterface* c)
+    internal static void perspectiveCameraInterfaceDestroy(weldavik.format.external.bcf.entities.PerspectiveCameraInterface* c)
     {
     }
 
     /// <summary>
-    /// Registers kdo to run at process exit.
+    /// Registers restProtocolModuleHolderDestroy to run at process exit.
     /// </summary>
-    internal static void kdn()
+    internal static void restProtocolModuleHolderInitialize()
     {
-        _atexit_m(&kdo);
+        _atexit_m(&restProtocolModuleHolderDestroy);
     }
 
     /// <summary>
     /// Creates a new RestProtocolModule and keeps it reachable through a GCHandle, whose integer
     /// value is stored in the wrapper's first pointer-sized field.
     /// </summary>
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* kdp(weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* restProtocolModuleWrapperConstruct(weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c)
     {
         // The handle is allocated as a normal handle and is never freed in this method, so the
         // module stays alive until the handle is freed elsewhere.
@@ -1215,39 +1215,39 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Gives native code the managed module stored by kdp, going through khw.
+    /// Gives native code the managed module stored by restProtocolModuleWrapperConstruct, going through restProtocolModuleGcRootGet.
     /// </summary>
-    internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule kdq(weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c)
+    internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule restProtocolModuleWrapperGet(weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c)
     {
-        return khw(((agh*)(c)));
+        return restProtocolModuleGcRootGet(((agh*)(c)));
     }
 
-    internal static void kdw(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* c)
-    {
-    }
-
-    internal static void kea(weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* c)
+    internal static void restProtocolHandlerInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* c)
     {
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.ady* kff(weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.ady* c, std.fo* r)
+    internal static void protocolHandlerInterfaceDestroy(weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* c)
+    {
+    }
+
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.ady* restLambdaStringCaptureConstruct(weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.ady* c, std.fo* r)
     {
         *((std.fo**)(c)) = r;
         return c;
     }
 
-    internal static void kfj(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandler* c)
+    internal static void restProtocolHandlerDestroy(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandler* c)
     {
     }
 
-    internal static void kgp(std.age* c, std.ach* _Val)
+    internal static void restViewPointInterfacePointerVectorPushBack(std.age* c, std.ach* _Val)
     {
-        kst(c, _Val);
+        restViewPointInterfacePointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void kgq(std.age* c)
+    internal static void restViewPointInterfacePointerVectorDestroy(std.age* c)
     {
-        kml(c);
+        restViewPointInterfacePointerVectorTidy(c);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1256,17 +1256,17 @@ internal unsafe partial class Module1
         return *((long*)(c)) != 0;
     }
 
-    internal static void kgu(std.agc* c, std.za* _Val)
+    internal static void restCommentInterfacePointerVectorPushBack(std.agc* c, std.za* _Val)
     {
-        ksz(c, _Val);
+        restCommentInterfacePointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void kgv(std.agc* c)
+    internal static void restCommentInterfacePointerVectorDestroy(std.agc* c)
     {
-        kmp(c);
+        restCommentInterfacePointerVectorTidy(c);
     }
 
-    internal static std.he* kgy(std.adz* c)
+    internal static std.he* topicSharedPointerVectorMutableIteratorDereference(std.adz* c)
     {
         return *((std.he**)(c));
     }
@@ -1275,19 +1275,19 @@ internal unsafe partial class Module1
     /// Element address at position _Pos in 16-byte slots from the base pointer in the first field.
     /// Example: position 3 is base + 48. The position is not bounds-checked.
     /// </summary>
-    internal static std.agb* khc(std.aga* c, ulong _Pos)
+    internal static std.agb* restTopicInterfaceSharedPointerVectorSubscript(std.aga* c, ulong _Pos)
     {
         return ((std.agb*)(((long)(_Pos * 16U)) + *((long*)(c))));
     }
 
-    internal static void khe(std.aga* c, std.agb* _Val)
+    internal static void restTopicInterfaceSharedPointerVectorPushBack(std.aga* c, std.agb* _Val)
     {
-        kth(c, _Val);
+        restTopicInterfaceSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void khf(std.aga* c)
+    internal static void restTopicInterfaceSharedPointerVectorDestroy(std.aga* c)
     {
-        kms(c);
+        restTopicInterfaceSharedPointerVectorTidy(c);
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1296,31 +1296,31 @@ internal unsafe partial class Module1
         return *((long*)(c)) != 0;
     }
 
-    internal static void khn(std.afw* c, std.ij* _Val)
+    internal static void projectSharedPointerVectorPushBack(std.afw* c, std.ij* _Val)
     {
-        ktn(c, _Val);
+        projectSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void kho(std.afw* c)
+    internal static void projectSharedPointerVectorDestroy(std.afw* c)
     {
-        kmy(c);
+        projectSharedPointerVectorTidy(c);
     }
 
-    internal static void khs(std.xd* c, weldavik.format.external.bcf.entities.AvailableServer* _Val)
+    internal static void availableServerVectorPushBack(std.xd* c, weldavik.format.external.bcf.entities.AvailableServer* _Val)
     {
-        kts(c, _Val);
+        availableServerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void kht(std.xd* c)
+    internal static void availableServerVectorDestroy(std.xd* c)
     {
-        knb(c);
+        availableServerVectorTidy(c);
     }
 
     /// <summary>
     /// Reports whether the stored pointer-sized value is non-zero.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool khv(std.hm* c)
+    internal static bool workflowHandlerPointerIsSet(std.hm* c)
     {
         return (((((*((long*)(c))) == 0)?(0):(1)) != 0)?(true):(false));
     }
@@ -1330,7 +1330,7 @@ internal unsafe partial class Module1
     /// interface. The cast throws if the target is not an IRestProtocolModule.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule khw(agh* c)
+    internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule restProtocolModuleGcRootGet(agh* c)
     {
         global::System.Runtime.InteropServices.GCHandle _Gh = ((global::System.Runtime.InteropServices.GCHandle)(new global::System.IntPtr(*((void**)(c)))));
         return ((weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule)(_Gh.Target));

@@ -2,26 +2,26 @@ internal partial class Module1 {
     /// <summary>
     /// Releases the GCHandle whose address is stored in the first 8 bytes of c, then zeroes that
     /// slot. Clearing it keeps a second call from freeing the same handle twice. The slot must hold
-    /// a handle made by khy, or a default handle that Free rejects.
+    /// a handle made by restProtocolModuleGcRootConstruct, or a default handle that Free rejects.
     /// </summary>
     [System.Security.SecurityCritical()]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void khx(agh* c) {
+    internal static unsafe void restProtocolModuleGcRootDestroy(agh* c) {
         // The handle address sits at offset 0 and is read as a 64-bit value, so this layout
         // assumes 64-bit pointers.
         global::System.IntPtr r = new global::System.IntPtr((*((long*)(((long)c) + 0L))));
         // The stored long is turned back into a GCHandle through IntPtr, the reverse of the cast
-        // in khy.
+        // in restProtocolModuleGcRootConstruct.
         global::System.Runtime.InteropServices.GCHandle s = ((global::System.Runtime.InteropServices.GCHandle)r);
         s.Free();
         (*((long*)(((long)c) + 0L))) = 0;
     }
     /// <summary>
     /// Pins t in a normal GCHandle and stores the handle address in the first 8 bytes of c. The
-    /// module stays reachable until khx frees it, so every khy must be paired with one khx, or the
+    /// module stays reachable until restProtocolModuleGcRootDestroy frees it, so every restProtocolModuleGcRootConstruct must be paired with one restProtocolModuleGcRootDestroy, or the
     /// module is never collected.
     /// </summary>
-    internal static unsafe agh* khy(agh* c, global::weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule t) {
+    internal static unsafe agh* restProtocolModuleGcRootConstruct(agh* c, global::weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule t) {
         global::System.IntPtr r = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(t));
         (*((long*)(((long)c) + 0L))) = ((long)r);
         return c;
@@ -94,7 +94,7 @@ internal partial class Module1 {
         return r;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool kke(std.ach* c) {
+    internal static unsafe bool restViewPointInterfacePointerIsSet(std.ach* c) {
         bool r;
         if ((((*((long*)(((long)c) + 0L))) == 0L))) {
             r = false;
@@ -119,31 +119,31 @@ internal partial class Module1 {
     /// Returns the raw pointer held at offset 0. It may be null, so check it first with the
     /// matching test helper.
     /// </summary>
-    internal static unsafe std.acs* kkj(std.ace* c) {
+    internal static unsafe std.acs* componentSharedPointerVectorFront(std.ace* c) {
         return ((std.acs*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe void kkl(std.ace* c, std.acs* _Val) {
-        // Forwards to kur, which receives both the object and the value unchanged.
-        kur(c, _Val);
+    internal static unsafe void componentSharedPointerVectorPushBack(std.ace* c, std.acs* _Val) {
+        // Forwards to componentSharedPointerVectorEmplaceOneAtBack, which receives both the object and the value unchanged.
+        componentSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
-    internal static unsafe void kkm(std.ace* c) {
-        knv(c);
+    internal static unsafe void componentSharedPointerVectorDestroy(std.ace* c) {
+        componentSharedPointerVectorTidy(c);
     }
     /// <summary>
     /// Returns the address _Pos bytes past the stored base pointer, with no bounds check. _Pos must
     /// stay inside the buffer.
     /// </summary>
-    internal static unsafe std.@byte* pql(std.hq* c, ulong _Pos) {
+    internal static unsafe std.@byte* byteVectorSubscriptConst(std.hq* c, ulong _Pos) {
         return ((std.@byte*)((*((long*)(((long)c) + 0L))) + ((long)_Pos)));
     }
-    internal static unsafe void kkp(std.hq* c) {
-        jup(c);
+    internal static unsafe void byteVectorDestroy(std.hq* c) {
+        byteVectorTidy(c);
     }
-    internal static unsafe std.aco* jut(std.aco* c) {
+    internal static unsafe std.aco* byteVectorAllocatorConstruct(std.aco* c) {
         return c;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool kkq(std.hc* c) {
+    internal static unsafe bool perspectiveCameraSharedPointerIsSet(std.hc* c) {
         bool r;
         if ((((*((long*)(((long)c) + 0L))) == 0L))) {
             r = false;
@@ -154,7 +154,7 @@ internal partial class Module1 {
         return r;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool kks(std.hb* c) {
+    internal static unsafe bool orthogonalCameraSharedPointerIsSet(std.hb* c) {
         bool r;
         if ((((*((long*)(((long)c) + 0L))) == 0L))) {
             r = false;
@@ -166,39 +166,39 @@ internal partial class Module1 {
     }
     internal static unsafe void kku(std.ack* c) {
         // Treats c as std.acq, which relies on the two types sharing their leading layout.
-        knz(((std.acq*)(c)));
+        restViewPointPointerRelease(((std.acq*)(c)));
     }
-    internal static unsafe void kkw(std.aav* c, std.abe* _Val) {
-        kvi(c, _Val);
+    internal static unsafe void documentSharedPointerVectorPushBack(std.aav* c, std.abe* _Val) {
+        documentSharedPointerVectorEmplaceOneAtBackCopy(c, _Val);
     }
     /// <summary>
     /// Returns the first stored pointer. It is null when the container holds no storage.
     /// </summary>
-    internal static unsafe std.he* kla(std.hk* c) {
+    internal static unsafe std.he* topicSharedPointerVectorFront(std.hk* c) {
         return ((std.he*)(*((long*)(((long)c) + 0L))));
     }
     /// <summary>
     /// Copies the first stored pointer of c into r and returns r. Nothing is advanced or validated.
     /// </summary>
-    internal static unsafe std.adz* ikw(std.hk* c, std.adz* r) {
+    internal static unsafe std.adz* topicSharedPointerVectorBegin(std.hk* c, std.adz* r) {
         (*((long*)(((long)r) + 0L))) = (*((long*)(((long)c) + 0L)));
         return r;
     }
     /// <summary>
-    /// kvo fills r with the position of the inserted element, and r is returned for chaining.
+    /// topicSharedPointerVectorEmplace fills r with the position of the inserted element, and r is returned for chaining.
     /// </summary>
-    internal static unsafe std.adz* klb(std.hk* c, std.adz* r, std.hl _Where, std.he* _Val) {
-        kvo(c, r, _Where, _Val);
+    internal static unsafe std.adz* topicSharedPointerVectorInsert(std.hk* c, std.adz* r, std.hl _Where, std.he* _Val) {
+        topicSharedPointerVectorEmplace(c, r, _Where, _Val);
         return r;
     }
-    internal static unsafe void klc(std.hk* c, std.he* _Val) {
-        kvp(c, _Val);
+    internal static unsafe void topicSharedPointerVectorPushBack(std.hk* c, std.he* _Val) {
+        topicSharedPointerVectorEmplaceOneAtBackCopy(c, _Val);
     }
-    internal static unsafe void psw(std.hk* c, std.he* _Val) {
-        kvq(c, _Val);
+    internal static unsafe void topicSharedPointerVectorPushBackMove(std.hk* c, std.he* _Val) {
+        topicSharedPointerVectorEmplaceOneAtBackMove(c, _Val);
     }
-    internal static unsafe void klf(std.zb* c, global::weldavik.format.external.bcf.entities.ProjectAction* _Val) {
-        kvz(c, _Val);
+    internal static unsafe void projectActionVectorPushBack(std.zb* c, global::weldavik.format.external.bcf.entities.ProjectAction* _Val) {
+        projectActionVectorEmplaceOneAtBack(c, _Val);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kli(std.yu* c) {
@@ -222,8 +222,8 @@ internal partial class Module1 {
         }
         return r;
     }
-    internal static unsafe void kll(std.yv* c, global::weldavik.format.external.bcf.entities.CommentAction* _Val) {
-        kwl(c, _Val);
+    internal static unsafe void commentActionVectorPushBack(std.yv* c, global::weldavik.format.external.bcf.entities.CommentAction* _Val) {
+        commentActionVectorEmplaceOneAtBack(c, _Val);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool klm(std.wy* c) {
@@ -236,14 +236,14 @@ internal partial class Module1 {
         }
         return r;
     }
-    internal static unsafe void klo(std.ys* c, global::weldavik.format.external.bcf.entities.TopicAction* _Val) {
-        kwt(c, _Val);
+    internal static unsafe void topicActionVectorPushBack(std.ys* c, global::weldavik.format.external.bcf.entities.TopicAction* _Val) {
+        topicActionVectorEmplaceOneAtBack(c, _Val);
     }
     /// <summary>
-    /// Runs jgw teardown on c. This is the same work as kui.
+    /// Runs topicActionVectorTidy teardown on c. This is the same work as topicActionVectorDestroyInPlace.
     /// </summary>
-    internal static unsafe void klp(std.ys* c) {
-        jgw(c);
+    internal static unsafe void topicActionVectorDestroy(std.ys* c) {
+        topicActionVectorTidy(c);
     }
     internal static unsafe void klr(std.afy* c, std.agg* _Val) {
         kxb(c, _Val);
@@ -251,17 +251,17 @@ internal partial class Module1 {
     internal static unsafe void kls(std.afy* c) {
         kol(c);
     }
-    internal static unsafe std.fo* klw(std.go* c) {
+    internal static unsafe std.fo* stringVectorFront(std.go* c) {
         return ((std.fo*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe void kly(std.go* c, std.fo* _Val) {
-        kxg(c, _Val);
+    internal static unsafe void stringVectorPushBack(std.go* c, std.fo* _Val) {
+        stringVectorEmplaceOneAtBack(c, _Val);
     }
-    internal static unsafe void klz(std.go* c) {
-        jha(c);
+    internal static unsafe void stringVectorDestroy(std.go* c) {
+        stringVectorTidy(c);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool kmc(std.afu* c) {
+    internal static unsafe bool restProtocolModuleHolderIsSet(std.afu* c) {
         bool r;
         if ((((*((long*)(((long)c) + 0L))) == 0L))) {
             r = false;
@@ -274,7 +274,7 @@ internal partial class Module1 {
     /// <summary>
     /// Writes A_0 into the first slot of c. A_1 is accepted but not read.
     /// </summary>
-    internal static unsafe std.adz* kmi(std.adz* c, std.he* A_0, std._Container_base0* A_1) {
+    internal static unsafe std.adz* topicSharedPointerVectorMutableIteratorConstruct(std.adz* c, std.he* A_0, std._Container_base0* A_1) {
         (*((long*)(((long)c) + 0L))) = ((long)A_0);
         return c;
     }
@@ -282,7 +282,7 @@ internal partial class Module1 {
     /// Reinterprets c as std.ahb at the same address, so the two types must share their layout from
     /// offset 0.
     /// </summary>
-    internal static unsafe std.ahb* kmk(std.age* c) {
+    internal static unsafe std.ahb* restViewPointInterfacePointerVectorGetAllocator(std.age* c) {
         return ((std.ahb*)(c));
     }
     /// <summary>
@@ -291,52 +291,52 @@ internal partial class Module1 {
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic* kmn(std.ahc* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe std.ahd* kmo(std.agc* c) {
+    internal static unsafe std.ahd* restCommentInterfacePointerVectorGetAllocator(std.agc* c) {
         return ((std.ahd*)(c));
     }
-    internal static unsafe std.ahe* kmr(std.aga* c) {
+    internal static unsafe std.ahe* restTopicInterfaceSharedPointerVectorGetAllocator(std.aga* c) {
         return ((std.ahe*)(c));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* kmu(std.ahf* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe std.ahi* kmx(std.afw* c) {
+    internal static unsafe std.ahi* projectSharedPointerVectorGetAllocator(std.afw* c) {
         return ((std.ahi*)(c));
     }
-    internal static unsafe std.xh* kna(std.xd* c) {
+    internal static unsafe std.xh* availableServerVectorGetAllocator(std.xd* c) {
         return ((std.xh*)(c));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* knj(std.agl* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* restComponentPointerGet(std.agl* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* knq(std.abc* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* restDocumentPointerGet(std.abc* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument*)(*((long*)(((long)c) + 0L))));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* kns(std.aci* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
     }
     /// <summary>
-    /// An offset of zero means the sub-object sits at the start of c, so this cast matches ptj.
+    /// An offset of zero means the sub-object sits at the start of c, so this cast matches componentSharedPointerVectorGetAllocatorConst.
     /// </summary>
-    internal static unsafe std.acn* knu(std.ace* c) {
+    internal static unsafe std.acn* componentSharedPointerVectorGetAllocator(std.ace* c) {
         return ((std.acn*)(((long)c) + 0L));
     }
-    internal static unsafe std.acn* ptj(std.ace* c) {
+    internal static unsafe std.acn* componentSharedPointerVectorGetAllocatorConst(std.ace* c) {
         return ((std.acn*)(c));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint* koa(std.acq* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint* restViewPointPointerGet(std.acq* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe std.abf* psf(std.hk* c) {
+    internal static unsafe std.abf* topicSharedPointerVectorGetAllocatorConst(std.hk* c) {
         return ((std.abf*)(c));
     }
     /// <summary>
     /// Returns c unchanged, and _Al is not read, so no state is copied from it.
     /// </summary>
-    internal static unsafe std.abf* kob(std.abf* c, std.abf* _Al) {
+    internal static unsafe std.abf* topicSharedPointerAllocatorSelectOnCopy(std.abf* c, std.abf* _Al) {
         return c;
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject* kod(std.abb* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject* restProjectPointerGet(std.abb* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject*)(*((long*)(((long)c) + 0L))));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ProjectInterface* kog(std.ly* c) {
@@ -352,7 +352,7 @@ internal partial class Module1 {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)(((long)c) + 0L))));
     }
     /// <summary>
-    /// Reads the wrapper pointer at offset 0. It can be null, and krc gives the same result for
+    /// Reads the wrapper pointer at offset 0. It can be null, and restProtocolModuleHolderGet gives the same result for
     /// std.afu.
     /// </summary>
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* kot(std.afv* c) {
@@ -362,34 +362,34 @@ internal partial class Module1 {
     /// Returns c untouched, so assigning from A_0 copies no state.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.abf* kou(std.abf* c, std.abf* A_0) {
+    internal static unsafe std.abf* topicSharedPointerAllocatorConstruct(std.abf* c, std.abf* A_0) {
         return c;
     }
-    internal static unsafe std.ahb* kov(std.ahm* c) {
+    internal static unsafe std.ahb* restViewPointInterfacePointerVectorPairGetFirst(std.ahm* c) {
         return ((std.ahb*)(c));
     }
-    internal static unsafe std.ahd* kox(std.ahn* c) {
+    internal static unsafe std.ahd* restCommentInterfacePointerVectorPairGetFirst(std.ahn* c) {
         return ((std.ahd*)(c));
     }
-    internal static unsafe std.ahe* koz(std.aho* c) {
+    internal static unsafe std.ahe* restTopicInterfaceSharedPointerVectorPairGetFirst(std.aho* c) {
         return ((std.ahe*)(c));
     }
-    internal static unsafe std.ahi* kpb(std.ahp* c) {
+    internal static unsafe std.ahi* projectSharedPointerVectorPairGetFirst(std.ahp* c) {
         return ((std.ahi*)(c));
     }
-    internal static unsafe std.xh* kpd(std.xj* c) {
+    internal static unsafe std.xh* availableServerVectorPairGetFirst(std.xj* c) {
         return ((std.xh*)(c));
     }
     /// <summary>
-    /// Offset 0: the result is the same address as ptq(c).
+    /// Offset 0: the result is the same address as componentSharedPointerVectorPairGetFirstConst(c).
     /// </summary>
-    internal static unsafe std.acn* kpg(std.acr* c) {
+    internal static unsafe std.acn* componentSharedPointerVectorPairGetFirst(std.acr* c) {
         return ((std.acn*)(((long)c) + 0L));
     }
-    internal static unsafe std.acn* ptq(std.acr* c) {
+    internal static unsafe std.acn* componentSharedPointerVectorPairGetFirstConst(std.acr* c) {
         return ((std.acn*)(c));
     }
-    internal static unsafe std.abf* psh(std.abh* c) {
+    internal static unsafe std.abf* topicSharedPointerVectorPairGetFirstConst(std.abh* c) {
         return ((std.abf*)(c));
     }
     internal static unsafe std.ahl* kpk(std.ahq* c) {
@@ -401,10 +401,10 @@ internal partial class Module1 {
     internal static unsafe std.fo* kpo(std.fo* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectInterface* kpp(std.ij* c) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectInterface* projectSharedPointerGet(std.ij* c) {
         return ((global::weldavik.format.external.bcf.entities.ProjectInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* kpv(std.ach* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* restViewPointInterfacePointerGet(std.ach* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
     }
     internal static unsafe global::weldavik.format.external.bcf.error.ErrorCollectorInterface* kpx(std.vv* c) {
@@ -428,10 +428,10 @@ internal partial class Module1 {
     internal static unsafe global::weldavik.format.external.bcf.entities.ViewPointInterface* kqx(std.aft* c) {
         return ((global::weldavik.format.external.bcf.entities.ViewPointInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ComponentInterface* kqz(std.acs* c) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ComponentInterface* componentSharedPointerGet(std.acs* c) {
         return ((global::weldavik.format.external.bcf.entities.ComponentInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* krc(std.afu* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* restProtocolModuleHolderGet(std.afu* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)(((long)c) + 0L))));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* krp(std.afo* c) {
@@ -440,13 +440,13 @@ internal partial class Module1 {
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* krr(std.afz* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* krt(std.agb* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfaceSharedPointerGet(std.agb* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface*)(*((long*)(((long)c) + 0L))));
     }
     /// <summary>
     /// Dereferences the position to its element pointer. The position must not be at the end.
     /// </summary>
-    internal static unsafe std.he* krv(std.adz* _It) {
+    internal static unsafe std.he* topicSharedPointerVectorMutableIteratorUnwrap(std.adz* _It) {
         return ((std.he*)(*((long*)(((long)_It) + 0L))));
     }
     internal static unsafe std.he* krw(std.adz* _It) {
@@ -455,37 +455,37 @@ internal partial class Module1 {
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic* ksh(std.aek* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe std.ahb* ksu(std.ahb* _Arg) {
+    internal static unsafe std.ahb* restViewPointInterfacePointerAllocatorForward(std.ahb* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Stores the pointer at _New_val into *_Val and returns the value that was there before. The
     /// caller takes ownership of the old pointer. _New_val is read but not cleared.
     /// </summary>
-    internal static unsafe std.ach* ksv(std.ach** _Val, void** _New_val) {
+    internal static unsafe std.ach* restViewPointInterfacePointerVectorExchange(std.ach** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.ach*)(System.IntPtr)c);
     }
-    internal static unsafe std.ahd* kta(std.ahd* _Arg) {
+    internal static unsafe std.ahd* restCommentInterfacePointerAllocatorForward(std.ahd* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Swaps in the new pointer and returns the old one. The caller takes ownership of the old
     /// pointer.
     /// </summary>
-    internal static unsafe std.za* ktb(std.za** _Val, void** _New_val) {
+    internal static unsafe std.za* restCommentInterfacePointerVectorExchange(std.za** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.za*)(System.IntPtr)c);
     }
-    internal static unsafe std.agb* kte(std.agb* _Arg) {
+    internal static unsafe std.agb* restTopicInterfaceSharedPointerForward(std.agb* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ahe* kti(std.ahe* _Arg) {
+    internal static unsafe std.ahe* restTopicInterfaceSharedPointerAllocatorForward(std.ahe* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.agb* ktj(std.agb** _Val, void** _New_val) {
+    internal static unsafe std.agb* restTopicInterfaceSharedPointerVectorExchange(std.agb** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.agb*)(System.IntPtr)c);
@@ -496,15 +496,15 @@ internal partial class Module1 {
     internal static unsafe std.ahi* kto(std.ahi* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ij* ktp(std.ij** _Val, void** _New_val) {
+    internal static unsafe std.ij* projectSharedPointerVectorExchange(std.ij** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.ij*)(System.IntPtr)c);
     }
-    internal static unsafe std.xh* ktt(std.xh* _Arg) {
+    internal static unsafe std.xh* availableServerAllocatorForward(std.xh* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.AvailableServer* ktu(global::weldavik.format.external.bcf.entities.AvailableServer** _Val, void** _New_val) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.AvailableServer* availableServerVectorExchange(global::weldavik.format.external.bcf.entities.AvailableServer** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((global::weldavik.format.external.bcf.entities.AvailableServer*)(System.IntPtr)c);
@@ -518,17 +518,17 @@ internal partial class Module1 {
     internal static unsafe std.afm* kue(std.afm* _Arg) {
         return _Arg;
     }
-    internal static unsafe void kuh(std.yv* _Obj) {
-        jgm(_Obj);
+    internal static unsafe void commentActionVectorDestroyInPlace(std.yv* _Obj) {
+        commentActionVectorTidy(_Obj);
     }
     /// <summary>
-    /// Runs teardown only. The storage itself is not freed, unlike kzb with bit 0 set.
+    /// Runs teardown only. The storage itself is not freed, unlike topicActionVectorDeletingDestroy with bit 0 set.
     /// </summary>
-    internal static unsafe void kui(std.ys* _Obj) {
-        jgw(_Obj);
+    internal static unsafe void topicActionVectorDestroyInPlace(std.ys* _Obj) {
+        topicActionVectorTidy(_Obj);
     }
-    internal static unsafe void kuk(std.zb* _Obj) {
-        jgi(_Obj);
+    internal static unsafe void projectActionVectorDestroyInPlace(std.zb* _Obj) {
+        projectActionVectorTidy(_Obj);
     }
     /// <summary>
     /// Returns its argument unchanged, so the value passes through as is.
@@ -541,7 +541,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void kuo(std.acn* _Left, std.acn* _Right) {
     }
-    internal static unsafe std.acs* kuq(std.acs* _Arg) {
+    internal static unsafe std.acs* componentSharedPointerForward(std.acs* _Arg) {
         return _Arg;
     }
     internal static unsafe std.ace* kus(std.ace* _Val) {
@@ -549,41 +549,41 @@ internal partial class Module1 {
     }
     internal static unsafe void kut(std.acn* _Left, std.acn* _Right) {
     }
-    internal static unsafe std.acn* kuu(std.acn* _Arg) {
+    internal static unsafe std.acn* componentSharedPointerAllocatorForward(std.acn* _Arg) {
         return _Arg;
     }
     /// <summary>
-    /// Swaps in the new pointer and returns the old one, as in ksv. The old pointer now belongs to
+    /// Swaps in the new pointer and returns the old one, as in restViewPointInterfacePointerVectorExchange. The old pointer now belongs to
     /// the caller.
     /// </summary>
-    internal static unsafe std.acs* kuv(std.acs** _Val, void** _New_val) {
+    internal static unsafe std.acs* componentSharedPointerPointerExchange(std.acs** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.acs*)(System.IntPtr)c);
     }
-    internal static unsafe std.hq* kuy(std.hq* _Val) {
+    internal static unsafe std.hq* byteVectorAddressOf(std.hq* _Val) {
         return _Val;
     }
-    internal static unsafe void kuz(std.aco* _Left, std.aco* _Right) {
+    internal static unsafe void byteAllocatorPropagate(std.aco* _Left, std.aco* _Right) {
     }
-    internal static unsafe std.aco* kvb(std.aco* _Arg) {
+    internal static unsafe std.aco* byteAllocatorForward(std.aco* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Swaps in a new byte pointer and returns the old one. The old buffer is not freed here.
     /// </summary>
-    internal static unsafe std.@byte* kvc(std.@byte** _Val, void** _New_val) {
+    internal static unsafe std.@byte* bytePointerExchange(std.@byte** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.@byte*)(System.IntPtr)c);
     }
-    internal static unsafe std.abe* kvh(std.abe* _Arg) {
+    internal static unsafe std.abe* documentSharedPointerForward(std.abe* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.abd* kvj(std.abd* _Arg) {
+    internal static unsafe std.abd* documentSharedPointerAllocatorForward(std.abd* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.abe* kvk(std.abe** _Val, void** _New_val) {
+    internal static unsafe std.abe* documentSharedPointerPointerExchange(std.abe** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.abe*)(System.IntPtr)c);
@@ -591,64 +591,64 @@ internal partial class Module1 {
     internal static unsafe std.od* kvn(std.od* _Val) {
         return _Val;
     }
-    internal static unsafe std.abf* kvr(std.abf* _Arg) {
+    internal static unsafe std.abf* topicSharedPointerAllocatorForward(std.abf* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.he* kvs(std.he** _Val, void** _New_val) {
+    internal static unsafe std.he* topicSharedPointerPointerExchange(std.he** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.he*)(System.IntPtr)c);
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectAction* kvy(global::weldavik.format.external.bcf.entities.ProjectAction* _Arg) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectAction* projectActionValueForwardTwin2(global::weldavik.format.external.bcf.entities.ProjectAction* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.zb* kwa(std.zb* _Val) {
+    internal static unsafe std.zb* projectActionVectorAddressOf(std.zb* _Val) {
         return _Val;
     }
-    internal static unsafe void kwb(std.zg* _Left, std.zg* _Right) {
+    internal static unsafe void projectActionAllocatorPropagate(std.zg* _Left, std.zg* _Right) {
     }
-    internal static unsafe std.zg* kwc(std.zg* _Arg) {
+    internal static unsafe std.zg* projectActionAllocatorForwardTwin(std.zg* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectAction* kwd(global::weldavik.format.external.bcf.entities.ProjectAction** _Val, void** _New_val) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerExchange(global::weldavik.format.external.bcf.entities.ProjectAction** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((global::weldavik.format.external.bcf.entities.ProjectAction*)(System.IntPtr)c);
     }
-    internal static unsafe std.yt* kwh(std.yt* _Arg) {
+    internal static unsafe std.yt* topicInterfacePointerForward(std.yt* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.CommentAction* kwk(global::weldavik.format.external.bcf.entities.CommentAction* _Arg) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.CommentAction* commentActionValueForwardTwin(global::weldavik.format.external.bcf.entities.CommentAction* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.yv* kwm(std.yv* _Val) {
+    internal static unsafe std.yv* commentActionVectorAddressOf(std.yv* _Val) {
         return _Val;
     }
-    internal static unsafe void kwn(std.zj* _Left, std.zj* _Right) {
+    internal static unsafe void commentActionAllocatorPropagate(std.zj* _Left, std.zj* _Right) {
     }
-    internal static unsafe std.zj* kwo(std.zj* _Arg) {
+    internal static unsafe std.zj* commentActionAllocatorForwardTwin(std.zj* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.CommentAction* kwp(global::weldavik.format.external.bcf.entities.CommentAction** _Val, void** _New_val) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.CommentAction* commentActionPointerExchange(global::weldavik.format.external.bcf.entities.CommentAction** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((global::weldavik.format.external.bcf.entities.CommentAction*)(System.IntPtr)c);
     }
-    internal static unsafe std.yy* kwr(std.yy* _Arg) {
+    internal static unsafe std.yy* restTopicInterfaceUniquePointerForward(std.yy* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.TopicAction* kws(global::weldavik.format.external.bcf.entities.TopicAction* _Arg) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.TopicAction* topicActionValueForwardTwin(global::weldavik.format.external.bcf.entities.TopicAction* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ys* kwu(std.ys* _Val) {
+    internal static unsafe std.ys* topicActionVectorAddressOf(std.ys* _Val) {
         return _Val;
     }
-    internal static unsafe void kwv(std.zl* _Left, std.zl* _Right) {
+    internal static unsafe void topicActionAllocatorPropagate(std.zl* _Left, std.zl* _Right) {
     }
-    internal static unsafe std.zl* kww(std.zl* _Arg) {
+    internal static unsafe std.zl* topicActionAllocatorForwardTwin(std.zl* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.TopicAction* kwx(global::weldavik.format.external.bcf.entities.TopicAction** _Val, void** _New_val) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.TopicAction* topicActionPointerExchange(global::weldavik.format.external.bcf.entities.TopicAction** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((global::weldavik.format.external.bcf.entities.TopicAction*)(System.IntPtr)c);
@@ -664,33 +664,33 @@ internal partial class Module1 {
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.agg*)(System.IntPtr)c);
     }
-    internal static unsafe std.go* kxh(std.go* _Val) {
+    internal static unsafe std.go* stringVectorAddressOf(std.go* _Val) {
         return _Val;
     }
-    internal static unsafe void kxi(std.lz* _Left, std.lz* _Right) {
+    internal static unsafe void stringAllocatorPropagate(std.lz* _Left, std.lz* _Right) {
     }
-    internal static unsafe std.lz* kxj(std.lz* _Arg) {
+    internal static unsafe std.lz* stringAllocatorForward(std.lz* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.fo* kxk(std.fo** _Val, void** _New_val) {
+    internal static unsafe std.fo* stringPointerExchange(std.fo** _Val, void** _New_val) {
         long c = ((long)(System.IntPtr)(*((long*)_Val)));
         (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
         return ((std.fo*)(System.IntPtr)c);
     }
-    internal static unsafe std.afu* kxn(std.afu* _Arg) {
+    internal static unsafe std.afu* restProtocolModuleWrapperPointerForward(std.afu* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Reads the element a std.fo** position points to, with the same rule that it must not be at
     /// the end.
     /// </summary>
-    internal static unsafe std.fo* kxx(std.fo** _It) {
+    internal static unsafe std.fo* stringPointerGetUnwrappedTwin2(std.fo** _It) {
         return ((std.fo*)(*((long*)_It)));
     }
     /// <summary>
     /// Swaps the two pointer slots through a temporary. Neither pointee is copied or released.
     /// </summary>
-    internal static unsafe void kxz(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface** _Left, global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface** _Right) {
+    internal static unsafe void restViewPointInterfaceRawPointerSwap(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface** _Left, global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface** _Right) {
         global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* c = ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)_Left)));
         (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
         (*((long*)(((long)_Right) + 0L))) = ((long)c);
@@ -698,7 +698,7 @@ internal partial class Module1 {
     /// <summary>
     /// Swaps the two camera pointers in place, and ownership moves with the slots.
     /// </summary>
-    internal static unsafe void kya(global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface** _Left, global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface** _Right) {
+    internal static unsafe void perspectiveCameraInterfaceRawPointerSwap(global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface** _Left, global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface** _Right) {
         global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface* c = ((global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface*)(*((long*)_Left)));
         (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
         (*((long*)(((long)_Right) + 0L))) = ((long)c);
@@ -706,7 +706,7 @@ internal partial class Module1 {
     /// <summary>
     /// Swaps the two camera pointers in place, and ownership moves with the slots.
     /// </summary>
-    internal static unsafe void kyb(global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface** _Left, global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface** _Right) {
+    internal static unsafe void orthogonalCameraInterfaceRawPointerSwap(global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface** _Left, global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface** _Right) {
         global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface* c = ((global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface*)(*((long*)_Left)));
         (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
         (*((long*)(((long)_Right) + 0L))) = ((long)c);
@@ -714,7 +714,7 @@ internal partial class Module1 {
     /// <summary>
     /// Swaps the two wrapper pointers in place. Each slot keeps exactly one owner.
     /// </summary>
-    internal static unsafe void kyc(global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper** _Left, global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper** _Right) {
+    internal static unsafe void restProtocolModuleWrapperRawPointerSwap(global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper** _Left, global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper** _Right) {
         global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c = ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)_Left)));
         (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
         (*((long*)(((long)_Right) + 0L))) = ((long)c);
@@ -723,64 +723,64 @@ internal partial class Module1 {
     /// Assignment that returns c as it is, because these types carry no per-instance data.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.ahb* kyv(std.ahb* c, std.ahb* A_0) {
+    internal static unsafe std.ahb* restViewPointInterfacePointerAllocatorConstruct(std.ahb* c, std.ahb* A_0) {
         return c;
     }
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.ahd* kyw(std.ahd* c, std.ahd* A_0) {
+    internal static unsafe std.ahd* restCommentInterfacePointerAllocatorConstruct(std.ahd* c, std.ahd* A_0) {
         return c;
     }
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.ahe* kyx(std.ahe* c, std.ahe* A_0) {
+    internal static unsafe std.ahe* restTopicInterfaceSharedPointerAllocatorConstruct(std.ahe* c, std.ahe* A_0) {
         return c;
     }
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.ahi* kyy(std.ahi* c, std.ahi* A_0) {
+    internal static unsafe std.ahi* projectSharedPointerAllocatorConstruct(std.ahi* c, std.ahi* A_0) {
         return c;
     }
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.xh* kyz(std.xh* c, std.xh* A_0) {
+    internal static unsafe std.xh* availableServerAllocatorConstruct(std.xh* c, std.xh* A_0) {
         return c;
     }
     /// <summary>
-    /// Runs jgm on c, and frees its 24-byte block when bit 0 of A_0 is set. With bit 0 clear the
+    /// Runs commentActionVectorTidy on c, and frees its 24-byte block when bit 0 of A_0 is set. With bit 0 clear the
     /// object is torn down but its storage stays with the caller, for example an inline member or
     /// an array slot.
     /// </summary>
-    internal static unsafe void* kza(std.yv* c, uint A_0) {
-        jgm(c);
+    internal static unsafe void* commentActionVectorDeletingDestroy(std.yv* c, uint A_0) {
+        commentActionVectorTidy(c);
         if ((((A_0 & 1) != 0))) {
             delete(((void*)(c)), ((ulong)(24)));
         }
         return ((void*)(c));
     }
     /// <summary>
-    /// Same pattern as kza with jgw: teardown always, and the 24-byte free only when A_0 &amp; 1 is
+    /// Same pattern as commentActionVectorDeletingDestroy with topicActionVectorTidy: teardown always, and the 24-byte free only when A_0 &amp; 1 is
     /// set.
     /// </summary>
-    internal static unsafe void* kzb(std.ys* c, uint A_0) {
-        jgw(c);
+    internal static unsafe void* topicActionVectorDeletingDestroy(std.ys* c, uint A_0) {
+        topicActionVectorTidy(c);
         if ((((A_0 & 1) != 0))) {
             delete(((void*)(c)), ((ulong)(24)));
         }
         return ((void*)(c));
     }
     /// <summary>
-    /// Same pattern with jgi: A_0 = 1 tears down and frees 24 bytes, while A_0 = 0 only tears down.
+    /// Same pattern with projectActionVectorTidy: A_0 = 1 tears down and frees 24 bytes, while A_0 = 0 only tears down.
     /// </summary>
-    internal static unsafe void* kzc(std.zb* c, uint A_0) {
-        jgi(c);
+    internal static unsafe void* projectActionVectorDeletingDestroy(std.zb* c, uint A_0) {
+        projectActionVectorTidy(c);
         if ((((A_0 & 1) != 0))) {
             delete(((void*)(c)), ((ulong)(24)));
         }
         return ((void*)(c));
     }
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.acn* kzd(std.acn* c, std.acn* A_0) {
+    internal static unsafe std.acn* componentSharedPointerAllocatorConstruct(std.acn* c, std.acn* A_0) {
         return c;
     }
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.abd* kze(std.abd* c, std.abd* A_0) {
+    internal static unsafe std.abd* documentSharedPointerAllocatorConstruct(std.abd* c, std.abd* A_0) {
         return c;
     }
     [System.Runtime.CompilerServices.SpecialName()]
@@ -788,50 +788,50 @@ internal partial class Module1 {
         return c;
     }
     /// <summary>
-    /// Reads the first 8 bytes of c and passes the value to jrg only when it is nonzero. A zero
+    /// Reads the first 8 bytes of c and passes the value to topicSharedPointerVectorTidy only when it is nonzero. A zero
     /// slot means there is nothing to release.
     /// </summary>
-    internal static unsafe void kzg(std.ahs* c) {
+    internal static unsafe void topicSharedPointerVectorTidyGuardDestroy(std.ahs* c) {
         ulong r = ((ulong)((*((long*)(((long)c) + 0L)))));
         if ((((r != ((ulong)(0)))))) {
-            jrg(r);
+            topicSharedPointerVectorTidy(r);
         }
     }
-    internal static unsafe std.aib* kzw(std.aib* c, global::weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandler* _Ptr_) {
+    internal static unsafe std.aib* restProtocolHandlerTemporaryOwnerConstruct(std.aib* c, global::weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandler* _Ptr_) {
         (*((long*)(((long)c) + 0L))) = ((long)_Ptr_);
         return c;
     }
-    internal static unsafe std.ahb* kyv(std.ahb* c) {
+    internal static unsafe std.ahb* restViewPointInterfacePointerAllocatorConstruct(std.ahb* c) {
         return c;
     }
-    internal static unsafe std.ahd* kyw(std.ahd* c) {
+    internal static unsafe std.ahd* restCommentInterfacePointerAllocatorConstruct(std.ahd* c) {
         return c;
     }
-    internal static unsafe std.he* lav(std.adz* c) {
+    internal static unsafe std.he* topicSharedPointerVectorMutableIteratorUnwrapped(std.adz* c) {
         return ((std.he*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* lax(std.agf* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfacePointerBaseGet(std.agf* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe std.ahe* kyx(std.ahe* c) {
+    internal static unsafe std.ahe* restTopicInterfaceSharedPointerAllocatorConstruct(std.ahe* c) {
         return c;
     }
-    internal static unsafe std.ahi* kyy(std.ahi* c) {
+    internal static unsafe std.ahi* projectSharedPointerAllocatorConstruct(std.ahi* c) {
         return c;
     }
-    internal static unsafe std.xh* kyz(std.xh* c) {
+    internal static unsafe std.xh* availableServerAllocatorConstruct(std.xh* c) {
         return c;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ComponentInterface* lbc(std.acv* c) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ComponentInterface* componentInterfacePointerBaseGet(std.acv* c) {
         return ((global::weldavik.format.external.bcf.entities.ComponentInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ViewPointInterface* lbe(std.agy* c) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ViewPointInterface* viewPointInterfacePointerBaseGet(std.agy* c) {
         return ((global::weldavik.format.external.bcf.entities.ViewPointInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.DocumentInterface* lbg(std.agz* c) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.DocumentInterface* documentInterfacePointerBaseGet(std.agz* c) {
         return ((global::weldavik.format.external.bcf.entities.DocumentInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* lbj(std.aha* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* restCommentInterfacePointerBaseGet(std.aha* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface*)(*((long*)(((long)c) + 0L))));
     }
     /// <summary>
@@ -843,46 +843,46 @@ internal partial class Module1 {
     internal static unsafe std.ys* lbp(std.aey* c) {
         return ((std.ys*)(c));
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* lbt(std.acl* c) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* restViewPointInterfacePointerBaseGet(std.acl* c) {
         return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
     }
-    internal static unsafe std.acn* kzd(std.acn* c) {
+    internal static unsafe std.acn* componentSharedPointerAllocatorConstruct(std.acn* c) {
         return c;
     }
-    internal static unsafe std.abd* kze(std.abd* c) {
+    internal static unsafe std.abd* documentSharedPointerAllocatorConstruct(std.abd* c) {
         return c;
     }
     /// <summary>
     /// Builds a position in r from _Ptr without reading c.
     /// </summary>
-    internal static unsafe std.adz* lbz(std.hk* c, std.adz* r, std.he* _Ptr) {
+    internal static unsafe std.adz* topicSharedPointerVectorMakeIterator(std.hk* c, std.adz* r, std.he* _Ptr) {
         (*((long*)(((long)r) + 0L))) = ((long)(System.IntPtr)_Ptr);
         return r;
     }
     /// <summary>
     /// Empty: this range callback does no work for these element types.
     /// </summary>
-    internal static unsafe void lca(std.hk* c, std.he* A_0, std.he* A_1) {
+    internal static unsafe void topicSharedPointerVectorOrphanRange(std.hk* c, std.he* A_0, std.he* A_1) {
     }
     /// <summary>
-    /// The capacity is checked against the same 2^60 - 1 element ceiling that ldg reports. A larger
-    /// request goes to lde() before ldf ever sees it.
+    /// The capacity is checked against the same 2^60 - 1 element ceiling that topicSharedPointerVectorMaxSize reports. A larger
+    /// request goes to topicSharedPointerVectorThrowLengthError() before topicSharedPointerVectorReallocateExactly ever sees it.
     /// </summary>
-    internal static unsafe void lcb(std.hk* c, ulong _Newcapacity) {
+    internal static unsafe void topicSharedPointerVectorReserve(std.hk* c, ulong _Newcapacity) {
         // 1152921504606846975 is 2^60 - 1, the largest count whose 16-byte size still fits in 64
         // bits.
         if ((_Newcapacity > 1152921504606846975UL)) {
-            lde();
+            topicSharedPointerVectorThrowLengthError();
         }
-        ldf(c, _Newcapacity);
+        topicSharedPointerVectorReallocateExactly(c, _Newcapacity);
     }
-    internal static unsafe std.abf* kou(std.abf* c) {
+    internal static unsafe std.abf* topicSharedPointerAllocatorConstruct(std.abf* c) {
         return c;
     }
-    internal static unsafe std.zg* jhc(std.zg* c) {
+    internal static unsafe std.zg* projectActionVectorAllocatorConstruct(std.zg* c) {
         return c;
     }
-    internal static unsafe std.zl* jhe(std.zl* c) {
+    internal static unsafe std.zl* topicActionVectorAllocatorConstruct(std.zl* c) {
         return c;
     }
     internal static unsafe std.ahl* kzf(std.ahl* c) {
@@ -894,10 +894,10 @@ internal partial class Module1 {
     internal static unsafe std.fo* prk(std.ww* c) {
         return ((std.fo*)(c));
     }
-    internal static unsafe std.lz* itp(std.lz* c) {
+    internal static unsafe std.lz* stringVectorAllocatorConstruct(std.lz* c) {
         return c;
     }
-    internal static unsafe global::weldavik.format.external.bcf.error.ErrorCollectorInterface* lck(std.xf* c) {
+    internal static unsafe global::weldavik.format.external.bcf.error.ErrorCollectorInterface* errorCollectorInterfaceHolderGet(std.xf* c) {
         return ((global::weldavik.format.external.bcf.error.ErrorCollectorInterface*)(*((long*)(((long)c) + 0L))));
     }
     /// <summary>
@@ -908,32 +908,32 @@ internal partial class Module1 {
     /// <summary>
     /// Fixed maximum element count, 2^60 - 1, so that a count times 16 bytes still fits in 64 bits.
     /// </summary>
-    internal static unsafe ulong ldc(std.ace* c) {
+    internal static unsafe ulong componentSharedPointerVectorMaxSize(std.ace* c) {
         return 1152921504606846975UL;
     }
-    internal static unsafe ulong ldg(std.hk* c) {
+    internal static unsafe ulong topicSharedPointerVectorMaxSize(std.hk* c) {
         return 1152921504606846975UL;
     }
-    internal static unsafe ulong ldl(std.acn* A_0) {
+    internal static unsafe ulong componentSharedPointerAllocatorMaxSize(std.acn* A_0) {
         return 1152921504606846975UL;
     }
     /// <summary>
     /// Allocates room for _Count 16-byte elements. A count above 1152921504606846975 (2^60 - 1)
-    /// goes to ien() first, since 2^60 * 16 would wrap past 2^64 and yield a small, wrong byte
+    /// goes to allocationSizeOverflowThrow() first, since 2^60 * 16 would wrap past 2^64 and yield a small, wrong byte
     /// size.
     /// </summary>
-    internal static unsafe std.acs* ldm(std.acn* c, ulong _Count) {
+    internal static unsafe std.acs* componentSharedPointerAllocatorAllocate(std.acn* c, ulong _Count) {
         if ((_Count > 1152921504606846975UL)) {
-            ien();
+            allocationSizeOverflowThrow();
         }
         // The multiply is unchecked, so the bound test above is what keeps the product in range.
         // Example: a count of 3 gives 48 bytes and a count of 256 gives 4096 bytes.
         ulong r = unchecked((_Count * ((ulong)(16))));
         void* s;
-        // Requests of 4096 bytes or more go through ivk and smaller ones through @new. Memory
+        // Requests of 4096 bytes or more go through largeBlockAllocate and smaller ones through @new. Memory
         // freed later has to be released by the path that matches the size it was allocated with.
         if ((r >= ((ulong)(4096)))) {
-            s = ivk(r);
+            s = largeBlockAllocate(r);
         }
         else if ((r != ((ulong)(0)))) {
             s = @new(r);
@@ -945,22 +945,22 @@ internal partial class Module1 {
         }
         return ((std.acs*)(s));
     }
-    internal static unsafe ulong ldo(std.abf* A_0) {
+    internal static unsafe ulong topicSharedPointerAllocatorMaxSize(std.abf* A_0) {
         return 1152921504606846975UL;
     }
     /// <summary>
-    /// Same allocation rule as ldm with 16-byte elements of std.he. A count over 2^60 - 1 goes to
-    /// ien() before the multiply can overflow, and a zero count returns null.
+    /// Same allocation rule as componentSharedPointerAllocatorAllocate with 16-byte elements of std.he. A count over 2^60 - 1 goes to
+    /// allocationSizeOverflowThrow() before the multiply can overflow, and a zero count returns null.
     /// </summary>
-    internal static unsafe std.he* ldp(std.abf* c, ulong _Count) {
+    internal static unsafe std.he* topicSharedPointerAllocatorAllocate(std.abf* c, ulong _Count) {
         if ((_Count > 1152921504606846975UL)) {
-            ien();
+            allocationSizeOverflowThrow();
         }
         ulong r = unchecked((_Count * ((ulong)(16))));
         void* s;
-        // At 4096 bytes (256 elements) and above, the buffer comes from ivk instead of @new.
+        // At 4096 bytes (256 elements) and above, the buffer comes from largeBlockAllocate instead of @new.
         if ((r >= ((ulong)(4096)))) {
-            s = ivk(r);
+            s = largeBlockAllocate(r);
         }
         else if ((r != ((ulong)(0)))) {
             s = @new(r);
@@ -973,64 +973,64 @@ internal partial class Module1 {
     internal static unsafe std.ww* ldq(std.ww* _Arg) {
         return _Arg;
     }
-    internal static unsafe bool* ldr(bool* _Arg) {
+    internal static unsafe bool* boolForwardTwin(bool* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.go* ldx(std.go* _Arg) {
+    internal static unsafe std.go* stringVectorForwardTwin(std.go* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.zb* ldy(std.zb* _Arg) {
+    internal static unsafe std.zb* projectActionVectorForward(std.zb* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ys* ldz(std.ys* _Arg) {
+    internal static unsafe std.ys* topicActionVectorForward(std.ys* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.yv* lea(std.yv* _Arg) {
+    internal static unsafe std.yv* commentActionVectorForward(std.yv* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectExtensions* lec(global::weldavik.format.external.bcf.entities.ProjectExtensions* _Val) {
+    internal static unsafe global::weldavik.format.external.bcf.entities.ProjectExtensions* projectExtensionsAddressOf(global::weldavik.format.external.bcf.entities.ProjectExtensions* _Val) {
         return _Val;
     }
-    internal static unsafe std.go* lee(std.go* _Arg) {
+    internal static unsafe std.go* stringVectorMove(std.go* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.zb* lef(std.zb* _Arg) {
+    internal static unsafe std.zb* projectActionVectorMove(std.zb* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.ys* leg(std.ys* _Arg) {
+    internal static unsafe std.ys* topicActionVectorMove(std.ys* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.yv* leh(std.yv* _Arg) {
+    internal static unsafe std.yv* commentActionVectorMove(std.yv* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* lew(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* _Val) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* restComponentAddressOf(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* _Val) {
         return _Val;
     }
-    internal static unsafe std.wy* ley(std.wy* _Arg) {
+    internal static unsafe std.wy* restProtocolHandlerInterfacePointerForward(std.wy* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.aas* lez(std.aas* _Arg) {
+    internal static unsafe std.aas* projectInterfacePointerForward(std.aas* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* lfb(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* _Val) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* restDocumentAddressOf(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* _Val) {
         return _Val;
     }
     internal static unsafe bool* lfd(bool* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.abv* lfe(std.abv* _Arg) {
+    internal static unsafe std.abv* restProjectInterfacePointerForward(std.abv* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocumentReference* lfg(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocumentReference* _Val) {
+    internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocumentReference* restDocumentReferenceAddressOf(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocumentReference* _Val) {
         return _Val;
     }
-    internal static unsafe global::weldavik.math._3d.Vector* lfi(global::weldavik.math._3d.Vector* _Arg) {
+    internal static unsafe global::weldavik.math._3d.Vector* vector3dForwardTwin(global::weldavik.math._3d.Vector* _Arg) {
         return _Arg;
     }
-    internal static unsafe global::weldavik.math._3d.Point* lfj(global::weldavik.math._3d.Point* _Arg) {
+    internal static unsafe global::weldavik.math._3d.Point* point3dForwardTwin(global::weldavik.math._3d.Point* _Arg) {
         return _Arg;
     }
-    internal static unsafe double* lfk(double* _Arg) {
+    internal static unsafe double* doubleForwardTwin(double* _Arg) {
         return _Arg;
     }
 }

@@ -6,12 +6,12 @@ using System.Security;
 
 internal partial class Module1
 {
-    internal static unsafe std._Fake_proxy_ptr_impl* ifa(std._Fake_proxy_ptr_impl* _0, std._Fake_allocator* _1, std._Container_base0* _2)
+    internal static unsafe std._Fake_proxy_ptr_impl* fakeProxyPointerConstruct(std._Fake_proxy_ptr_impl* _0, std._Fake_allocator* _1, std._Container_base0* _2)
     {
         return _0;
     }
 
-    internal static unsafe void ifb(std._Fake_proxy_ptr_impl* _0)
+    internal static unsafe void fakeProxyPointerRelease(std._Fake_proxy_ptr_impl* _0)
     {
     }
 
@@ -24,22 +24,22 @@ internal partial class Module1
     /// <summary>
     /// Writes the 64-bit value into the first 8 bytes of the address storage.
     /// </summary>
-    internal static unsafe std.error_category._Addr_storage* ifr(std.error_category._Addr_storage* _0, ulong _1)
+    internal static unsafe std.error_category._Addr_storage* errorCategoryAddressStorageConstruct(std.error_category._Addr_storage* _0, ulong _1)
     {
         *(long*)_0 = (long)_1;
         return _0;
     }
 
-    internal static unsafe void ift(std.error_category* _0)
+    internal static unsafe void errorCategoryDestroy(std.error_category* _0)
     {
     }
 
-    internal static unsafe int ifv(std.error_code* _0)
+    internal static unsafe int errorCodeValue(std.error_code* _0)
     {
         return *(int*)(nint)_0;
     }
 
-    internal static unsafe int ifz(std.error_condition* _0)
+    internal static unsafe int errorConditionValue(std.error_condition* _0)
     {
         return *(int*)(nint)_0;
     }
@@ -48,63 +48,63 @@ internal partial class Module1
     /// The message buffer pointer sits in the first 8 bytes, and it is freed through the matching
     /// deallocate call.
     /// </summary>
-    internal static unsafe void igo(std._System_error_message* _0)
+    internal static unsafe void systemErrorMessageDestroy(std._System_error_message* _0)
     {
         __std_system_error_deallocate_message((sbyte*)(nint)(*(long*)(nint)_0));
     }
 
-    internal static unsafe void igt(std._Generic_error_category* _0)
+    internal static unsafe void genericErrorCategoryDestroy(std._Generic_error_category* _0)
     {
     }
 
     [SpecialName]
-    internal static unsafe std.filesystem.path* iia(std.filesystem.path* _0, std.filesystem.path* __unnamed001)
+    internal static unsafe std.filesystem.path* pathConstruct(std.filesystem.path* _0, std.filesystem.path* __unnamed001)
     {
-        imw((std.fp*)_0, (std.fp*)__unnamed001);
+        wideStringConstruct((std.fp*)_0, (std.fp*)__unnamed001);
         return _0;
     }
 
-    internal static unsafe void igz(std._System_error_category* _0)
+    internal static unsafe void systemErrorCategoryDestroy(std._System_error_category* _0)
     {
     }
 
-    internal static unsafe std.error_category* iha()
+    internal static unsafe std.error_category* genericErrorCategoryGet()
     {
-        return (std.error_category*)nvl();
+        return (std.error_category*)genericErrorCategoryInstance();
     }
 
-    internal static unsafe std.error_category* ihb()
+    internal static unsafe std.error_category* systemErrorCategoryGet()
     {
-        return (std.error_category*)nvm();
+        return (std.error_category*)systemErrorCategoryInstance();
     }
 
-    internal static unsafe void ihm(std._Ref_count_base* _0)
+    internal static unsafe void refCountBaseDestroy(std._Ref_count_base* _0)
     {
     }
 
     /// <summary>
     /// This always reports that no deleter is present, whatever type is asked for.
     /// </summary>
-    internal static unsafe void* ihq(std._Ref_count_base* _0, type_info* _1)
+    internal static unsafe void* refCountBaseGetDeleter(std._Ref_count_base* _0, type_info* _1)
     {
         return null;
     }
 
-    internal static unsafe sbyte* ihz(std.bt* _0)
+    internal static unsafe sbyte* charSequenceData(std.bt* _0)
     {
         return *(sbyte**)(nint)_0;
     }
 
-    internal static unsafe std.filesystem.path* iia(std.filesystem.path* _0)
+    internal static unsafe std.filesystem.path* pathConstruct(std.filesystem.path* _0)
     {
-        imw((std.fp*)_0);
+        wideStringConstruct((std.fp*)_0);
         return _0;
     }
 
     /// <summary>
     /// The assert type is read from the first int of the info block.
     /// </summary>
-    internal static unsafe weldavik.assert.Type iim(weldavik.assert.AssertInfo* _0)
+    internal static unsafe weldavik.assert.Type assertInfoType(weldavik.assert.AssertInfo* _0)
     {
         return (weldavik.assert.Type)(*(int*)(nint)_0);
     }
@@ -117,7 +117,7 @@ internal partial class Module1
     /// <summary>
     /// This returns the raw milliseconds value without converting it.
     /// </summary>
-    internal static unsafe double iis(weldavik.datetime.DateTime* _0)
+    internal static unsafe double dateTimeMilliseconds(weldavik.datetime.DateTime* _0)
     {
         return *(double*)(nint)_0;
     }
@@ -126,7 +126,7 @@ internal partial class Module1
     /// Builds a managed string from _count UTF-16 code units starting at _src. The buffer does not
     /// need a terminator, because the length is given explicitly.
     /// </summary>
-    internal static unsafe string iiv(char* _src, ulong _count)
+    internal static unsafe string wideCharsToManagedString(char* _src, ulong _count)
     {
 
         // The string constructor takes an int length, so a count above Int32.MaxValue is rejected
@@ -143,7 +143,7 @@ internal partial class Module1
         return new string(_src, 0, (int)_count);
     }
 
-    internal static unsafe DateTime iix(weldavik.datetime.DateTime* _from_obj)
+    internal static unsafe DateTime dateTimeToManaged(weldavik.datetime.DateTime* _from_obj)
     {
         // The epoch is built with DateTimeKind.Utc, so the result stays UTC. For example, a stored
         // value of 86400000.0 gives 1970-01-02 00:00:00 UTC. A fractional value such as 1500.5
@@ -156,12 +156,12 @@ internal partial class Module1
         return _to_obj.AddMilliseconds(_whole).AddTicks((long)Math.Round((*(double*)(nint)_from_obj - _whole) * TimeSpan.TicksPerMillisecond));
     }
 
-    internal static unsafe double ijm(weldavik.math._3d.Point* _0)
+    internal static unsafe double point3dX(weldavik.math._3d.Point* _0)
     {
         return *(double*)(nint)_0;
     }
 
-    internal static unsafe double ijr(weldavik.math._3d.Vector* _0)
+    internal static unsafe double vector3dX(weldavik.math._3d.Vector* _0)
     {
         return *(double*)(nint)_0;
     }
@@ -169,32 +169,32 @@ internal partial class Module1
     /// <summary>
     /// Creates a fresh ExcelExporter and pins it to the native wrapper with a normal GCHandle. The
     /// handle's IntPtr form goes into the wrapper's first 8 bytes. The exporter then stays alive
-    /// until ikp frees that handle, and each call leaks a handle if ikp never runs.
+    /// until excelExporterHandleDestroy frees that handle, and each call leaks a handle if excelExporterHandleDestroy never runs.
     /// </summary>
-    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* ikf(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
+    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperConstruct(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(new weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter());
         *(long*)(nint)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
         return _0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter ikg(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
+    internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter excelExportModuleWrapperGetExporter(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
     {
-        return iko((hn*)_0);
+        return excelExporterHandleGet((hn*)_0);
     }
 
-    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* ikm(std.hm* _0)
+    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGet(std.hm* _0)
     {
         return *(weldavik.format.external.bcf.workflow.WorkflowHandlerInterface**)(nint)_0;
     }
 
     /// <summary>
     /// Turns the IntPtr stored in the first 8 bytes back into the GCHandle and returns its target.
-    /// If the slot is zero, for example after ikp has run, the conversion throws
+    /// If the slot is zero, for example after excelExporterHandleDestroy has run, the conversion throws
     /// InvalidOperationException instead of returning null.
     /// </summary>
     [SecuritySafeCritical]
-    internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter iko(hn* _0)
+    internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter excelExporterHandleGet(hn* _0)
     {
 
         System.IntPtr _p = new System.IntPtr(*(long*)(nint)_0);
@@ -206,12 +206,12 @@ internal partial class Module1
 
     /// <summary>
     /// Frees the handle stored in the first 8 bytes, then zeroes the slot. Because the slot is
-    /// zeroed, a later iko fails with an exception rather than reaching a freed handle. The order
+    /// zeroed, a later excelExporterHandleGet fails with an exception rather than reaching a freed handle. The order
     /// matters: the handle is read before the slot is cleared.
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void ikp(hn* _0)
+    internal static unsafe void excelExporterHandleDestroy(hn* _0)
     {
 
         System.IntPtr _p = new System.IntPtr(*(long*)(nint)_0);
@@ -223,10 +223,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same storage rule as ikf, but it wraps an exporter the caller already has. Any handle
+    /// Same storage rule as excelExportModuleWrapperConstruct, but it wraps an exporter the caller already has. Any handle
     /// previously held in the slot is overwritten without being freed.
     /// </summary>
-    internal static unsafe hn* ikq(hn* _0, weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter _t)
+    internal static unsafe hn* excelExporterHandleConstruct(hn* _0, weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter _t)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(_t);
         *(long*)(nint)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
@@ -234,27 +234,27 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ikr(std.hl* _0, std.hl* _Right)
+    internal static unsafe bool topicSharedPointerVectorIteratorNotEquals(std.hl* _0, std.hl* _Right)
     {
         return ((*(void**)(nint)_0 == *(void**)(nint)(nint)_Right) ? 1 : 0) == 0;
     }
 
     /// <summary>
     /// Advances the iterator by 16 bytes, the stride of one element in this sequence. Iterators
-    /// that ild, ill and ikw produce from other containers rely on that same 16-byte step.
+    /// that viewPointSharedPointerVectorBegin, commentSharedPointerVectorBegin and topicSharedPointerVectorBegin produce from other containers rely on that same 16-byte step.
     /// </summary>
-    internal static unsafe std.hl* iks(std.hl* _0)
+    internal static unsafe std.hl* topicSharedPointerVectorIteratorIncrement(std.hl* _0)
     {
         *(long*)(nint)_0 = *(long*)(nint)_0 + 16;
         return _0;
     }
 
-    internal static unsafe std.he* ikt(std.hl* _0)
+    internal static unsafe std.he* topicSharedPointerVectorIteratorDereference(std.hl* _0)
     {
         return *(std.he**)(nint)_0;
     }
 
-    internal static unsafe std.hl* ikw(std.hk* _0, std.hl* _1)
+    internal static unsafe std.hl* topicSharedPointerVectorBegin(std.hk* _0, std.hl* _1)
     {
         *(long*)(nint)_1 = *(long*)(nint)_0;
         return _1;
@@ -264,7 +264,7 @@ internal partial class Module1
     /// True only when the stored pointer is non-null.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ikx(std.hj* _0)
+    internal static unsafe bool projectPointerIsSet(std.hj* _0)
     {
 
         if (*(void**)(nint)_0 == null)
@@ -281,46 +281,46 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool iky(std.hh* _0, std.hh* _Right)
+    internal static unsafe bool viewPointSharedPointerVectorIteratorNotEquals(std.hh* _0, std.hh* _Right)
     {
         return ((*(void**)(nint)_0 == *(void**)(nint)(nint)_Right) ? 1 : 0) == 0;
     }
 
-    internal static unsafe std.hh* ikz(std.hh* _0)
+    internal static unsafe std.hh* viewPointSharedPointerVectorIteratorIncrement(std.hh* _0)
     {
         *(long*)(nint)_0 = *(long*)(nint)_0 + 16;
         return _0;
     }
 
-    internal static unsafe std.hd* ila(std.hh* _0)
+    internal static unsafe std.hd* viewPointSharedPointerVectorIteratorDereference(std.hh* _0)
     {
         return *(std.hd**)(nint)_0;
     }
 
-    internal static unsafe std.hh* ild(std.ho* _0, std.hh* _1)
+    internal static unsafe std.hh* viewPointSharedPointerVectorBegin(std.ho* _0, std.hh* _1)
     {
         *(long*)(nint)_1 = *(long*)(nint)_0;
         return _1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ilg(std.hf* _0, std.hf* _Right)
+    internal static unsafe bool commentSharedPointerVectorIteratorNotEquals(std.hf* _0, std.hf* _Right)
     {
         return ((*(void**)(nint)_0 == *(void**)(nint)(nint)_Right) ? 1 : 0) == 0;
     }
 
-    internal static unsafe std.hf* ilh(std.hf* _0)
+    internal static unsafe std.hf* commentSharedPointerVectorIteratorIncrement(std.hf* _0)
     {
         *(long*)(nint)_0 = *(long*)(nint)_0 + 16;
         return _0;
     }
 
-    internal static unsafe std.hg* ili(std.hf* _0)
+    internal static unsafe std.hg* commentSharedPointerVectorIteratorDereference(std.hf* _0)
     {
         return *(std.hg**)(nint)_0;
     }
 
-    internal static unsafe std.hf* ill(std.hp* _0, std.hf* _1)
+    internal static unsafe std.hf* commentSharedPointerVectorBegin(std.hp* _0, std.hf* _1)
     {
         *(long*)(nint)_1 = *(long*)(nint)_0;
         return _1;
@@ -330,35 +330,35 @@ internal partial class Module1
     /// Returns the byte at offset _Pos from the stored data pointer. The caller has to keep _Pos
     /// within the buffer, because no size is consulted here.
     /// </summary>
-    internal static unsafe std.@byte* ilo(std.hq* _0, ulong _Pos)
+    internal static unsafe std.@byte* byteVectorSubscript(std.hq* _0, ulong _Pos)
     {
         return (std.@byte*)(*(sbyte**)(nint)_0 + (long)_Pos);
     }
 
-    internal static unsafe weldavik.unit.gz* ilw(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
+    internal static unsafe weldavik.unit.gz* unitValueAssign(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
     {
         *(double*)(nint)_0 = *(double*)(nint)_1;
         return _0;
     }
 
     [SpecialName]
-    internal static unsafe weldavik.unit.gz* ilx(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
+    internal static unsafe weldavik.unit.gz* unitValueConstruct(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
     {
         *(double*)(nint)_0 = *(double*)(nint)_1;
         return _0;
     }
 
-    internal static unsafe weldavik.unit.gz* ilx(weldavik.unit.gz* _0)
+    internal static unsafe weldavik.unit.gz* unitValueConstruct(weldavik.unit.gz* _0)
     {
         *(double*)(nint)_0 = 0.0;
         return _0;
     }
 
     /// <summary>
-    /// Hands the buffer over to the caller and nulls the slot. After this call, imc frees nothing
+    /// Hands the buffer over to the caller and nulls the slot. After this call, marshalCharBufferDestroy frees nothing
     /// the caller now owns.
     /// </summary>
-    internal static unsafe sbyte* ima(msclr.interop.details.gs* _0)
+    internal static unsafe sbyte* marshalCharBufferRelease(msclr.interop.details.gs* _0)
     {
 
         sbyte* _t = *(sbyte**)(nint)_0;
@@ -368,26 +368,26 @@ internal partial class Module1
 
     }
 
-    internal static unsafe sbyte* imb(msclr.interop.details.gs* _0)
+    internal static unsafe sbyte* marshalCharBufferGet(msclr.interop.details.gs* _0)
     {
         return *(sbyte**)(nint)_0;
     }
 
     /// <summary>
-    /// Frees whatever pointer the slot holds through nvu. If ima ran earlier, the slot is null.
+    /// Frees whatever pointer the slot holds through charBufferDeallocate. If marshalCharBufferRelease ran earlier, the slot is null.
     /// </summary>
-    internal static unsafe void imc(msclr.interop.details.gs* _0)
+    internal static unsafe void marshalCharBufferDestroy(msclr.interop.details.gs* _0)
     {
-        nvu(*(sbyte**)(nint)_0);
+        charBufferDeallocate(*(sbyte**)(nint)_0);
     }
 
     /// <summary>
-    /// Stores a new _size-byte buffer from nvn in the slot. Any earlier pointer held there is
+    /// Stores a new _size-byte buffer from charBufferAllocate in the slot. Any earlier pointer held there is
     /// overwritten.
     /// </summary>
-    internal static unsafe msclr.interop.details.gs* imd(msclr.interop.details.gs* _0, ulong _size)
+    internal static unsafe msclr.interop.details.gs* marshalCharBufferConstruct(msclr.interop.details.gs* _0, ulong _size)
     {
-        *(sbyte**)(nint)_0 = nvn(_size);
+        *(sbyte**)(nint)_0 = charBufferAllocate(_size);
         return _0;
     }
 
@@ -402,7 +402,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool imi(std.ip* _0)
+    internal static unsafe bool excelExportModuleWrapperPointerIsSet(std.ip* _0)
     {
 
         if (*(void**)(nint)_0 == null)
@@ -426,7 +426,7 @@ internal partial class Module1
     /// <summary>
     /// Reports 9223372036854775806 as the largest size for this path type.
     /// </summary>
-    internal static unsafe ulong imo(std.fp* _0)
+    internal static unsafe ulong wideStringMaxSize(std.fp* _0)
     {
         return 9223372036854775806uL;
     }
@@ -434,26 +434,26 @@ internal partial class Module1
     /// <summary>
     /// Returns the pointer to the larger value. On a tie it returns _Left.
     /// </summary>
-    internal static unsafe ulong* imp(ulong* _Left, ulong* _Right)
+    internal static unsafe ulong* sizeLarger(ulong* _Left, ulong* _Right)
     {
         return ((*(ulong*)(nint)_Left < *(ulong*)(nint)_Right) ? _Right : _Left);
     }
 
-    internal static unsafe std.kn* imx(std.kn* _0)
+    internal static unsafe std.kn* wideCharAllocatorConstruct(std.kn* _0)
     {
         return _0;
     }
 
-    internal static unsafe std.ko* ing(std.ko* _0)
+    internal static unsafe std.ko* charAllocatorConstruct(std.ko* _0)
     {
         return _0;
     }
 
-    internal static unsafe void inp(std.lc* _0)
+    internal static unsafe void wideStringCompressedPairDestroy(std.lc* _0)
     {
     }
 
-    internal static unsafe void inq(std.ld* _0)
+    internal static unsafe void stringCompressedPairDestroy(std.ld* _0)
     {
     }
 
@@ -471,10 +471,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// This is the equality counterpart of ikr. It compares only the stored pointer.
+    /// This is the equality counterpart of topicSharedPointerVectorIteratorNotEquals. It compares only the stored pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool inw(std.hl* _0, std.hl* _Right)
+    internal static unsafe bool topicSharedPointerVectorIteratorEquals(std.hl* _0, std.hl* _Right)
     {
         return *(void**)(nint)_0 == *(void**)(nint)(nint)_Right;
     }
@@ -482,36 +482,36 @@ internal partial class Module1
     /// <summary>
     /// Only the element address is kept. The container argument is not stored.
     /// </summary>
-    internal static unsafe std.hl* inx(std.hl* _0, std.he* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hl* topicSharedPointerVectorIteratorConstruct(std.hl* _0, std.he* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)(nint)_0 = (long)_Parg;
         return _0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* iny(std.lo* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectUniquePointerGet(std.lo* _0)
     {
         return *(weldavik.format.external.bcf.entities.ProjectInterface**)(nint)_0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool inz(std.hh* _0, std.hh* _Right)
+    internal static unsafe bool viewPointSharedPointerVectorIteratorEquals(std.hh* _0, std.hh* _Right)
     {
         return *(void**)(nint)_0 == *(void**)(nint)(nint)_Right;
     }
 
-    internal static unsafe std.hh* ioa(std.hh* _0, std.hd* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hh* viewPointSharedPointerVectorIteratorConstruct(std.hh* _0, std.hd* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)(nint)_0 = (long)_Parg;
         return _0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ioc(std.hf* _0, std.hf* _Right)
+    internal static unsafe bool commentSharedPointerVectorIteratorEquals(std.hf* _0, std.hf* _Right)
     {
         return *(void**)(nint)_0 == *(void**)(nint)(nint)_Right;
     }
 
-    internal static unsafe std.hf* iod(std.hf* _0, std.hg* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.hf* commentSharedPointerVectorIteratorConstruct(std.hf* _0, std.hg* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)(nint)_0 = (long)_Parg;
         return _0;
@@ -522,22 +522,22 @@ internal partial class Module1
         return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)(nint)_0;
     }
 
-    internal static unsafe std.kn* iox(std.fp* _0)
+    internal static unsafe std.kn* wideStringGetAllocator(std.fp* _0)
     {
         return (std.kn*)_0;
     }
 
-    internal static unsafe std.kn* pqu(std.fp* _this)
+    internal static unsafe std.kn* wideStringGetAllocatorConst(std.fp* _this)
     {
         return (std.kn*)_this;
 
     }
 
-    internal static unsafe void ipe(std.lg._Bxty* _0)
+    internal static unsafe void wideStringStorageUnionDestroy(std.lg._Bxty* _0)
     {
     }
 
-    internal static unsafe std.kn* iph(std.kn* _0, std.kn* _Al)
+    internal static unsafe std.kn* wideCharAllocatorSelectOnCopy(std.kn* _0, std.kn* _Al)
     {
         return _0;
     }
@@ -545,66 +545,66 @@ internal partial class Module1
     /// <summary>
     /// Reports Int64.MaxValue as the largest size for this allocator.
     /// </summary>
-    internal static unsafe ulong ipi(std.kn* __this)
+    internal static unsafe ulong wideCharAllocatorMaxSize(std.kn* __this)
     {
         return 9223372036854775807uL;
     }
 
-    internal static unsafe std.ko* ipj(std.fo* _0)
+    internal static unsafe std.ko* stringGetAllocator(std.fo* _0)
     {
         return (std.ko*)_0;
     }
 
-    internal static unsafe std.ko* pqw(std.fo* _this)
+    internal static unsafe std.ko* stringGetAllocatorConst(std.fo* _this)
     {
         return (std.ko*)_this;
 
     }
 
-    internal static unsafe void ipq(std.lh._Bxty* _0)
+    internal static unsafe void stringStorageUnionDestroy(std.lh._Bxty* _0)
     {
     }
 
-    internal static unsafe std.ko* ipt(std.ko* _0, std.ko* _Al)
+    internal static unsafe std.ko* charAllocatorSelectOnCopy(std.ko* _0, std.ko* _Al)
     {
         return _0;
     }
 
-    internal static unsafe void ipw(char* _Left, char* _Right)
+    internal static unsafe void wideCharTraitsAssign(char* _Left, char* _Right)
     {
         *(char*)_Left = *(char*)(nint)_Right;
     }
 
     [SpecialName]
-    internal static unsafe std.kn* imx(std.kn* _0, std.kn* __unnamed001)
+    internal static unsafe std.kn* wideCharAllocatorConstruct(std.kn* _0, std.kn* __unnamed001)
     {
         return _0;
     }
 
     [SpecialName]
-    internal static unsafe std.ko* ing(std.ko* _0, std.ko* __unnamed001)
+    internal static unsafe std.ko* charAllocatorConstruct(std.ko* _0, std.ko* __unnamed001)
     {
         return _0;
     }
 
-    internal static unsafe void ipz(std.hl* _0, std.hl* _Right)
+    internal static unsafe void topicSharedPointerVectorIteratorCompat(std.hl* _0, std.hl* _Right)
     {
     }
 
-    internal static unsafe void iqa(std.hh* _0, std.hh* _Right)
+    internal static unsafe void viewPointSharedPointerVectorIteratorCompat(std.hh* _0, std.hh* _Right)
     {
     }
 
-    internal static unsafe void iqb(std.hf* _0, std.hf* _Right)
+    internal static unsafe void commentSharedPointerVectorIteratorCompat(std.hf* _0, std.hf* _Right)
     {
     }
 
-    internal static unsafe std.kn* iqh(std.lc* _0)
+    internal static unsafe std.kn* wideStringCompressedPairGetFirst(std.lc* _0)
     {
         return (std.kn*)_0;
     }
 
-    internal static unsafe std.kn* pqy(std.lc* _this)
+    internal static unsafe std.kn* wideStringCompressedPairGetFirstConst(std.lc* _this)
     {
         return (std.kn*)_this;
 
@@ -618,12 +618,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.ko* iqm(std.ld* _0)
+    internal static unsafe std.ko* stringCompressedPairGetFirst(std.ld* _0)
     {
         return (std.ko*)_0;
     }
 
-    internal static unsafe std.ko* pqz(std.ld* _this)
+    internal static unsafe std.ko* stringCompressedPairGetFirstConst(std.ld* _this)
     {
         return (std.ko*)_this;
 
@@ -637,7 +637,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void iqr(sbyte* _Left, sbyte* _Right)
+    internal static unsafe void charTraitsAssign(sbyte* _Left, sbyte* _Right)
     {
         *_Left = *_Right;
     }
@@ -645,13 +645,13 @@ internal partial class Module1
     /// <summary>
     /// Uses memmove, so the source and destination ranges may overlap.
     /// </summary>
-    internal static unsafe sbyte* iqs(sbyte* _First1, sbyte* _First2, ulong _Count)
+    internal static unsafe sbyte* charTraitsMove(sbyte* _First1, sbyte* _First2, ulong _Count)
     {
         memmove(_First1, _First2, _Count);
         return _First1;
     }
 
-    internal static unsafe std.fp* iqw(std.fp* _Arg)
+    internal static unsafe std.fp* wideStringForward(std.fp* _Arg)
     {
         return _Arg;
     }
@@ -661,22 +661,22 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* ira(std.gt* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentPointerGet(std.gt* _0)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* irc(std.hb* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraPointerGet(std.hb* _0)
     {
         return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* ird(std.hc* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraPointerGet(std.hc* _0)
     {
         return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* ire(std.hd* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointSharedPointerGet(std.hd* _0)
     {
         return *(weldavik.format.external.bcf.entities.ViewPointInterface**)(nint)_0;
     }
@@ -685,7 +685,7 @@ internal partial class Module1
     /// Only the stored pointer is tested; the second argument is ignored.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool irf(std.hb* _Left, void* __unnamed001)
+    internal static unsafe bool orthogonalCameraPointerNotEqualsNull(std.hb* _Left, void* __unnamed001)
     {
 
         if (*(void**)(nint)_Left == null)
@@ -701,7 +701,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool irg(std.hc* _Left, void* __unnamed001)
+    internal static unsafe bool perspectiveCameraPointerNotEqualsNull(std.hc* _Left, void* __unnamed001)
     {
 
         if (*(void**)(nint)_Left == null)
@@ -716,17 +716,17 @@ internal partial class Module1
 
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* irh(std.he* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicSharedPointerGet(std.he* _0)
     {
         return *(weldavik.format.external.bcf.entities.TopicInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* irj(std.hj* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectPointerGet(std.hj* _0)
     {
         return *(weldavik.format.external.bcf.entities.ProjectInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* irk(std.ip* _0)
+    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperPointerGet(std.ip* _0)
     {
         return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)(nint)_0;
     }
@@ -746,46 +746,46 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.he* irr(std.he* _Arg)
+    internal static unsafe std.he* topicSharedPointerForward(std.he* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* iru(std.hd* _Arg)
+    internal static unsafe std.hd* viewPointSharedPointerForward(std.hd* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hc* irx(std.hc* _Arg)
+    internal static unsafe std.hc* perspectiveCameraPointerForward(std.hc* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hb* irz(std.hb* _Arg)
+    internal static unsafe std.hb* orthogonalCameraPointerForward(std.hb* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gt* isb(std.gt* _Arg)
+    internal static unsafe std.gt* commentPointerForward(std.gt* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.ip* isd(std.ip* _Arg)
+    internal static unsafe std.ip* excelExportModuleWrapperPointerForward(std.ip* _Arg)
     {
         return _Arg;
     }
 
     /// <summary>
-    /// Returns the pointer to the smaller value. On a tie it returns _Left, matching imp's tie
+    /// Returns the pointer to the smaller value. On a tie it returns _Left, matching sizeLarger's tie
     /// rule.
     /// </summary>
-    internal static unsafe ulong* ise(ulong* _Left, ulong* _Right)
+    internal static unsafe ulong* sizeSmaller(ulong* _Left, ulong* _Right)
     {
         return ((*(ulong*)(nint)_Right < *(ulong*)(nint)_Left) ? _Right : _Left);
     }
 
-    internal static unsafe std.lg* isf(std.lg* _Val)
+    internal static unsafe std.lg* wideStringValueAddressOf(std.lg* _Val)
     {
         return _Val;
     }
@@ -795,22 +795,22 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.kn* ish(std.kn* _Arg)
+    internal static unsafe std.kn* wideCharAllocatorForward(std.kn* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.lh* ism(std.lh* _Val)
+    internal static unsafe std.lh* stringValueAddressOf(std.lh* _Val)
     {
         return _Val;
     }
 
-    internal static ulong isn(ulong _Len)
+    internal static ulong sizeConvert(ulong _Len)
     {
         return _Len;
     }
 
-    internal static unsafe std.fo* iso(std.fo* _Val)
+    internal static unsafe std.fo* stringAddressOf(std.fo* _Val)
     {
         return _Val;
     }
@@ -819,50 +819,50 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.ko* isq(std.ko* _Arg)
+    internal static unsafe std.ko* charAllocatorForward(std.ko* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void isw(char** _Obj)
+    internal static unsafe void wideCharPointerDestroyInPlace(char** _Obj)
     {
     }
 
-    internal static unsafe char* isx(char* _Ptr)
+    internal static unsafe char* wideCharPointerUnfancy(char* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void isz(char** _Obj, char** _Other)
+    internal static unsafe void wideCharPointerConstructInPlace(char** _Obj, char** _Other)
     {
         *(void**)(nint)_Obj = *(void**)(nint)_Other;
     }
 
-    internal static unsafe void ita(sbyte** _Obj)
+    internal static unsafe void charPointerDestroyInPlace(sbyte** _Obj)
     {
     }
 
-    internal static unsafe sbyte* itb(sbyte* _Ptr)
+    internal static unsafe sbyte* charPointerUnfancy(sbyte* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void ite(sbyte** _Obj, sbyte** _Other)
+    internal static unsafe void charPointerConstructInPlace(sbyte** _Obj, sbyte** _Other)
     {
         *(void**)(nint)_Obj = *(void**)(nint)_Other;
     }
 
     /// <summary>
-    /// Same size split as iui, but _Bytes is already a byte count. A request of exactly 4096 bytes
-    /// takes the ivk path.
+    /// Same size split as wideCharAllocatorAllocate, but _Bytes is already a byte count. A request of exactly 4096 bytes
+    /// takes the largeBlockAllocate path.
     /// </summary>
-    internal static unsafe void* itf(ulong _Bytes)
+    internal static unsafe void* memoryBlockAllocate(ulong _Bytes)
     {
         if (_Bytes >= 4096uL)
         {
 
 
-            return ivk(_Bytes);
+            return largeBlockAllocate(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -881,7 +881,7 @@ internal partial class Module1
     /// <summary>
     /// Swaps the two wrapper pointers through a temporary. Neither object is touched.
     /// </summary>
-    internal static unsafe void ith(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** _Left, weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** _Right)
+    internal static unsafe void excelExportModuleWrapperRawPointerSwap(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** _Left, weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** _Right)
     {
 
         weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _tmp = *_Left;
@@ -894,7 +894,7 @@ internal partial class Module1
     /// <summary>
     /// Swaps the two control-block pointers. No reference count changes.
     /// </summary>
-    internal static unsafe void iti(std._Ref_count_base** _Left, std._Ref_count_base** _Right)
+    internal static unsafe void refCountPointerSwap(std._Ref_count_base** _Left, std._Ref_count_base** _Right)
     {
 
         std._Ref_count_base* _tmp = *_Left;
@@ -933,7 +933,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.lz* itp(std.lz* _0, std.lz* _1)
+    internal static unsafe std.lz* stringVectorAllocatorConstruct(std.lz* _0, std.lz* _1)
     {
         return _0;
     }
@@ -950,58 +950,58 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe weldavik.datetime.DateTime* itw(std.ow* _0)
+    internal static unsafe weldavik.datetime.DateTime* dateTimeHolderGet(std.ow* _0)
     {
         return (weldavik.datetime.DateTime*)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* itz(std.kq* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicInterfacePointerGet(std.kq* _0)
     {
         return *(weldavik.format.external.bcf.entities.TopicInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* iub(std.kr* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointInterfacePointerGet(std.kr* _0)
     {
         return *(weldavik.format.external.bcf.entities.ViewPointInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* iuc(std.ks* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraInterfacePointerGet(std.ks* _0)
     {
         return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* iud(std.kt* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraInterfacePointerGet(std.kt* _0)
     {
         return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)(nint)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* iue(std.kx* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfacePointerGet(std.kx* _0)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)(nint)_0;
     }
 
-    internal static unsafe void iug(char* _Ptr, ulong _Size)
+    internal static unsafe void wideStringStartElementLifetimes(char* _Ptr, ulong _Size)
     {
     }
 
-    internal static unsafe char* iui(std.kn* __unnamed000, ulong _Count)
+    internal static unsafe char* wideCharAllocatorAllocate(std.kn* __unnamed000, ulong _Count)
     {
-        // Counts above Int64.MaxValue are sent to ien before the doubling, so _Count * 2 cannot
+        // Counts above Int64.MaxValue are sent to allocationSizeOverflowThrow before the doubling, so _Count * 2 cannot
         // wrap past ulong.
         if (_Count > Int64.MaxValue)
         {
 
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         ulong _Bytes = _Count * 2;
-        // Requests of 4096 bytes or more go through ivk. Smaller non-zero requests use @new, and a
+        // Requests of 4096 bytes or more go through largeBlockAllocate. Smaller non-zero requests use @new, and a
         // zero request returns null without allocating. The memory has to be released by the path
         // that matches its size.
         if (_Bytes >= 4096)
         {
 
-            return (char*)(nint)ivk(_Bytes);
+            return (char*)(nint)largeBlockAllocate(_Bytes);
         }
         else if (_Bytes != 0)
         {
@@ -1017,12 +1017,12 @@ internal partial class Module1
 
     }
 
-    internal static unsafe ulong iuk(std.fo* _0)
+    internal static unsafe ulong stringMaxSize(std.fo* _0)
     {
         return 9223372036854775807uL;
     }
 
-    internal static unsafe void iul(sbyte* _Ptr, ulong _Size)
+    internal static unsafe void stringStartElementLifetimes(sbyte* _Ptr, ulong _Size)
     {
     }
 
@@ -1030,13 +1030,13 @@ internal partial class Module1
     /// Narrow-character version: one byte per unit, so the count is used directly with the
     /// 4096-byte split and no doubling.
     /// </summary>
-    internal static unsafe sbyte* iun(std.ko* __unnamed000, ulong _Count)
+    internal static unsafe sbyte* charAllocatorAllocate(std.ko* __unnamed000, ulong _Count)
     {
         if (_Count >= 4096uL)
         {
 
 
-            return (sbyte*)(nint)ivk(_Count);
+            return (sbyte*)(nint)largeBlockAllocate(_Count);
         }
         else if (_Count != 0)
         {
@@ -1055,22 +1055,22 @@ internal partial class Module1
     /// <summary>
     /// Reports ulong.MaxValue as the largest size for this allocator.
     /// </summary>
-    internal static unsafe ulong iur(std.ko* __this)
+    internal static unsafe ulong charAllocatorMaxSize(std.ko* __this)
     {
         return 18446744073709551615uL;
     }
 
-    internal static unsafe std._Generic_error_category* ius(std._Generic_error_category* _Val)
+    internal static unsafe std._Generic_error_category* genericErrorCategoryAddressOf(std._Generic_error_category* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std._System_error_category* iut(std._System_error_category* _Val)
+    internal static unsafe std._System_error_category* systemErrorCategoryAddressOf(std._System_error_category* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* iuz(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Val)
+    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperAddressOf(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Val)
     {
         return _Val;
     }
@@ -1090,12 +1090,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe char** ive(char** _Val)
+    internal static unsafe char** wideCharPointerAddressOf(char** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* ivf(char** _It)
+    internal static unsafe void* wideCharPointerVoidify(char** _It)
     {
         return _It;
     }
@@ -1105,12 +1105,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe sbyte** ivh(sbyte** _Val)
+    internal static unsafe sbyte** charPointerAddressOf(sbyte** _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* ivi(sbyte** _It)
+    internal static unsafe void* charPointerVoidify(sbyte** _It)
     {
         return _It;
     }
@@ -1120,12 +1120,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** ivl(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** _Arg)
+    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** excelExportModuleWrapperRawPointerMove(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std._Ref_count_base** ivm(std._Ref_count_base** _Arg)
+    internal static unsafe std._Ref_count_base** refCountBasePointerMove(std._Ref_count_base** _Arg)
     {
         return _Arg;
     }
@@ -1135,43 +1135,43 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ivo(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Obj)
+    internal static unsafe void excelExportModuleWrapperDestroyInPlace(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Obj)
     {
-        ikp((hn*)_Obj);
+        excelExporterHandleDestroy((hn*)_Obj);
     }
 
-    internal static unsafe long* ivp(std.pr* _Source)
-    {
-        return (long*)_Source;
-    }
-
-    internal static unsafe long* pra(std.pr* _Source)
+    internal static unsafe long* atomicValueAddressAsLong(std.pr* _Source)
     {
         return (long*)_Source;
+    }
+
+    internal static unsafe long* atomicValueAddressAsLongConst(std.pr* _Source)
+    {
+        return (long*)_Source;
 
     }
 
-    internal static unsafe long ivq(ulong* _Source)
+    internal static unsafe long unsignedLongReinterpretAsLong(ulong* _Source)
     {
         return *(long*)(nint)_Source;
     }
 
     /// <summary>
-    /// Converts a UTF-16 unit count into bytes, with the same Int64.MaxValue guard as iui. For
+    /// Converts a UTF-16 unit count into bytes, with the same Int64.MaxValue guard as wideCharAllocatorAllocate. For
     /// example, 10 units give 20 bytes.
     /// </summary>
-    internal static ulong ivr(ulong _Count)
+    internal static ulong wideCharCountToBytes(ulong _Count)
     {
         if (_Count > Int64.MaxValue)
         {
 
-            ien();
+            allocationSizeOverflowThrow();
         }
 
         return _Count * 2;
     }
 
-    internal static ulong ivs(ulong _Count)
+    internal static ulong charCountToBytes(ulong _Count)
     {
         return _Count;
     }
@@ -1181,9 +1181,9 @@ internal partial class Module1
     /// the flag is set. With the bit clear, only the handle is released and the storage stays with
     /// the caller.
     /// </summary>
-    internal static unsafe void* ivt(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0, uint __unnamed001)
+    internal static unsafe void* excelExportModuleWrapperDeletingDestroy(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0, uint __unnamed001)
     {
-        ikp((hn*)_0);
+        excelExporterHandleDestroy((hn*)_0);
 
         // The size passed to delete is the wrapper's 8 bytes, which is the single handle slot.
         if ((__unnamed001 & 1u) != 0)
@@ -1194,16 +1194,16 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe void ivu(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
+    internal static unsafe void excelExportModuleWrapperDestroy(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
     {
-        ikp((hn*)_0);
+        excelExporterHandleDestroy((hn*)_0);
     }
 
     /// <summary>
     /// Initializes the wrapper in place with a new exporter handle. This follows the same rule as
-    /// ikf: ikp must later free the handle.
+    /// excelExportModuleWrapperConstruct: excelExporterHandleDestroy must later free the handle.
     /// </summary>
-    internal static unsafe void ivx(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Obj)
+    internal static unsafe void excelExportModuleWrapperConstructInPlace(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Obj)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(new weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter());
         *(long*)(nint)_Obj = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
@@ -1214,7 +1214,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* ivz(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _It)
+    internal static unsafe void* excelExportModuleWrapperVoidify(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _It)
     {
         return _It;
     }
@@ -1241,7 +1241,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void iwe(weldavik.format.external.bcf.export_.excel.ExcelExporterInterface* _0)
+    internal static unsafe void excelExporterInterfaceDestroy(weldavik.format.external.bcf.export_.excel.ExcelExporterInterface* _0)
     {
     }
 
@@ -1249,13 +1249,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void ixe(weldavik.plugin.PluginInterface* _0)
+    internal static unsafe void pluginInterfaceDestroy(weldavik.plugin.PluginInterface* _0)
     {
     }
 
     internal static unsafe void ixh(std.va* _0)
     {
-        ixr((std.vd*)_0);
+        sharedPointerRelease((std.vd*)_0);
     }
 
     /// <summary>
@@ -1267,9 +1267,9 @@ internal partial class Module1
         return 2uL;
     }
 
-    internal static unsafe void ixn(std.vd* _0)
+    internal static unsafe void sharedPointerDestroy(std.vd* _0)
     {
-        ixr(_0);
+        sharedPointerRelease(_0);
     }
 
     internal static unsafe int ixp(weldavik.plugin.uz* _0)
@@ -1292,7 +1292,7 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe std._Nontrivial_dummy_type* iyj(std._Nontrivial_dummy_type* _0)
+    internal static unsafe std._Nontrivial_dummy_type* nontrivialDummyTypeConstruct(std._Nontrivial_dummy_type* _0)
     {
         return _0;
     }
@@ -1305,23 +1305,23 @@ internal partial class Module1
     internal static unsafe void izh(std.wz* _0)
     {
 
-        jaa((std.xe*)_0);
+        restProtocolHandlerInterfacePointerRelease((std.xe*)_0);
 
 
     }
 
-    internal static unsafe void izp(std.xe* _0)
+    internal static unsafe void restProtocolHandlerPointerDestroy(std.xe* _0)
     {
 
-        jaa(_0);
+        restProtocolHandlerInterfacePointerRelease(_0);
 
 
     }
 
-    internal static unsafe void jae(std.va* _0, std.va* _Right)
+    internal static unsafe void sharedPointerCopyConstruct(std.va* _0, std.va* _Right)
     {
 
-        jan((std.vd*)_0, (std.vd*)_Right);
+        sharedPointerCopyConstructFrom((std.vd*)_0, (std.vd*)_Right);
 
 
     }
@@ -1336,7 +1336,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.vv* jaw(std.vv* _Arg)
+    internal static unsafe std.vv* errorCollectorPointerForward(std.vv* _Arg)
     {
         return _Arg;
     }
@@ -1346,7 +1346,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.vd* jbb(std.vd* _Arg)
+    internal static unsafe std.vd* sharedPointerForward(std.vd* _Arg)
     {
         return _Arg;
     }
@@ -1385,7 +1385,7 @@ internal partial class Module1
     /// Deletes the 16-byte block only when _Dealloc is true. Otherwise the memory stays with the
     /// caller.
     /// </summary>
-    internal static unsafe void jbo(std.xo* _0, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static unsafe void functionImplDeleteThis(std.xo* _0, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
 
         if (_Dealloc)
@@ -1404,9 +1404,9 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void jbv(std.fo* _Obj, std.fo* _Other)
+    internal static unsafe void stringConstructInPlace(std.fo* _Obj, std.fo* _Other)
     {
-        inf(_Obj, _Other);
+        stringCopyConstruct(_Obj, _Other);
     }
 
     internal static unsafe std.ko* jbw(std.ko* _Arg)
@@ -1441,7 +1441,7 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe void* jch(std.fo* _It)
+    internal static unsafe void* stringVoidify(std.fo* _It)
     {
         return _It;
     }
@@ -1461,24 +1461,24 @@ internal partial class Module1
         return _Where;
     }
 
-    internal static unsafe void jec(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* _0)
+    internal static unsafe void restCommentInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* _0)
     {
     }
 
     internal static unsafe void jed(std.yz* _0)
     {
 
-        jgr((std.zd*)_0);
+        restCommentInterfacePointerRelease((std.zd*)_0);
 
 
     }
 
-    internal static unsafe void jeh(weldavik.format.external.bcf.entities.CommentInterface* _0)
+    internal static unsafe void commentInterfaceDestroy(weldavik.format.external.bcf.entities.CommentInterface* _0)
     {
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool jfb(std.za* _0)
+    internal static unsafe bool restCommentInterfacePointerToBool(std.za* _0)
     {
 
         if (*(void**)(nint)_0 == null)
@@ -1494,18 +1494,18 @@ internal partial class Module1
 
     }
 
-    internal static unsafe void jfn(std.yv* _0)
+    internal static unsafe void commentActionVectorDestroy(std.yv* _0)
     {
 
-        jgm(_0);
+        commentActionVectorTidy(_0);
 
 
     }
 
-    internal static unsafe void jfq(std.yy* _0)
+    internal static unsafe void restTopicInterfacePointerDestroy(std.yy* _0)
     {
 
-        jgo((std.zf*)_0);
+        restTopicInterfacePointerRelease((std.zf*)_0);
 
 
     }
@@ -1513,7 +1513,7 @@ internal partial class Module1
     internal static unsafe void jfs(std.zc* _0)
     {
 
-        jgr((std.zd*)_0);
+        restCommentInterfacePointerRelease((std.zd*)_0);
 
 
     }

@@ -15,14 +15,14 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs c from _Right in a buffer of its own.
     /// </summary>
-    internal static std.fo* inf(std.fo* c, std.fo* _Right)
+    internal static std.fo* stringCopyConstruct(std.fo* c, std.fo* _Right)
     {
         ulong size = ((ulong*)_Right)[1];
         sbyte* data = null;
         if (size != 0)
         {
-            data = iun(ipj(c), size + 1);
-            iqs(data, *(sbyte**)_Right, size);
+            data = charAllocatorAllocate(stringGetAllocator(c), size + 1);
+            charTraitsMove(data, *(sbyte**)_Right, size);
             data[size] = 0;
         }
 
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Frees the buffer and leaves c empty.
     /// </summary>
-    internal static void ipk(std.fo* c)
+    internal static void stringDestroy(std.fo* c)
     {
         delete(*(void**)c, ((ulong*)c)[2] + 1);
         *(void**)c = null;
@@ -44,18 +44,18 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copies _Right into c, which ipk has emptied.
+    /// Copies _Right into c, which stringDestroy has emptied.
     /// </summary>
-    internal static void ipp(std.fo* c, std.fo* _Right)
+    internal static void stringCopyIntoEmpty(std.fo* c, std.fo* _Right)
     {
-        inf(c, _Right);
+        stringCopyConstruct(c, _Right);
     }
 
     /// <summary>
     /// Equal when both hold the same number of bytes and the same bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool jkh(std.fo* _Left, std.fo* _Right)
+    internal static bool stringEquals(std.fo* _Left, std.fo* _Right)
     {
         ulong size = ((ulong*)_Left)[1];
         if (size != ((ulong*)_Right)[1])
@@ -76,7 +76,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static std.fp* imw(std.fp* c)
+    internal static std.fp* wideStringConstruct(std.fp* c)
     {
         *(char**)c = null;
         ((ulong*)c)[1] = 0;
@@ -87,13 +87,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs the wide string c from _Right in a buffer of its own.
     /// </summary>
-    internal static std.fp* imw(std.fp* c, std.fp* _Right)
+    internal static std.fp* wideStringConstruct(std.fp* c, std.fp* _Right)
     {
         ulong size = ((ulong*)_Right)[1];
         char* data = null;
         if (size != 0)
         {
-            data = iui(iox(c), size + 1);
+            data = wideCharAllocatorAllocate(wideStringGetAllocator(c), size + 1);
             memmove(data, *(char**)_Right, size * 2);
             data[size] = '\0';
         }
@@ -104,12 +104,12 @@ internal unsafe partial class Module1
         return c;
     }
 
-    internal static sbyte* nvn(ulong _Size)
+    internal static sbyte* charBufferAllocate(ulong _Size)
     {
         return (sbyte*)@new(_Size);
     }
 
-    internal static void nvu(sbyte* _Buffer)
+    internal static void charBufferDeallocate(sbyte* _Buffer)
     {
         delete(_Buffer, 0uL);
     }
@@ -142,23 +142,23 @@ internal unsafe partial class Module1
     /// </summary>
     private static void copyStringPair(void* c, void* _Right)
     {
-        inf((std.fo*)c, (std.fo*)_Right);
-        inf((std.fo*)((byte*)c + 32), (std.fo*)((byte*)_Right + 32));
+        stringCopyConstruct((std.fo*)c, (std.fo*)_Right);
+        stringCopyConstruct((std.fo*)((byte*)c + 32), (std.fo*)((byte*)_Right + 32));
     }
 
     private static void destroyStringPair(void* c)
     {
-        ipk((std.fo*)c);
-        ipk((std.fo*)((byte*)c + 32));
+        stringDestroy((std.fo*)c);
+        stringDestroy((std.fo*)((byte*)c + 32));
     }
 
-    internal static Error* jyc(Error* c, Error* _Right)
+    internal static Error* errorCopyConstruct(Error* c, Error* _Right)
     {
         copyStringPair(c, _Right);
         return c;
     }
 
-    internal static void jyn(Error* c)
+    internal static void errorDestroy(Error* c)
     {
         destroyStringPair(c);
     }
@@ -166,7 +166,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The generic error category: one native object, made on the first call.
     /// </summary>
-    internal static std._Generic_error_category* nvl()
+    internal static std._Generic_error_category* genericErrorCategoryInstance()
     {
         if (genericErrorCategory == null)
         {
@@ -179,7 +179,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The system error category: one native object, made on the first call.
     /// </summary>
-    internal static std._System_error_category* nvm()
+    internal static std._System_error_category* systemErrorCategoryInstance()
     {
         if (systemErrorCategory == null)
         {

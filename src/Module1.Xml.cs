@@ -18,29 +18,29 @@ using XmlTopic = weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTo
 /// </summary>
 internal unsafe partial class Module1
 {
-    internal static XmlTopic* mkg(XmlTopic* c, std.fo* guid, std.fo* title)
+    internal static XmlTopic* xmlTopicConstruct(XmlTopic* c, std.fo* guid, std.fo* title)
     {
-        inf((std.fo*)c, guid);
-        inf((std.fo*)((byte*)c + 32), title);
+        stringCopyConstruct((std.fo*)c, guid);
+        stringCopyConstruct((std.fo*)((byte*)c + 32), title);
         return c;
     }
 
-    internal static XmlDocumentReference* mfd(XmlDocumentReference* c, std.fo* guid, std.fo* url, bool external, std.fo* description)
+    internal static XmlDocumentReference* xmlDocumentReferenceConstruct(XmlDocumentReference* c, std.fo* guid, std.fo* url, bool external, std.fo* description)
     {
-        inf((std.fo*)c, guid);
-        inf((std.fo*)((byte*)c + 32), url);
+        stringCopyConstruct((std.fo*)c, guid);
+        stringCopyConstruct((std.fo*)((byte*)c + 32), url);
         *((byte*)c + 64) = external ? (byte)1 : (byte)0;
-        inf((std.fo*)((byte*)c + 72), description);
+        stringCopyConstruct((std.fo*)((byte*)c + 72), description);
         return c;
     }
 
-    internal static XmlOrthogonalCamera* mwb(XmlOrthogonalCamera* c, Point* viewPoint, Vector* direction, Vector* up, double viewToWorldScale, double aspectRatio)
+    internal static XmlOrthogonalCamera* xmlOrthogonalCameraConstruct(XmlOrthogonalCamera* c, Point* viewPoint, Vector* direction, Vector* up, double viewToWorldScale, double aspectRatio)
     {
         placeCamera(c, viewPoint, direction, up, viewToWorldScale, aspectRatio);
         return c;
     }
 
-    internal static XmlPerspectiveCamera* mwj(XmlPerspectiveCamera* c, Point* viewPoint, Vector* direction, Vector* up, double fieldOfView, double aspectRatio)
+    internal static XmlPerspectiveCamera* xmlPerspectiveCameraConstruct(XmlPerspectiveCamera* c, Point* viewPoint, Vector* direction, Vector* up, double fieldOfView, double aspectRatio)
     {
         placeCamera(c, viewPoint, direction, up, fieldOfView, aspectRatio);
         return c;
@@ -59,16 +59,16 @@ internal unsafe partial class Module1
     /// <summary>
     /// The document takes over the project the holder owns and clears the holder.
     /// </summary>
-    internal static XmlDocument* mdz(XmlDocument* c, std.fo* guid, std.fo* filename, std.alb* project)
+    internal static XmlDocument* xmlDocumentConstruct(XmlDocument* c, std.fo* guid, std.fo* filename, std.alb* project)
     {
-        inf((std.fo*)c, guid);
-        inf((std.fo*)((byte*)c + 32), filename);
+        stringCopyConstruct((std.fo*)c, guid);
+        stringCopyConstruct((std.fo*)((byte*)c + 32), filename);
         *(long*)((byte*)c + 64) = *(long*)project;
         *(long*)project = 0;
         return c;
     }
 
-    internal static AvailableServer* ptz(AvailableServer* c, AvailableServer* _Right)
+    internal static AvailableServer* availableServerCopyConstruct(AvailableServer* c, AvailableServer* _Right)
     {
         copyStringPair(c, _Right);
         return c;
@@ -78,7 +78,7 @@ internal unsafe partial class Module1
     /// True when the topic has no guid.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool mmj(XmlTopic* c)
+    internal static bool xmlTopicGuidEmpty(XmlTopic* c)
     {
         return ((ulong*)c)[1] == 0;
     }
@@ -87,7 +87,7 @@ internal unsafe partial class Module1
     /// True when the comment has no guid.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool mco(XmlComment* c)
+    internal static bool xmlCommentGuidEmpty(XmlComment* c)
     {
         return ((ulong*)c)[1] == 0;
     }

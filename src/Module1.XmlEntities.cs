@@ -7,27 +7,27 @@ using System.Windows.Forms;
 
 internal unsafe partial class Module1
 {
-    internal static unsafe void lzw(std.xh* __unnamed000, weldavik.format.external.bcf.entities.AvailableServer*
+    internal static unsafe void availableServerAllocatorConstructElementCopy(std.xh* __unnamed000, weldavik.format.external.bcf.entities.AvailableServer*
         _Ptr, weldavik.format.external.bcf.entities.AvailableServer* c)
     {
         {
-            ptz(_Ptr, c);
+            availableServerCopyConstruct(_Ptr, c);
         }
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument** lzx(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument**
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument** restDocumentRawPointerForward(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument**
         _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint** lzy(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint**
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint** restViewPointRawPointerForward(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint**
         _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic** lzz(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic**
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic** restTopicRawPointerForward(weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic**
         _Arg)
     {
         return _Arg;
@@ -44,11 +44,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// True when the leading double of the date is exactly 0.0, the value jwp writes before calling
+    /// True when the leading double of the date is exactly 0.0, the value dateTimeConstruct writes before calling
     /// nwk.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mae(weldavik.datetime.DateTime* c)
+    internal static unsafe bool dateTimeEmpty(weldavik.datetime.DateTime* c)
     {
         return *(double*)c == 0d;
     }
@@ -56,70 +56,70 @@ internal unsafe partial class Module1
     /// <summary>
     /// XML projects always report the Xml protocol.
     /// </summary>
-    internal static unsafe weldavik.format.external.bcf.entities.ProtocolType may(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject*
+    internal static unsafe weldavik.format.external.bcf.entities.ProtocolType xmlProjectProtocolType(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject*
         c)
     {
         return weldavik.format.external.bcf.entities.ProtocolType.Xml;
     }
 
-    internal static unsafe void mbi(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* c)
+    internal static unsafe void xmlProjectDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* c)
     {
     }
 
-    internal static unsafe void mbw(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface*
+    internal static unsafe void xmlCommentInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface*
         c)
     {
     }
 
-    internal static unsafe void mbx(std.akn* c)
+    internal static unsafe void xmlCommentInterfacePointerDestroy(std.akn* c)
     {
         {
-            mdi((std.akr*)c);
+            xmlCommentInterfacePointerRelease((std.akr*)c);
         }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mcn(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* c)
+    internal static unsafe bool xmlCommentHasGuid(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* c)
     {
-        return !mco(c);
+        return !xmlCommentGuidEmpty(c);
     }
 
     /// <summary>
     /// True when the first 8-byte field is non-zero, which means a pointer is held.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mcq(std.ako* c)
+    internal static unsafe bool xmlTopicHolderIsSet(std.ako* c)
     {
         return *(long*)c != 0L;
     }
 
-    internal static unsafe void mcv(std.akm* c)
+    internal static unsafe void xmlTopicPointerDestroy(std.akm* c)
     {
         {
-            mdc((std.akp*)c);
+            xmlTopicPointerRelease((std.akp*)c);
         }
     }
 
     internal static unsafe void mcy(std.akq* c)
     {
         {
-            mdi((std.akr*)c);
+            xmlCommentInterfacePointerRelease((std.akr*)c);
         }
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* mde(std.akp*
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicPointerGet(std.akp*
         c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* mdm(std.ako*
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicHolderGet(std.ako*
         c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic**)c;
     }
 
-    internal static unsafe std.ako* mdp(std.ako* _Arg)
+    internal static unsafe std.ako* xmlTopicHolderForward(std.ako* _Arg)
     {
         return _Arg;
     }
@@ -128,7 +128,7 @@ internal unsafe partial class Module1
     /// Swaps the two pointers through a temporary. Only the pointers change, and neither object is
     /// moved or freed.
     /// </summary>
-    internal static unsafe void mdr(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic** _Left,
+    internal static unsafe void xmlTopicRawPointerSwap(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic** _Left,
         weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic** _Right)
     {
         weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c = *_Left;
@@ -138,18 +138,18 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic** mdu(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic**
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic** xmlTopicRawPointerForward(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic**
         _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.datetime.DateTime* mdx(weldavik.datetime.DateTime* _Val)
+    internal static unsafe weldavik.datetime.DateTime* dateTimeAddressOf(weldavik.datetime.DateTime* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* mdy(weldavik.datetime.DateTime* _It)
+    internal static unsafe void* dateTimeVoidify(weldavik.datetime.DateTime* _It)
     {
         {
             return _It;
@@ -180,17 +180,17 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static unsafe void mem(std.alb* c)
+    internal static unsafe void xmlProjectInterfacePointerDestroy(std.alb* c)
     {
-        mes((std.ald*)c);
+        xmlProjectInterfacePointerRelease((std.ald*)c);
     }
 
-    internal static unsafe std.alc* mex(std.alc* _Arg)
+    internal static unsafe std.alc* xmlProjectInterfaceHolderForward(std.alc* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void mfa(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Left,
+    internal static unsafe void xmlProjectInterfaceRawPointerSwapTwin(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Left,
         weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Right)
     {
         weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* c = *_Left;
@@ -198,7 +198,7 @@ internal unsafe partial class Module1
         *_Right = c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** mfc(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface**
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** xmlProjectInterfaceRawPointerForward(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface**
         _Arg)
     {
         return _Arg;
@@ -216,48 +216,48 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static unsafe void mfp(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* c)
+    internal static unsafe void xmlProjectInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* c)
     {
     }
 
-    internal static unsafe void mfq(std.alr* c)
+    internal static unsafe void xmlProjectPointerDestroy(std.alr* c)
     {
-        mhl((std.aly*)c);
+        xmlProjectPointerRelease((std.aly*)c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mgt(std.als* c)
+    internal static unsafe bool xmlTopicInterfacePointerIsSet(std.als* c)
     {
         return *(long*)c != 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mgv(std.wc* c)
+    internal static unsafe bool protocolHandlerInterfacePointerIsSet(std.wc* c)
     {
         return *(long*)c != 0L;
     }
 
-    internal static unsafe std.abe* mgy(std.aav* c)
+    internal static unsafe std.abe* documentSharedPointerVectorData(std.aav* c)
     {
         return *(std.abe**)c;
     }
 
-    internal static unsafe void pst(std.aav* c, std.abe* _Val)
+    internal static unsafe void documentSharedPointerVectorPushBackMove(std.aav* c, std.abe* _Val)
     {
-        mhy(c, _Val);
+        documentSharedPointerVectorEmplaceOneAtBackMove(c, _Val);
     }
 
-    internal static unsafe std.he* psv(std.hk* c)
+    internal static unsafe std.he* topicSharedPointerVectorData(std.hk* c)
     {
         return *(std.he**)c;
     }
 
     internal static unsafe void mhb(std.alv* c)
     {
-        mhl((std.aly*)c);
+        xmlProjectPointerRelease((std.aly*)c);
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* mhi(std.alx* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* xmlTopicInterfacePointerBaseGet(std.alx* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface**)c;
     }
@@ -267,12 +267,12 @@ internal unsafe partial class Module1
         return *(weldavik.format.external.bcf.entities.ProjectAction**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* mhq(std.als* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* xmlTopicInterfacePointerGet(std.als* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.DocumentInterface* mhs(std.abe* c)
+    internal static unsafe weldavik.format.external.bcf.entities.DocumentInterface* documentSharedPointerGet(std.abe* c)
     {
         return *(weldavik.format.external.bcf.entities.DocumentInterface**)c;
     }
@@ -281,54 +281,54 @@ internal unsafe partial class Module1
     /// The second argument is ignored. The result is true when the stored pointer is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mht(std.abe* _Left, void* __unnamed001)
+    internal static unsafe bool documentSharedPointerEqualsNull(std.abe* _Left, void* __unnamed001)
     {
         return *(long*)_Left == 0L;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* mhu(std.alt* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* xmlProjectInterfaceHolderGet(std.alt* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* mhv(std.wc* c)
+    internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerPointerGet(std.wc* c)
     {
         return *(weldavik.format.external.bcf.protocol.ProtocolHandlerInterface**)c;
     }
 
-    internal static unsafe std.hk* mia(std.hk* _Val)
+    internal static unsafe std.hk* topicSharedPointerVectorAddressOf(std.hk* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void mib(std.abf* _Left, std.abf* _Right)
+    internal static unsafe void topicSharedPointerAllocatorPropagate(std.abf* _Left, std.abf* _Right)
     {
     }
 
-    internal static unsafe std.ys* mie(std.ys* _Val)
-    {
-        return _Val;
-    }
-
-    internal static unsafe void mif(std.zl* _Left, std.zl* _Right)
-    {
-    }
-
-    internal static unsafe std.zb* mii(std.zb* _Val)
+    internal static unsafe std.ys* topicActionVectorAddressOfTwin(std.ys* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void mij(std.zg* _Left, std.zg* _Right)
+    internal static unsafe void topicActionAllocatorPropagateTwin(std.zl* _Left, std.zl* _Right)
     {
     }
 
-    internal static unsafe std.go* mil(std.go* _Val)
+    internal static unsafe std.zb* projectActionVectorAddressOfTwin(std.zb* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void mim(std.lz* _Left, std.lz* _Right)
+    internal static unsafe void projectActionAllocatorPropagateTwin(std.zg* _Left, std.zg* _Right)
+    {
+    }
+
+    internal static unsafe std.go* stringVectorAddressOfTwin(std.go* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void stringAllocatorPropagateTwin(std.lz* _Left, std.lz* _Right)
     {
     }
 
@@ -340,64 +340,64 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores the raw pointer value into the iterator's first 8-byte field.
     /// </summary>
-    internal static unsafe void miw(std.adz* _It, std.he** _UIt)
+    internal static unsafe void topicSharedPointerVectorMutableIteratorSeekWrapped(std.adz* _It, std.he** _UIt)
     {
         *(long*)_It = *(long*)_UIt;
     }
 
-    internal static unsafe std.alu* miz(std.alu* _Arg)
+    internal static unsafe std.alu* xmlProjectHolderForward(std.alu* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.abe* mjb(std.abe* _Arg)
+    internal static unsafe std.abe* documentSharedPointerForwardTwin(std.abe* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.TopicAction* mjj(weldavik.format.external.bcf.entities.TopicAction* _First,
+    internal static unsafe weldavik.format.external.bcf.entities.TopicAction* topicActionCopyNUnchecked(weldavik.format.external.bcf.entities.TopicAction* _First,
         ulong _Count, weldavik.format.external.bcf.entities.TopicAction* _Dest)
     {
-        return mji(_First, _Count, _Dest);
+        return topicActionCopyMemmoveN(_First, _Count, _Dest);
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction** mjk(weldavik.format.external.bcf.entities.ProjectAction** _Arg)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction** projectActionPointerForwardTwin2(weldavik.format.external.bcf.entities.ProjectAction** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* mjm(weldavik.format.external.bcf.entities.ProjectAction** _It)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerGetUnwrappedTwin(weldavik.format.external.bcf.entities.ProjectAction** _It)
     {
         return *_It;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* mjo(weldavik.format.external.bcf.entities.ProjectAction* _First,
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* projectActionCopyNUnchecked(weldavik.format.external.bcf.entities.ProjectAction* _First,
         ulong _Count, weldavik.format.external.bcf.entities.ProjectAction* _Dest)
     {
-        return mjn(_First, _Count, _Dest);
+        return projectActionCopyMemmoveN(_First, _Count, _Dest);
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* mjr(weldavik.format.external.bcf.entities.ProjectAction* _First,
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* projectActionCopyNUncheckedTwin(weldavik.format.external.bcf.entities.ProjectAction* _First,
         ulong _Count, weldavik.format.external.bcf.entities.ProjectAction* _Dest)
     {
-        return mjq(_First, _Count, _Dest);
+        return projectActionCopyMemmoveNTwin(_First, _Count, _Dest);
     }
 
     /// <summary>
     /// Two positions count as equal when their first 8-byte fields hold the same value.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mjv(std.he* _Left, std.he* _Right)
+    internal static unsafe bool topicSharedPointerEquals(std.he* _Left, std.he* _Right)
     {
         return *(long*)_Left == *(long*)_Right;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* mkb(weldavik.format.external.bcf.entities.ProjectAction** _Val)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerToAddressTwin(weldavik.format.external.bcf.entities.ProjectAction** _Val)
     {
         return *_Val;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* mkc(weldavik.format.external.bcf.entities.ProjectAction* _Arg)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectAction* projectActionValueForwardTwin(weldavik.format.external.bcf.entities.ProjectAction* _Arg)
     {
         return _Arg;
     }
@@ -405,7 +405,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies only the first 4 bytes of the ProjectAction.
     /// </summary>
-    internal static unsafe void mkd(std.zg* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr,
+    internal static unsafe void projectActionAllocatorTraitsConstructTwin(std.zg* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr,
         weldavik.format.external.bcf.entities.ProjectAction* c)
     {
         *(int*)_Ptr = *(int*)c;
@@ -420,7 +420,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores 0.0 in the leading double before calling nwk, so nwk sees a zeroed value.
     /// </summary>
-    internal static unsafe weldavik.datetime.DateTime* jwp(weldavik.datetime.DateTime* c)
+    internal static unsafe weldavik.datetime.DateTime* dateTimeConstruct(weldavik.datetime.DateTime* c)
     {
         *(double*)c = 0d;
         nwk(c);
@@ -431,67 +431,67 @@ internal unsafe partial class Module1
     /// Compares only the leading double, using exact equality. NaN never equals itself here.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mke(weldavik.datetime.DateTime* c, weldavik.datetime.DateTime* compare)
+    internal static unsafe bool dateTimeEquals(weldavik.datetime.DateTime* c, weldavik.datetime.DateTime* compare)
     {
         return *(double*)c == *(double*)compare;
     }
 
-    internal static unsafe void mkj(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* c)
+    internal static unsafe void xmlTopicInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* c)
     {
     }
 
-    internal static unsafe void mkl(weldavik.format.external.bcf.entities.TopicInterface* c)
+    internal static unsafe void topicInterfaceDestroy(weldavik.format.external.bcf.entities.TopicInterface* c)
     {
     }
 
     /// <summary>
-    /// Negation of mmj. The same result is given by mkx, mky, mkz, mla and mlb.
+    /// Negation of xmlTopicGuidEmpty. The same result is given by mkx, mky, mkz, mla and mlb.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mkw(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
+    internal static unsafe bool xmlTopicHasGuid(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
-        return !mmj(c);
+        return !xmlTopicGuidEmpty(c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool mkx(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
-        return !mmj(c);
+        return !xmlTopicGuidEmpty(c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool mky(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
-        return !mmj(c);
+        return !xmlTopicGuidEmpty(c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool mkz(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
-        return !mmj(c);
+        return !xmlTopicGuidEmpty(c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool mla(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
-        return !mmj(c);
+        return !xmlTopicGuidEmpty(c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool mlb(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
-        return !mmj(c);
+        return !xmlTopicGuidEmpty(c);
     }
 
     /// <summary>
     /// XML topics always report the Xml-based status.
     /// </summary>
-    internal static unsafe weldavik.format.external.bcf.entities.TopicStatusBasedOnProtocol mlf(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
+    internal static unsafe weldavik.format.external.bcf.entities.TopicStatusBasedOnProtocol xmlTopicStatusBasedOnProtocolGet(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
         return weldavik.format.external.bcf.entities.TopicStatusBasedOnProtocol.Xml;
     }
 
-    internal static unsafe void mml(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
+    internal static unsafe void xmlTopicDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* c)
     {
     }
 
@@ -508,18 +508,18 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mmp(std.amn* c)
+    internal static unsafe bool xmlViewPointInterfaceHolderIsSet(std.amn* c)
     {
         return *(long*)c != 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mms(std.alu* c)
+    internal static unsafe bool xmlProjectHolderIsSet(std.alu* c)
     {
         return *(long*)c != 0L;
     }
 
-    internal static unsafe std.hd* mmw(std.ho* c)
+    internal static unsafe std.hd* viewPointSharedPointerVectorFront(std.ho* c)
     {
         return *(std.hd**)c;
     }
@@ -527,58 +527,58 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies the first 8-byte field of c into r and returns r, so the result can be chained.
     /// </summary>
-    internal static unsafe std.aml* ild(std.ho* c, std.aml* r)
+    internal static unsafe std.aml* viewPointSharedPointerVectorBegin(std.ho* c, std.aml* r)
     {
         *(long*)r = *(long*)c;
         return r;
     }
 
-    internal static unsafe void mmy(std.ho* c, std.hd* _Val)
+    internal static unsafe void viewPointSharedPointerVectorPushBack(std.ho* c, std.hd* _Val)
     {
-        mox(c, _Val);
+        viewPointSharedPointerVectorEmplaceOneAtBackCopy(c, _Val);
     }
 
-    internal static unsafe void pue(std.ho* c, std.hd* _Val)
+    internal static unsafe void viewPointSharedPointerVectorPushBackMove(std.ho* c, std.hd* _Val)
     {
-        moy(c, _Val);
+        viewPointSharedPointerVectorEmplaceOneAtBackMove(c, _Val);
     }
 
-    internal static unsafe void mmz(std.ho* c)
+    internal static unsafe void viewPointSharedPointerVectorDestroy(std.ho* c)
     {
-        mnt(c);
+        viewPointSharedPointerVectorTidy(c);
     }
 
-    internal static unsafe std.hg* mnc(std.hp* c)
+    internal static unsafe std.hg* commentSharedPointerVectorFront(std.hp* c)
     {
         return *(std.hg**)c;
     }
 
-    internal static unsafe std.amk* ill(std.hp* c, std.amk* r)
+    internal static unsafe std.amk* commentSharedPointerVectorBegin(std.hp* c, std.amk* r)
     {
         *(long*)r = *(long*)c;
         return r;
     }
 
-    internal static unsafe void mne(std.hp* c, std.hg* _Val)
+    internal static unsafe void commentSharedPointerVectorPushBack(std.hp* c, std.hg* _Val)
     {
-        mpe(c, _Val);
+        commentSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static unsafe void mnf(std.hp* c)
+    internal static unsafe void commentSharedPointerVectorDestroy(std.hp* c)
     {
-        mnw(c);
+        commentSharedPointerVectorTidy(c);
     }
 
     /// <summary>
     /// Stores A_0 as the position. A_1 is not used.
     /// </summary>
-    internal static unsafe std.aml* mnj(std.aml* c, std.hd* A_0, std._Container_base0* A_1)
+    internal static unsafe std.aml* viewPointSharedPointerVectorMutableIteratorConstruct(std.aml* c, std.hd* A_0, std._Container_base0* A_1)
     {
         *(std.hd**)c = A_0;
         return c;
     }
 
-    internal static unsafe std.amk* mnk(std.amk* c, std.hg* A_0, std._Container_base0* A_1)
+    internal static unsafe std.amk* commentSharedPointerVectorMutableIteratorConstruct(std.amk* c, std.hg* A_0, std._Container_base0* A_1)
     {
         *(std.hg**)c = A_0;
         return c;
@@ -589,75 +589,75 @@ internal unsafe partial class Module1
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* mnq(std.aly* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectPointerGet(std.aly* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject**)c;
     }
 
-    internal static unsafe std.amr* mnr(std.ho* c)
+    internal static unsafe std.amr* viewPointSharedPointerVectorGetAllocator(std.ho* c)
     {
         return (std.amr*)c;
     }
 
-    internal static unsafe void mns(std.ho* c, std.hd* A_0, std.hd* A_1)
+    internal static unsafe void viewPointSharedPointerVectorOrphanRange(std.ho* c, std.hd* A_0, std.hd* A_1)
     {
     }
 
-    internal static unsafe std.ams* mnu(std.hp* c)
+    internal static unsafe std.ams* commentSharedPointerVectorGetAllocator(std.hp* c)
     {
         return (std.ams*)c;
     }
 
-    internal static unsafe void mnv(std.hp* c, std.hg* A_0, std.hg* A_1)
+    internal static unsafe void commentSharedPointerVectorOrphanRange(std.hp* c, std.hg* A_0, std.hg* A_1)
     {
     }
 
-    internal static unsafe std.amr* mny(std.amu* c)
+    internal static unsafe std.amr* viewPointSharedPointerVectorPairGetFirst(std.amu* c)
     {
         return (std.amr*)c;
     }
 
-    internal static unsafe std.ams* moa(std.amv* c)
+    internal static unsafe std.ams* commentSharedPointerVectorPairGetFirst(std.amv* c)
     {
         return (std.ams*)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* moe(std.amm* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* xmlCommentInterfaceHolderGet(std.amm* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* mof(std.hg* c)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentSharedPointerGet(std.hg* c)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)c;
     }
 
-    internal static unsafe std.hg* moj(std.amk* _It)
+    internal static unsafe std.hg* commentSharedPointerVectorMutableIteratorGetUnwrapped(std.amk* _It)
     {
         return *(std.hg**)_It;
     }
 
-    internal static unsafe std.hg* mok(std.amk* _It)
+    internal static unsafe std.hg* commentSharedPointerVectorMutableIteratorGetUnwrappedTwin(std.amk* _It)
     {
         return *(std.hg**)_It;
     }
 
-    internal static unsafe std.hd* mom(std.aml* _It)
+    internal static unsafe std.hd* viewPointSharedPointerVectorMutableIteratorGetUnwrapped(std.aml* _It)
     {
         return *(std.hd**)_It;
     }
 
-    internal static unsafe std.hd* mon(std.aml* _It)
+    internal static unsafe std.hd* viewPointSharedPointerVectorMutableIteratorGetUnwrappedTwin(std.aml* _It)
     {
         return *(std.hd**)_It;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface* mop(std.amn* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface* xmlViewPointInterfaceHolderGet(std.amn* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* mos(std.alu* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectHolderGet(std.alu* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject**)c;
     }
@@ -667,7 +667,7 @@ internal unsafe partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.hd* mov(std.hd* _Ptr)
+    internal static unsafe std.hd* viewPointSharedPointerAddressUnfancy(std.hd* _Ptr)
     {
         return _Ptr;
     }
@@ -677,12 +677,12 @@ internal unsafe partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.hg* mpc(std.hg* _Ptr)
+    internal static unsafe std.hg* commentSharedPointerAddressUnfancy(std.hg* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void mpk(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject** _Left,
+    internal static unsafe void xmlProjectRawPointerSwap(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject** _Left,
         weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject** _Right)
     {
         weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* c = *_Left;
@@ -690,76 +690,76 @@ internal unsafe partial class Module1
         *_Right = c;
     }
 
-    internal static unsafe std.hd* mpq(std.aml* c)
+    internal static unsafe std.hd* viewPointSharedPointerVectorMutableIteratorUnwrapped(std.aml* c)
     {
         return *(std.hd**)c;
     }
 
-    internal static unsafe std.hg* mpr(std.amk* c)
+    internal static unsafe std.hg* commentSharedPointerVectorMutableIteratorUnwrapped(std.amk* c)
     {
         return *(std.hg**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* mpt(std.akr* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* xmlCommentInterfacePointerGet(std.akr* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* mpv(std.kp* c)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfaceHolderGet(std.kp* c)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)c;
     }
 
-    internal static unsafe std.amr* mpx(std.amr* c)
+    internal static unsafe std.amr* viewPointSharedPointerVectorAllocatorConstruct(std.amr* c)
     {
         return c;
     }
 
-    internal static unsafe std.ams* mpz(std.ams* c)
+    internal static unsafe std.ams* commentSharedPointerVectorAllocatorConstruct(std.ams* c)
     {
         return c;
     }
 
-    internal static unsafe void mqi(std.amk* _First, std.amk* _Last)
+    internal static unsafe void commentSharedPointerVectorMutableIteratorVerifyRange(std.amk* _First, std.amk* _Last)
     {
     }
 
-    internal static unsafe void mqk(std.amk* _It, std.hg** _UIt)
-    {
-        *(long*)_It = *(long*)_UIt;
-    }
-
-    internal static unsafe void mql(std.aml* _First, std.aml* _Last)
-    {
-    }
-
-    internal static unsafe void mqn(std.aml* _It, std.hd** _UIt)
+    internal static unsafe void commentSharedPointerVectorMutableIteratorSeekWrapped(std.amk* _It, std.hg** _UIt)
     {
         *(long*)_It = *(long*)_UIt;
     }
 
-    internal static unsafe std.hd* mqr(std.hd* _Arg)
+    internal static unsafe void viewPointSharedPointerVectorMutableIteratorVerifyRange(std.aml* _First, std.aml* _Last)
+    {
+    }
+
+    internal static unsafe void viewPointSharedPointerVectorMutableIteratorSeekWrapped(std.aml* _It, std.hd** _UIt)
+    {
+        *(long*)_It = *(long*)_UIt;
+    }
+
+    internal static unsafe std.hd* viewPointSharedPointerForwardTwin(std.hd* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* mqu(std.hd* _Arg)
+    internal static unsafe std.hd* viewPointSharedPointerForwardTwin2(std.hd* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hg* mqx(std.hg* _Arg)
+    internal static unsafe std.hg* commentSharedPointerForward(std.hg* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject** mra(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject**
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject** xmlProjectRawPointerForward(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject**
         _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void mrb(weldavik.format.external.bcf.entities.ViewPointInterface** _Left,
+    internal static unsafe void viewPointInterfaceRawPointerSwap(weldavik.format.external.bcf.entities.ViewPointInterface** _Left,
         weldavik.format.external.bcf.entities.ViewPointInterface** _Right)
     {
         weldavik.format.external.bcf.entities.ViewPointInterface* c = *_Left;
@@ -767,7 +767,7 @@ internal unsafe partial class Module1
         *_Right = c;
     }
 
-    internal static unsafe void mrc(weldavik.format.external.bcf.entities.CommentInterface** _Left,
+    internal static unsafe void commentInterfaceRawPointerSwap(weldavik.format.external.bcf.entities.CommentInterface** _Left,
         weldavik.format.external.bcf.entities.CommentInterface** _Right)
     {
         weldavik.format.external.bcf.entities.CommentInterface* c = *_Left;
@@ -775,45 +775,45 @@ internal unsafe partial class Module1
         *_Right = c;
     }
 
-    internal static unsafe void mrf(std.hh* c, std.hd* _It)
+    internal static unsafe void viewPointSharedPointerVectorIteratorSeekTo(std.hh* c, std.hd* _It)
     {
         *(std.hd**)c = _It;
     }
 
-    internal static unsafe void mrg(std.hf* c, std.hg* _It)
+    internal static unsafe void commentSharedPointerVectorIteratorSeekTo(std.hf* c, std.hg* _It)
     {
         *(std.hg**)c = _It;
     }
 
     /// <summary>
-    /// This maximum element count matches the overflow limit checked in mrl. If one changes, the
+    /// This maximum element count matches the overflow limit checked in viewPointSharedPointerVectorAllocate. If one changes, the
     /// other must change with it.
     /// </summary>
-    internal static unsafe ulong mrk(std.ho* c)
+    internal static unsafe ulong viewPointSharedPointerVectorMaxSize(std.ho* c)
     {
         return 1152921504606846975ul;
     }
 
     /// <summary>
     /// Allocates room for _Count elements of 16 bytes each. Counts above 1152921504606846975 go to
-    /// ien() first, because that limit times 16 is the largest multiple of 16 that still fits in a
+    /// allocationSizeOverflowThrow() first, because that limit times 16 is the largest multiple of 16 that still fits in a
     /// ulong, so the multiplication below cannot wrap.
     /// </summary>
-    internal static unsafe std.hd* mrl(std.amr* c, ulong _Count)
+    internal static unsafe std.hd* viewPointSharedPointerVectorAllocate(std.amr* c, ulong _Count)
     {
         if (_Count > 1152921504606846975ul)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
         // Example: a count of 3 gives 48 bytes, which goes to @new. A count of 256 gives 4096
-        // bytes, which goes to ivk.
+        // bytes, which goes to largeBlockAllocate.
         ulong byteCount = _Count * 16ul;
         void* memory;
-        // Blocks of 4096 bytes or more go through ivk and smaller blocks through @new. Whatever
+        // Blocks of 4096 bytes or more go through largeBlockAllocate and smaller blocks through @new. Whatever
         // releases the block must pick the same path for the same size.
         if (byteCount >= 4096ul)
         {
-            memory = ivk(byteCount);
+            memory = largeBlockAllocate(byteCount);
         }
         else if (byteCount != 0ul)
         {
@@ -829,28 +829,28 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Matches the limit checked in mrq. The two must stay equal.
+    /// Matches the limit checked in commentSharedPointerVectorAllocate. The two must stay equal.
     /// </summary>
-    internal static unsafe ulong mrp(std.hp* c)
+    internal static unsafe ulong commentSharedPointerVectorMaxSize(std.hp* c)
     {
         return 1152921504606846975ul;
     }
 
     /// <summary>
-    /// Same sizing rule as mrl, with the same 16-byte element size, limit and 4096-byte split, but
+    /// Same sizing rule as viewPointSharedPointerVectorAllocate, with the same 16-byte element size, limit and 4096-byte split, but
     /// typed for std.hg.
     /// </summary>
-    internal static unsafe std.hg* mrq(std.ams* c, ulong _Count)
+    internal static unsafe std.hg* commentSharedPointerVectorAllocate(std.ams* c, ulong _Count)
     {
         if (_Count > 1152921504606846975ul)
         {
-            ien();
+            allocationSizeOverflowThrow();
         }
         ulong byteCount = _Count * 16ul;
         void* memory;
         if (byteCount >= 4096ul)
         {
-            memory = ivk(byteCount);
+            memory = largeBlockAllocate(byteCount);
         }
         else if (byteCount != 0ul)
         {
@@ -863,43 +863,43 @@ internal unsafe partial class Module1
         return (std.hg*)memory;
     }
 
-    internal static unsafe std.amr* puf(std.ho* c)
+    internal static unsafe std.amr* viewPointSharedPointerVectorGetAllocatorConst(std.ho* c)
     {
         return (std.amr*)c;
     }
 
     /// <summary>
-    /// Same limit as mrk, reached through the std.amr view.
+    /// Same limit as viewPointSharedPointerVectorMaxSize, reached through the std.amr view.
     /// </summary>
-    internal static unsafe ulong mrs(std.amr* A_0)
+    internal static unsafe ulong viewPointSharedPointerVectorAllocatorMaxSize(std.amr* A_0)
     {
         return 1152921504606846975ul;
     }
 
-    internal static unsafe std.ams* pug(std.hp* c)
+    internal static unsafe std.ams* commentSharedPointerVectorGetAllocatorConst(std.hp* c)
     {
         return (std.ams*)c;
     }
 
     /// <summary>
-    /// Same limit as mrp, reached through the std.ams view.
+    /// Same limit as commentSharedPointerVectorMaxSize, reached through the std.ams view.
     /// </summary>
-    internal static unsafe ulong mru(std.ams* A_0)
+    internal static unsafe ulong commentSharedPointerVectorAllocatorMaxSize(std.ams* A_0)
     {
         return 1152921504606846975ul;
     }
 
-    internal static unsafe std.amr* puh(std.amu* c)
+    internal static unsafe std.amr* viewPointSharedPointerVectorPairGetFirstConst(std.amu* c)
     {
         return (std.amr*)c;
     }
 
-    internal static unsafe std.ams* pui(std.amv* c)
+    internal static unsafe std.ams* commentSharedPointerVectorPairGetFirstConst(std.amv* c)
     {
         return (std.ams*)c;
     }
 
-    internal static unsafe std.fo* mrx(std.fo** _It)
+    internal static unsafe std.fo* stringPointerGetUnwrappedTwin(std.fo** _It)
     {
         return *_It;
     }
@@ -909,7 +909,7 @@ internal unsafe partial class Module1
     /// size. Example: a gap of 96 bytes means 3 elements. The result is negative if _Last comes
     /// before _First.
     /// </summary>
-    internal static unsafe long mry(std.fo** _First, std.fo** _Last)
+    internal static unsafe long stringPointerDistance(std.fo** _First, std.fo** _Last)
     {
         return (*(long*)_Last - *(long*)_First) >> 5;
     }
@@ -917,97 +917,97 @@ internal unsafe partial class Module1
     /// <summary>
     /// _Off is ignored, and the element at _It itself is returned.
     /// </summary>
-    internal static unsafe std.fo* mrz(std.fo** _It, long _Off)
+    internal static unsafe std.fo* stringPointerGetUnwrappedN(std.fo** _It, long _Off)
     {
         return *_It;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool msa(std.hg* _Left, std.hg* _Right)
+    internal static unsafe bool commentSharedPointerEquals(std.hg* _Left, std.hg* _Right)
     {
         return *(long*)_Left == *(long*)_Right;
     }
 
-    internal static unsafe std.hg** msb(std.hg** _Arg)
+    internal static unsafe std.hg** commentSharedPointerAddressForward(std.hg** _Arg)
     {
         return _Arg;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool msc(std.hd* _Left, std.hd* _Right)
+    internal static unsafe bool viewPointSharedPointerEquals(std.hd* _Left, std.hd* _Right)
     {
         return *(long*)_Left == *(long*)_Right;
     }
 
-    internal static unsafe std.hd** msd(std.hd** _Arg)
+    internal static unsafe std.hd** viewPointSharedPointerAddressForward(std.hd** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* msi(std.hd** _It)
+    internal static unsafe std.hd* viewPointSharedPointerAddressGetUnwrapped(std.hd** _It)
     {
         return *_It;
     }
 
-    internal static unsafe std.hg* mso(std.hg** _It)
+    internal static unsafe std.hg* commentSharedPointerAddressGetUnwrapped(std.hg** _It)
     {
         return *_It;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface** msp(weldavik.format.external.bcf.entities.ViewPointInterface** _Arg)
+    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface** viewPointInterfaceRawPointerForward(weldavik.format.external.bcf.entities.ViewPointInterface** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface** msq(weldavik.format.external.bcf.entities.CommentInterface** _Arg)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface** commentInterfaceRawPointerForward(weldavik.format.external.bcf.entities.CommentInterface** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* msr(std.hd* _Ptr)
+    internal static unsafe std.hd* viewPointSharedPointerAddressUnfancyTwin(std.hd* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.hg* mss(std.hg* _Ptr)
+    internal static unsafe std.hg* commentSharedPointerAddressUnfancyTwin(std.hg* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void mtb(std.fo** _First, std.fo** _Last)
+    internal static unsafe void stringPointerVerifyRange(std.fo** _First, std.fo** _Last)
     {
     }
 
     /// <summary>
-    /// The comparer argument c is not used; the comparison is delegated to jkh.
+    /// The comparer argument c is not used; the comparison is delegated to stringEquals.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mtc(std.ek* c, std.fo* _Left, std.fo* _Right)
+    internal static unsafe bool stringEqualToInvoke(std.ek* c, std.fo* _Left, std.fo* _Right)
     {
-        return jkh(_Left, _Right);
+        return stringEquals(_Left, _Right);
     }
 
-    internal static unsafe std.hd* mtd(std.hd* _Val)
-    {
-        return _Val;
-    }
-
-    internal static unsafe void* mte(std.hd* _It)
-    {
-        return _It;
-    }
-
-    internal static unsafe std.hg* mtg(std.hg* _Val)
+    internal static unsafe std.hd* viewPointSharedPointerAddressOf(std.hd* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* mth(std.hg* _It)
+    internal static unsafe void* viewPointSharedPointerAddressVoidify(std.hd* _It)
     {
         return _It;
     }
 
-    internal static unsafe std.hg* mtj(std.hg* _Arg)
+    internal static unsafe std.hg* commentSharedPointerAddressOf(std.hg* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void* commentSharedPointerAddressVoidify(std.hg* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe std.hg* commentSharedPointerForwardTwin(std.hg* _Arg)
     {
         return _Arg;
     }
@@ -1018,7 +1018,7 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static unsafe void mtt(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface* c)
+    internal static unsafe void xmlViewPointInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface* c)
     {
     }
 
@@ -1050,54 +1050,54 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static unsafe void mwi(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* c)
+    internal static unsafe void xmlOrthogonalCameraDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* c)
     {
     }
 
-    internal static unsafe void mwq(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* c)
+    internal static unsafe void xmlPerspectiveCameraDestroy(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* c)
     {
     }
 
     /// <summary>
-    /// Registers mxu to run when the process exits.
+    /// Registers xmlProtocolModuleHolderDestroy to run when the process exits.
     /// </summary>
-    internal static unsafe void mxt()
+    internal static unsafe void xmlProtocolModuleHolderInitialize()
     {
-        _atexit_m(&mxu);
+        _atexit_m(&xmlProtocolModuleHolderDestroy);
     }
 
     /// <summary>
     /// Reads the managed handler kept alive behind the wrapper's handle slot.
     /// </summary>
-    internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler mxx(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
+    internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler xmlProtocolModuleWrapperHandlerGet(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
     {
-        return mzc((aov*)c);
+        return xmlHandlerHandleGet((aov*)c);
     }
 
     /// <summary>
-    /// Releases the wrapper's handle. After this, mxx on the same wrapper is invalid.
+    /// Releases the wrapper's handle. After this, xmlProtocolModuleWrapperHandlerGet on the same wrapper is invalid.
     /// </summary>
-    internal static unsafe void myt(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
+    internal static unsafe void xmlProtocolModuleWrapperDestroy(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
     {
-        mze((aov*)c);
+        xmlHandlerHandleDestroy((aov*)c);
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions* myy(std.aou* c)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions* projectExtensionsPointerGet(std.aou* c)
     {
         return *(weldavik.format.external.bcf.entities.ProjectExtensions**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* mzb(std.hm* c)
+    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGetTwin(std.hm* c)
     {
         return *(weldavik.format.external.bcf.workflow.WorkflowHandlerInterface**)c;
     }
 
     /// <summary>
     /// The first 8 bytes of aov hold a GCHandle stored as a 64-bit integer. A zero there, as left
-    /// by mze, is not a valid handle and must not reach FromIntPtr.
+    /// by xmlHandlerHandleDestroy, is not a valid handle and must not reach FromIntPtr.
     /// </summary>
     [SecuritySafeCritical]
-    internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler mzc(aov* c)
+    internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler xmlHandlerHandleGet(aov* c)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)c));
         return (weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler)handle.Target;
@@ -1109,7 +1109,7 @@ internal unsafe partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe aov* mzd(aov* c, weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler t)
+    internal static unsafe aov* xmlHandlerHandleAssign(aov* c, weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler t)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)c));
         handle.Target = t;
@@ -1118,12 +1118,12 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Frees the handle and then zeroes the slot, so the freed value cannot be turned back into a
-    /// handle. Calling this twice on the same slot, or reading the slot with mzc after this, is not
+    /// handle. Calling this twice on the same slot, or reading the slot with xmlHandlerHandleGet after this, is not
     /// allowed.
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void mze(aov* c)
+    internal static unsafe void xmlHandlerHandleDestroy(aov* c)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)c));
         handle.Free();
@@ -1131,12 +1131,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Creates an empty normal handle whose target is null, so mzd can fill it later. Each call
-    /// allocates a new handle, and mze must free it exactly once.
+    /// Creates an empty normal handle whose target is null, so xmlHandlerHandleAssign can fill it later. Each call
+    /// allocates a new handle, and xmlHandlerHandleDestroy must free it exactly once.
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe aov* mzf(aov* c)
+    internal static unsafe aov* xmlHandlerHandleConstruct(aov* c)
     {
         // A normal handle keeps its target reachable even when no managed field refers to it.
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(null));
@@ -1149,7 +1149,7 @@ internal unsafe partial class Module1
     /// reaches the end value.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mzg(std.aor* c, std.aor* _Right)
+    internal static unsafe bool documentSharedPointerVectorIteratorNotEquals(std.aor* c, std.aor* _Right)
     {
         return *(long*)c != *(long*)_Right;
     }
@@ -1157,13 +1157,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// Moves forward by one 16-byte element by adding to the stored pointer value.
     /// </summary>
-    internal static unsafe std.aor* mzh(std.aor* c)
+    internal static unsafe std.aor* documentSharedPointerVectorIteratorIncrement(std.aor* c)
     {
         *(long*)c = *(long*)c + 16L;
         return c;
     }
 
-    internal static unsafe std.abe* mzi(std.aor* c)
+    internal static unsafe std.abe* documentSharedPointerVectorIteratorDereference(std.aor* c)
     {
         return *(std.abe**)c;
     }
@@ -1175,7 +1175,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Moves forward by 16 bytes, the same stride as mzh.
+    /// Moves forward by 16 bytes, the same stride as documentSharedPointerVectorIteratorIncrement.
     /// </summary>
     internal static unsafe std.aoo* mzn(std.aoo* c)
     {
@@ -1189,15 +1189,15 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mzp(std.aon* c, std.aon* _Right)
+    internal static unsafe bool componentSharedPointerVectorIteratorNotEquals(std.aon* c, std.aon* _Right)
     {
         return *(long*)c != *(long*)_Right;
     }
 
     /// <summary>
-    /// Moves forward by 16 bytes, the same stride as mzh.
+    /// Moves forward by 16 bytes, the same stride as documentSharedPointerVectorIteratorIncrement.
     /// </summary>
-    internal static unsafe std.aon* mzq(std.aon* c)
+    internal static unsafe std.aon* componentSharedPointerVectorIteratorIncrement(std.aon* c)
     {
         *(long*)c = *(long*)c + 16L;
         return c;

@@ -12,19 +12,19 @@ internal partial class Module1
   /// The first eight bytes of the holder are its element pointer. All the accessors in this class
   /// depend on that layout.
   /// </summary>
-  internal static unsafe std.acs* mzr(std.aon* c) => (std.acs*) *(long*) c;
+  internal static unsafe std.acs* componentSharedPointerVectorIteratorDereference(std.aon* c) => (std.acs*) *(long*) c;
 
   /// <summary>
   /// Reports whether the holder's stored pointer is non-null. The result is marshalled as a single
   /// byte.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mzu(std.aol* c) => *(long*) c != 0L;
+  internal static unsafe bool xmlPerspectiveCameraPointerIsSet(std.aol* c) => *(long*) c != 0L;
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mzx(std.aok* c) => *(long*) c != 0L;
+  internal static unsafe bool xmlOrthogonalCameraPointerIsSet(std.aok* c) => *(long*) c != 0L;
 
-  internal static unsafe std.aon* nan(std.ace* c, std.aon* r)
+  internal static unsafe std.aon* componentSharedPointerVectorBegin(std.ace* c, std.aon* r)
   {
     *(long*) r = *(long*) c;
     return r;
@@ -36,49 +36,49 @@ internal partial class Module1
     return r;
   }
 
-  internal static unsafe void nay(std.aoc* c, weldavik.format.external.bcf.error.Error* _Val) => ngy(c, _Val);
+  internal static unsafe void errorVectorPushBack(std.aoc* c, weldavik.format.external.bcf.error.Error* _Val) => errorVectorEmplaceOneAtBack(c, _Val);
 
-  internal static unsafe void naz(std.aoc* c) => ncu(c);
+  internal static unsafe void errorVectorDestroy(std.aoc* c) => errorVectorTidy(c);
 
-  internal static unsafe std.aor* nbe(std.aav* c, std.aor* r)
+  internal static unsafe std.aor* documentSharedPointerVectorBegin(std.aav* c, std.aor* r)
   {
     *(long*) r = *(long*) c;
     return r;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool nbi(std.aos* c) => *(long*) c != 0L;
+  internal static unsafe bool xmlProtocolModuleWrapperPointerIsSet(std.aos* c) => *(long*) c != 0L;
 
-  internal static unsafe std.apg* nbs(std.apf* c) => (std.apg*) c;
+  internal static unsafe std.apg* projectExtensionsPointerPairGetDeleter(std.apf* c) => (std.apg*) c;
 
   internal static unsafe std.ij* nbw(std.aoa* c) => (std.ij*) *(long*) c;
 
   /// <summary>
   /// Iterators are equal only when their stored pointers are identical. The container argument that
-  /// nby receives is never stored, so iterators over different containers that happen to share an
+  /// documentSharedPointerVectorIteratorConstruct receives is never stored, so iterators over different containers that happen to share an
   /// address also compare equal.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool nbx(std.aor* c, std.aor* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+  internal static unsafe bool documentSharedPointerVectorIteratorEquals(std.aor* c, std.aor* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
 
   /// <summary>
   /// Builds an iterator from a raw element pointer. _Pvector is accepted for signature
   /// compatibility but ignored, so no ownership check happens here.
   /// </summary>
-  internal static unsafe std.aor* nby(std.aor* c, std.abe* _Parg, std._Container_base0* _Pvector)
+  internal static unsafe std.aor* documentSharedPointerVectorIteratorConstruct(std.aor* c, std.abe* _Parg, std._Container_base0* _Pvector)
   {
     *(long*) c = (long) (System.IntPtr) _Parg;
     return c;
   }
 
   /// <summary>
-  /// This compares stored pointer values only, as nbx does.
+  /// This compares stored pointer values only, as documentSharedPointerVectorIteratorEquals does.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool ncc(std.aoo* c, std.aoo* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
 
   /// <summary>
-  /// This is the same construction as nby. The container pointer is discarded.
+  /// This is the same construction as documentSharedPointerVectorIteratorConstruct. The container pointer is discarded.
   /// </summary>
   internal static unsafe std.aoo* ncd(std.aoo* c, std.agg* _Parg, std._Container_base0* _Pvector)
   {
@@ -90,12 +90,12 @@ internal partial class Module1
   /// This compares stored pointer values only.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool nce(std.aon* c, std.aon* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+  internal static unsafe bool componentSharedPointerVectorIteratorEquals(std.aon* c, std.aon* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
 
   /// <summary>
   /// This stores _Parg as the iterator position. _Pvector is unused.
   /// </summary>
-  internal static unsafe std.aon* ncf(std.aon* c, std.acs* _Parg, std._Container_base0* _Pvector)
+  internal static unsafe std.aon* componentSharedPointerVectorIteratorConstruct(std.aon* c, std.acs* _Parg, std._Container_base0* _Pvector)
   {
     *(long*) c = (long) (System.IntPtr) _Parg;
     return c;
@@ -113,7 +113,7 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera*) *(long*) c;
   }
 
-  internal static unsafe std.apj* nct(std.aoc* c) => (std.apj*) c;
+  internal static unsafe std.apj* errorVectorGetAllocator(std.aoc* c) => (std.apj*) c;
 
   internal static unsafe weldavik.format.external.bcf.entities.CommentAction* ncy(std.ant* c) 
     => (weldavik.format.external.bcf.entities.CommentAction*) *(long*) c;
@@ -128,7 +128,7 @@ internal partial class Module1
   /// Intentionally empty. Iterators here carry no container link, so there is nothing to check
   /// against _Right.
   /// </summary>
-  internal static unsafe void ndi(std.aor* c, std.aor* _Right)
+  internal static unsafe void documentSharedPointerVectorIteratorCheckCompatible(std.aor* c, std.aor* _Right)
   {
   }
 
@@ -136,11 +136,11 @@ internal partial class Module1
   {
   }
 
-  internal static unsafe void ndl(std.aon* c, std.aon* _Right)
+  internal static unsafe void componentSharedPointerVectorIteratorCheckCompatible(std.aon* c, std.aon* _Right)
   {
   }
 
-  internal static unsafe std.apj* ndm(std.apk* c) => (std.apj*) c;
+  internal static unsafe std.apj* errorVectorPairGetAllocator(std.apk* c) => (std.apj*) c;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* ndt(
     std.aoe* c)
@@ -178,7 +178,7 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint*) *(long*) c;
   }
 
-  internal static unsafe std.aom* nef(std.aom* _Arg) => _Arg;
+  internal static unsafe std.aom* xmlViewPointPointerForward(std.aom* _Arg) => _Arg;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* nek(
     std.aod* c)
@@ -196,10 +196,10 @@ internal partial class Module1
   /// Reports whether the holder currently owns a non-null pointer. The second argument is ignored.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool neu(std.ako* _Left, void* __unnamed001) => *(long*) _Left != 0L;
+  internal static unsafe bool xmlTopicPointerNotEqualsNull(std.ako* _Left, void* __unnamed001) => *(long*) _Left != 0L;
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool nez(std.aop* _Left, void* __unnamed001) => *(long*) _Left != 0L;
+  internal static unsafe bool xmlDocumentPointerNotEqualsNull(std.aop* _Left, void* __unnamed001) => *(long*) _Left != 0L;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* nfb(
     std.alc* c)
@@ -207,35 +207,35 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface*) *(long*) c;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* nfg(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* xmlProtocolModuleWrapperPointerGet(
     std.aos* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper*) *(long*) c;
   }
 
   /// <summary>
-  /// Returns true when the stored pointer is null, which is the reverse of neu and nez.
+  /// Returns true when the stored pointer is null, which is the reverse of xmlTopicPointerNotEqualsNull and xmlDocumentPointerNotEqualsNull.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool nfi(std.alt* _Left, void* __unnamed001) => (uint) (*(long*) _Left == 0L ? 1 : 0) != 0U;
+  internal static unsafe bool xmlProjectInterfacePointerEqualsNull(std.alt* _Left, void* __unnamed001) => (uint) (*(long*) _Left == 0L ? 1 : 0) != 0U;
 
   internal static unsafe std.alt* nfv(std.alt* _Arg) => _Arg;
 
-  internal static unsafe std.aop* nga(std.aop* _Arg) => _Arg;
+  internal static unsafe std.aop* xmlDocumentPointerForward(std.aop* _Arg) => _Arg;
 
-  internal static unsafe std.als* ngd(std.als* _Arg) => _Arg;
+  internal static unsafe std.als* xmlTopicInterfacePointerForward(std.als* _Arg) => _Arg;
 
-  internal static unsafe std.amn* ngf(std.amn* _Arg) => _Arg;
+  internal static unsafe std.amn* xmlViewPointInterfacePointerForward(std.amn* _Arg) => _Arg;
 
-  internal static unsafe std.aol* ngi(std.aol* _Arg) => _Arg;
+  internal static unsafe std.aol* xmlPerspectiveCameraPointerForward(std.aol* _Arg) => _Arg;
 
-  internal static unsafe std.aok* ngk(std.aok* _Arg) => _Arg;
+  internal static unsafe std.aok* xmlOrthogonalCameraPointerForward(std.aok* _Arg) => _Arg;
 
-  internal static unsafe std.aoh* ngm(std.aoh* _Arg) => _Arg;
+  internal static unsafe std.aoh* xmlComponentPointerForward(std.aoh* _Arg) => _Arg;
 
   internal static unsafe std.acm* ngo(std.acm* _Val) => _Val;
 
-  internal static unsafe std.aof* ngp(std.aof* _Arg) => _Arg;
+  internal static unsafe std.aof* xmlDocumentReferencePointerForward(std.aof* _Arg) => _Arg;
 
   internal static unsafe std.amo* ngr(std.amo* _Arg) => _Arg;
 
@@ -255,7 +255,7 @@ internal partial class Module1
   /// Stores the new value in _Val and returns the old one. Ownership of the returned Error passes
   /// to the caller, who must release it or the record leaks.
   /// </summary>
-  internal static unsafe weldavik.format.external.bcf.error.Error* nha(
+  internal static unsafe weldavik.format.external.bcf.error.Error* errorRawPointerExchange(
     weldavik.format.external.bcf.error.Error** _Val,
     void** _New_val)
   {
@@ -266,13 +266,13 @@ internal partial class Module1
 
   internal static unsafe std.abs* nhd(std.abs* _Val) => _Val;
 
-  internal static unsafe std.aos* nhk(std.aos* _Arg) => _Arg;
+  internal static unsafe std.aos* xmlProtocolModuleWrapperPointerForward(std.aos* _Arg) => _Arg;
 
   /// <summary>
   /// Swaps the two stored pointers without touching the objects they point to, so ownership moves
   /// along with the pointers. Passing the same address for both leaves the value unchanged.
   /// </summary>
-  internal static unsafe void nho(
+  internal static unsafe void xmlDocumentRawPointerSwap(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Left,
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Right)
   {
@@ -284,7 +284,7 @@ internal partial class Module1
   /// <summary>
   /// This is a raw pointer swap. Neither object is copied or destroyed.
   /// </summary>
-  internal static unsafe void nhp(
+  internal static unsafe void protocolHandlerInterfaceRawPointerSwap(
     weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** _Left,
     weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** _Right)
   {
@@ -296,7 +296,7 @@ internal partial class Module1
   /// <summary>
   /// Only the wrapper pointers are exchanged. The handles inside them are left as they are.
   /// </summary>
-  internal static unsafe void nhq(
+  internal static unsafe void xmlProtocolModuleWrapperRawPointerSwap(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** _Left,
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** _Right)
   {
@@ -306,11 +306,11 @@ internal partial class Module1
   }
 
   [SpecialName]
-  internal static unsafe std.apj* nhw(std.apj* c, std.apj* A_0) => c;
+  internal static unsafe std.apj* errorAllocatorConstruct(std.apj* c, std.apj* A_0) => c;
 
   /// <summary>
-  /// A zero stored pointer means nothing is held, and kmy is skipped. Any other value is passed to
-  /// kmy exactly once per call, so calling this twice on the same state would release the same
+  /// A zero stored pointer means nothing is held, and projectSharedPointerVectorTidy is skipped. Any other value is passed to
+  /// projectSharedPointerVectorTidy exactly once per call, so calling this twice on the same state would release the same
   /// pointer twice.
   /// </summary>
   internal static unsafe void nhx(std.apm* c)
@@ -318,14 +318,14 @@ internal partial class Module1
     ulong num = (ulong) *(long*) c;
     if (num == 0UL)
       return;
-    kmy((void*) num);
+    projectSharedPointerVectorTidy((void*) num);
   }
 
   /// <summary>
   /// Stores _Ptr without releasing any earlier value, so this must only be used on a holder that is
   /// not yet initialised.
   /// </summary>
-  internal static unsafe std.app* nif(
+  internal static unsafe std.app* xmlProtocolHandlerPointerConstruct(
     std.app* c,
     weldavik.bridge.format.external.bcf.protocol.xml.XmlProtocolHandler* _Ptr_)
   {
@@ -334,14 +334,14 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Capacities above 1152921504606846975 (2^60 - 1) go to loj before nkj is called. Growth
-  /// requests must pass through here rather than calling nkj directly.
+  /// Capacities above 1152921504606846975 (2^60 - 1) go to projectSharedPointerVectorThrowLengthError before projectSharedPointerVectorReallocateExactly is called. Growth
+  /// requests must pass through here rather than calling projectSharedPointerVectorReallocateExactly directly.
   /// </summary>
-  internal static unsafe void njj(std.afw* c, ulong _Newcapacity)
+  internal static unsafe void projectSharedPointerVectorReserve(std.afw* c, ulong _Newcapacity)
   {
     if (_Newcapacity > 1152921504606846975UL)
-      loj();
-    nkj(c, _Newcapacity);
+      projectSharedPointerVectorThrowLengthError();
+    projectSharedPointerVectorReallocateExactly(c, _Newcapacity);
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* njk(
@@ -350,13 +350,13 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument*) *(long*) c;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* njl(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* xmlProjectInterfacePointerGet(
     std.ald* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface*) *(long*) c;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.DocumentReferenceInterface* njn(
+  internal static unsafe weldavik.format.external.bcf.entities.DocumentReferenceInterface* documentReferenceInterfacePointerGet(
     std.ahg* c)
   {
     return (weldavik.format.external.bcf.entities.DocumentReferenceInterface*) *(long*) c;
@@ -392,49 +392,49 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment*) *(long*) c;
   }
 
-  internal static unsafe std.apj* nhw(std.apj* c) => c;
+  internal static unsafe std.apj* errorAllocatorConstruct(std.apj* c) => c;
 
   internal static unsafe void njy(std.apl* c)
   {
   }
 
-  internal static unsafe weldavik.datetime.DateTime* nkm(weldavik.datetime.DateTime* _Arg) => _Arg;
+  internal static unsafe weldavik.datetime.DateTime* dateTimeForward(weldavik.datetime.DateTime* _Arg) => _Arg;
 
   internal static unsafe std.ob* nkn(std.ob* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* nkp(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* xmlCommentAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe bool* nkr(bool* _Arg) => _Arg;
+  internal static unsafe bool* boolForward(bool* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* nkt(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* xmlDocumentReferenceAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* nkw(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* xmlComponentAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe weldavik.math._3d.Point* nky(weldavik.math._3d.Point* _Arg) => _Arg;
+  internal static unsafe weldavik.math._3d.Point* point3dForward(weldavik.math._3d.Point* _Arg) => _Arg;
 
-  internal static unsafe weldavik.math._3d.Vector* nkz(weldavik.math._3d.Vector* _Arg) => _Arg;
+  internal static unsafe weldavik.math._3d.Vector* vector3dForward(weldavik.math._3d.Vector* _Arg) => _Arg;
 
-  internal static unsafe double* nla(double* _Arg) => _Arg;
+  internal static unsafe double* doubleForward(double* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* nlc(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* xmlOrthogonalCameraAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* nlf(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* xmlPerspectiveCameraAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* _Val)
   {
     return _Val;
@@ -444,21 +444,21 @@ internal partial class Module1
 
   internal static unsafe std.aoj* nli(std.aoj* _Arg) => _Arg;
 
-  internal static unsafe weldavik.format.external.bcf.entities.EntityLifeCycle* nlj(
+  internal static unsafe weldavik.format.external.bcf.entities.EntityLifeCycle* entityLifeCycleForward(
     weldavik.format.external.bcf.entities.EntityLifeCycle* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* nll(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* xmlViewPointAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe std.go* nlr(std.go* _Arg) => _Arg;
+  internal static unsafe std.go* stringVectorForward(std.go* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* nlt(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _Val)
   {
     return _Val;
@@ -468,7 +468,7 @@ internal partial class Module1
 
   internal static unsafe std.alb* nmd(std.alb* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* nmf(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* xmlDocumentAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _Val)
   {
     return _Val;
@@ -480,9 +480,9 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe std.wc* nmi(std.wc* _Arg) => _Arg;
+  internal static unsafe std.wc* protocolHandlerInterfacePointerForward(std.wc* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* nmk(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* _Val)
   {
     return _Val;
@@ -492,7 +492,7 @@ internal partial class Module1
   /// Adopts _Ptr. The holder now owns it, and any pointer it held before is overwritten without
   /// being released.
   /// </summary>
-  internal static unsafe std.aou* nmw(
+  internal static unsafe std.aou* projectExtensionsPointerConstruct(
     std.aou* c,
     weldavik.format.external.bcf.entities.ProjectExtensions* _Ptr)
   {
@@ -508,27 +508,27 @@ internal partial class Module1
 
   internal static unsafe a.bu* nmy(a.bu* _Arg) => _Arg;
 
-  internal static unsafe std.ako* nnd(std.ako* _Arg) => _Arg;
+  internal static unsafe std.ako* xmlTopicPointerForward(std.ako* _Arg) => _Arg;
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* nnf(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* xmlProtocolModuleWrapperForward(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* nnh(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* xmlProtocolModuleWrapperAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe std.alu* nnj(std.alu* _Arg) => _Arg;
+  internal static unsafe std.alu* xmlProjectPointerForward(std.alu* _Arg) => _Arg;
 
-  internal static unsafe std.ahi* nnl(std.ahi* _Arg) => _Arg;
+  internal static unsafe std.ahi* projectSharedPointerAllocatorForward(std.ahi* _Arg) => _Arg;
 
-  internal static unsafe std.ij** nnm(std.ij** _Arg) => _Arg;
+  internal static unsafe std.ij** projectSharedPointerRawPointerForward(std.ij** _Arg) => _Arg;
 
-  internal static unsafe std.ij* nno(std.ij** _It) => (std.ij*) *(long*) _It;
+  internal static unsafe std.ij* projectSharedPointerRawPointerGetUnwrapped(std.ij** _It) => (std.ij*) *(long*) _It;
 
   internal static unsafe weldavik.format.external.bcf.error.Error* nnp(
     weldavik.format.external.bcf.error.Error* _Arg)
@@ -538,84 +538,84 @@ internal partial class Module1
 
   internal static unsafe std.apj* nns(std.apj* _Arg) => _Arg;
 
-  internal static unsafe weldavik.format.external.bcf.error.Error** nnt(
+  internal static unsafe weldavik.format.external.bcf.error.Error** errorRawPointerForward(
     weldavik.format.external.bcf.error.Error** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe std.zj* nnu(std.zj* _Arg) => _Arg;
+  internal static unsafe std.zj* commentActionAllocatorForward(std.zj* _Arg) => _Arg;
 
-  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* nnw(
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* commentActionRawPointerGetUnwrapped(
     weldavik.format.external.bcf.entities.CommentAction** _It)
   {
     return (weldavik.format.external.bcf.entities.CommentAction*) *(long*) _It;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* nnx(
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* commentActionRawPointerToAddress(
     weldavik.format.external.bcf.entities.CommentAction** _Val)
   {
     return (weldavik.format.external.bcf.entities.CommentAction*) *(long*) _Val;
   }
 
-  internal static unsafe std.zl* nny(std.zl* _Arg) => _Arg;
+  internal static unsafe std.zl* topicActionAllocatorForward(std.zl* _Arg) => _Arg;
 
-  internal static unsafe weldavik.format.external.bcf.entities.TopicAction** nnz(
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction** topicActionRawPointerForward(
     weldavik.format.external.bcf.entities.TopicAction** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* nob(
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* topicActionRawPointerGetUnwrapped(
     weldavik.format.external.bcf.entities.TopicAction** _It)
   {
     return (weldavik.format.external.bcf.entities.TopicAction*) *(long*) _It;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* noc(
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* topicActionRawPointerToAddress(
     weldavik.format.external.bcf.entities.TopicAction** _Val)
   {
     return (weldavik.format.external.bcf.entities.TopicAction*) *(long*) _Val;
   }
 
-  internal static unsafe std.zg* nod(std.zg* _Arg) => _Arg;
+  internal static unsafe std.zg* projectActionAllocatorForward(std.zg* _Arg) => _Arg;
 
-  internal static unsafe weldavik.format.external.bcf.entities.ProjectAction** noe(
+  internal static unsafe weldavik.format.external.bcf.entities.ProjectAction** projectActionRawPointerForward(
     weldavik.format.external.bcf.entities.ProjectAction** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.format.external.bcf.error.Error* nog(
+  internal static unsafe weldavik.format.external.bcf.error.Error* errorRawPointerUnfancy(
     weldavik.format.external.bcf.error.Error* _Ptr)
   {
     return _Ptr;
   }
 
-  internal static unsafe void noh(std.apj* __unnamed000, weldavik.format.external.bcf.error.Error* _Ptr) => jyn(_Ptr);
+  internal static unsafe void errorAllocatorDestroy(std.apj* __unnamed000, weldavik.format.external.bcf.error.Error* _Ptr) => errorDestroy(_Ptr);
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** noi(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** xmlDocumentRawPointerForward(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** noj(
+  internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** protocolHandlerInterfaceRawPointerForward(
     weldavik.format.external.bcf.protocol.ProtocolHandlerInterface** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** nok(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** xmlProtocolModuleWrapperRawPointerForward(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper** _Arg)
   {
     return _Arg;
   }
 
   /// <summary>
-  /// Destroying the wrapper frees only its own handle, never a copy made by mzf.
+  /// Destroying the wrapper frees only its own handle, never a copy made by xmlHandlerHandleConstruct.
   /// </summary>
-  internal static unsafe void nol(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj) => mze((aov*) _Obj);
+  internal static unsafe void xmlProtocolModuleWrapperDestroyInPlace(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj) => xmlHandlerHandleDestroy((aov*) _Obj);
 
   internal static unsafe std.aoj* now(std.aoj* _Arg) => _Arg;
 
@@ -626,7 +626,7 @@ internal partial class Module1
   /// <summary>
   /// This is a raw pointer swap with the same aliasing behaviour as the other swaps.
   /// </summary>
-  internal static unsafe void npd(
+  internal static unsafe void xmlProjectInterfaceRawPointerSwap(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Left,
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Right)
   {
@@ -636,13 +636,13 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Destroys an Error through jyn, then frees it only when the low bit of A_0 is set. The 64 bytes
-  /// passed to delete must match the record stride used by nps. The pointer is returned even after
+  /// Destroys an Error through errorDestroy, then frees it only when the low bit of A_0 is set. The 64 bytes
+  /// passed to delete must match the record stride used by errorVectorAllocate. The pointer is returned even after
   /// it has been freed, so callers must not dereference it when that bit was set.
   /// </summary>
-  internal static unsafe void* npf(weldavik.format.external.bcf.error.Error* c, uint A_0)
+  internal static unsafe void* errorDeletingDestroy(weldavik.format.external.bcf.error.Error* c, uint A_0)
   {
-    jyn(c);
+    errorDestroy(c);
     // Only the low bit of A_0 is tested. An even value destroys the record in place without
     // releasing its memory.
     if ((int) A_0 % 2 != 0)
@@ -651,20 +651,20 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Releases the handle held by the wrapper through mze, then frees the 8-byte wrapper only when
-  /// the low bit of A_0 is set. As in npf, the returned pointer is dangling whenever it was freed.
+  /// Releases the handle held by the wrapper through xmlHandlerHandleDestroy, then frees the 8-byte wrapper only when
+  /// the low bit of A_0 is set. As in errorDeletingDestroy, the returned pointer is dangling whenever it was freed.
   /// </summary>
-  internal static unsafe void* npg(
+  internal static unsafe void* xmlProtocolModuleWrapperDeletingDestroy(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c,
     uint A_0)
   {
-    mze((aov*) c);
+    xmlHandlerHandleDestroy((aov*) c);
     if ((int) A_0 % 2 != 0)
       delete((void*) c, 8UL);
     return (void*) c;
   }
 
-  internal static unsafe void npn(
+  internal static unsafe void errorVectorOrphanRange(
     std.aoc* c,
     weldavik.format.external.bcf.error.Error* A_0,
     weldavik.format.external.bcf.error.Error* A_1)
@@ -673,26 +673,26 @@ internal partial class Module1
 
   /// <summary>
   /// This maximum element count is 2^58 - 1, the largest count whose size at 64 bytes per record
-  /// still fits in a ulong. It has to agree with the guard in nps and nrp.
+  /// still fits in a ulong. It has to agree with the guard in errorVectorAllocate and errorRecordsByteSize.
   /// </summary>
-  internal static unsafe ulong npr(std.aoc* c) => 288230376151711743;
+  internal static unsafe ulong errorVectorMaxSize(std.aoc* c) => 288230376151711743;
 
   /// <summary>
   /// Allocates raw storage for _Count Error records of 64 bytes each and constructs none of them.
-  /// Counts above 288230376151711743 (2^58 - 1) go to ien before multiplying, because 2^58 * 64 =
+  /// Counts above 288230376151711743 (2^58 - 1) go to allocationSizeOverflowThrow before multiplying, because 2^58 * 64 =
   /// 2^64 would wrap to zero. For example, a count of 3 asks for 192 bytes.
   /// </summary>
-  internal static unsafe weldavik.format.external.bcf.error.Error* nps(std.apj* c, ulong _Count)
+  internal static unsafe weldavik.format.external.bcf.error.Error* errorVectorAllocate(std.apj* c, ulong _Count)
   {
     if (_Count > 288230376151711743UL)
-      ien();
+      allocationSizeOverflowThrow();
     ulong count = _Count * 64UL;
     void* memory;
-    // Requests of 4096 bytes or more go through ivk, and smaller ones through @new. Memory from
+    // Requests of 4096 bytes or more go through largeBlockAllocate, and smaller ones through @new. Memory from
     // each path must be released through the matching path, so this threshold has to stay the same
     // as the one used on release.
     if (count >= 4096UL)
-      memory = (void*) ivk(count);
+      memory = (void*) largeBlockAllocate(count);
     else if (count != 0UL)
       memory = (void*) @new(count);
     else
@@ -701,16 +701,16 @@ internal partial class Module1
     return errorPtr;
   }
 
-  internal static unsafe std.apj* pum(std.aoc* c) => (std.apj*) c;
+  internal static unsafe std.apj* errorVectorGetAllocatorConst(std.aoc* c) => (std.apj*) c;
 
   /// <summary>
-  /// This is the same 2^58 - 1 limit as npr, reported for the apj view.
+  /// This is the same 2^58 - 1 limit as errorVectorMaxSize, reported for the apj view.
   /// </summary>
-  internal static unsafe ulong npx(std.apj* A_0) => 288230376151711743;
+  internal static unsafe ulong errorVectorAllocatorMaxSize(std.apj* A_0) => 288230376151711743;
 
-  internal static unsafe std.apj* pun(std.apk* c) => (std.apj*) c;
+  internal static unsafe std.apj* errorVectorPairGetAllocatorConst(std.apk* c) => (std.apj*) c;
 
-  internal static unsafe void nqd(
+  internal static unsafe void xmlDocumentReferenceConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _Obj,
     std.fo* c,
     std.fo* r,
@@ -718,10 +718,10 @@ internal partial class Module1
     std.fo* t)
   {
     // The stored bool is read as a byte, and any nonzero byte counts as true.
-    mfd(_Obj, c, r, *(byte*) s != (byte) 0, t);
+    xmlDocumentReferenceConstruct(_Obj, c, r, *(byte*) s != (byte) 0, t);
   }
 
-  internal static unsafe void nqf(
+  internal static unsafe void xmlOrthogonalCameraConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* _Obj,
     weldavik.math._3d.Point* c,
     weldavik.math._3d.Vector* r,
@@ -731,10 +731,10 @@ internal partial class Module1
   {
     // The two doubles are read through their pointers before the call, so later changes to them do
     // not affect _Obj.
-    mwb(_Obj, c, r, s, *t, *x);
+    xmlOrthogonalCameraConstruct(_Obj, c, r, s, *t, *x);
   }
 
-  internal static unsafe void nqg(
+  internal static unsafe void xmlPerspectiveCameraConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* _Obj,
     weldavik.math._3d.Point* c,
     weldavik.math._3d.Vector* r,
@@ -742,23 +742,23 @@ internal partial class Module1
     double* t,
     double* x)
   {
-    mwj(_Obj, c, r, s, *t, *x);
+    xmlPerspectiveCameraConstruct(_Obj, c, r, s, *t, *x);
   }
 
-  internal static unsafe void nqo(
+  internal static unsafe void xmlDocumentConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _Obj,
     std.fo* c,
     std.fo* r,
     std.alb* s)
   {
-    mdz(_Obj, c, r, s);
+    xmlDocumentConstruct(_Obj, c, r, s);
   }
 
   /// <summary>
   /// This takes over the ProjectExtensions pointer held in r without clearing r, so the caller must
   /// not release it through r as well.
   /// </summary>
-  internal static unsafe std.apf* nqu(
+  internal static unsafe std.apf* projectExtensionsPointerPairConstruct(
     std.apf* c,
     std._Zero_then_variadic_args_t __unnamed000,
     weldavik.format.external.bcf.entities.ProjectExtensions** r)
@@ -767,60 +767,60 @@ internal partial class Module1
     return c;
   }
 
-  internal static unsafe void nqx(
+  internal static unsafe void xmlTopicConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _Obj,
     std.fo* c,
     std.fo* r)
   {
-    mkg(_Obj, c, r);
+    xmlTopicConstruct(_Obj, c, r);
   }
 
   /// <summary>
-  /// This constructs _Obj as a copy of c, with the same independent-handle rule as mzf.
+  /// This constructs _Obj as a copy of c, with the same independent-handle rule as xmlHandlerHandleConstruct.
   /// </summary>
-  internal static unsafe void nra(
+  internal static unsafe void xmlProtocolModuleWrapperCopyConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj,
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
   {
-    mzf((aov*) _Obj, (aov*) c);
+    xmlHandlerHandleConstruct((aov*) _Obj, (aov*) c);
   }
 
-  internal static unsafe std.ij** nrc(std.ij** _Arg) => _Arg;
+  internal static unsafe std.ij** projectSharedPointerRawPointerForwardTwin(std.ij** _Arg) => _Arg;
 
-  internal static unsafe void nre(
+  internal static unsafe void errorCopyConstructInPlace(
     weldavik.format.external.bcf.error.Error* _Obj,
     weldavik.format.external.bcf.error.Error* c)
   {
-    jyc(_Obj, c);
+    errorCopyConstruct(_Obj, c);
   }
 
-  internal static unsafe void nrf(
+  internal static unsafe void errorAllocatorTraitsConstruct(
     std.apj* __unnamed000,
     weldavik.format.external.bcf.error.Error* _Ptr,
     weldavik.format.external.bcf.error.Error* c)
   {
-    jyc(_Ptr, c);
+    errorCopyConstruct(_Ptr, c);
   }
 
-  internal static unsafe weldavik.format.external.bcf.error.Error* nrh(
+  internal static unsafe weldavik.format.external.bcf.error.Error* errorPointerGetUnwrapped(
     weldavik.format.external.bcf.error.Error** _It)
   {
     return (weldavik.format.external.bcf.error.Error*) *(long*) _It;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.CommentAction** nri(
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction** commentActionRawPointerForward(
     weldavik.format.external.bcf.entities.CommentAction** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.TopicAction** nrl(
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction** topicActionRawPointerForwardTwin(
     weldavik.format.external.bcf.entities.TopicAction** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** nro(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** xmlProjectInterfaceRawPointerForwardTwin(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface** _Arg)
   {
     return _Arg;
@@ -828,12 +828,12 @@ internal partial class Module1
 
   /// <summary>
   /// Returns the byte size of _Count Error records, using the same 2^58 - 1 overflow guard and
-  /// 64-byte stride as nps. For example, 10 records come to 640 bytes.
+  /// 64-byte stride as errorVectorAllocate. For example, 10 records come to 640 bytes.
   /// </summary>
-  internal static ulong nrp(ulong _Count)
+  internal static ulong errorRecordsByteSize(ulong _Count)
   {
     if (_Count > 288230376151711743UL)
-      ien();
+      allocationSizeOverflowThrow();
     return _Count * 64UL;
   }
 
@@ -841,11 +841,11 @@ internal partial class Module1
   /// This is a copy constructor for the wrapper. c receives its own handle, so destroying A_0
   /// afterwards leaves c valid.
   /// </summary>
-  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* mxw(
+  internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* xmlProtocolModuleWrapperCopyConstruct(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c,
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* A_0)
   {
-    mzf((aov*) c, (aov*) A_0);
+    xmlHandlerHandleConstruct((aov*) c, (aov*) A_0);
     return c;
   }
 
@@ -856,7 +856,7 @@ internal partial class Module1
   /// throws.
   /// </summary>
   [SpecialName]
-  internal static unsafe aov* mzf(aov* c, aov* r)
+  internal static unsafe aov* xmlHandlerHandleConstruct(aov* c, aov* r)
   {
     IntPtr handle = new IntPtr(*(long*) r);
     // The new handle is a normal (strong) handle, so the target stays reachable until this copy is
@@ -866,83 +866,83 @@ internal partial class Module1
     return c;
   }
 
-  internal static unsafe void* nrz(
+  internal static unsafe void* xmlCommentVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsb(
+  internal static unsafe void* xmlDocumentReferenceVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsc(
+  internal static unsafe void* xmlComponentVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsd(
+  internal static unsafe void* xmlOrthogonalCameraVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nse(
+  internal static unsafe void* xmlPerspectiveCameraVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsf(
+  internal static unsafe void* xmlViewPointVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsg(
+  internal static unsafe void* xmlTopicVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsh(
+  internal static unsafe void* xmlDocumentVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe void* nsi(
+  internal static unsafe void* xmlProjectVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions** nsk(
+  internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions** projectExtensionsRawPointerForward(
     weldavik.format.external.bcf.entities.ProjectExtensions** _Arg)
   {
     return _Arg;
   }
 
-  internal static unsafe void* nsl(
+  internal static unsafe void* xmlProtocolModuleWrapperVoidify(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _It)
   {
     return (void*) _It;
   }
 
-  internal static unsafe std.ij* nsm(std.ij* _Arg) => _Arg;
+  internal static unsafe std.ij* projectSharedPointerForwardTwin(std.ij* _Arg) => _Arg;
 
-  internal static unsafe weldavik.format.external.bcf.error.Error* nso(
+  internal static unsafe weldavik.format.external.bcf.error.Error* errorAddressOf(
     weldavik.format.external.bcf.error.Error* _Val)
   {
     return _Val;
   }
 
-  internal static unsafe void* nsp(weldavik.format.external.bcf.error.Error* _It) => (void*) _It;
+  internal static unsafe void* errorVoidify(weldavik.format.external.bcf.error.Error* _It) => (void*) _It;
 
-  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* nsr(
+  internal static unsafe weldavik.format.external.bcf.entities.CommentAction* commentActionValueForwardTwin2(
     weldavik.format.external.bcf.entities.CommentAction* _Arg)
   {
     return _Arg;
@@ -952,7 +952,7 @@ internal partial class Module1
   /// Copies only the first four bytes, so CommentAction is treated as a plain 32-bit value. The
   /// allocator argument is unused.
   /// </summary>
-  internal static unsafe void nss(
+  internal static unsafe void commentActionAllocatorTraitsConstructTwin(
     std.zj* __unnamed000,
     weldavik.format.external.bcf.entities.CommentAction* _Ptr,
     weldavik.format.external.bcf.entities.CommentAction* c)
@@ -960,7 +960,7 @@ internal partial class Module1
     *(int*) _Ptr = *(int*) c;
   }
 
-  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* nst(
+  internal static unsafe weldavik.format.external.bcf.entities.TopicAction* topicActionValueForwardTwin2(
     weldavik.format.external.bcf.entities.TopicAction* _Arg)
   {
     return _Arg;
@@ -969,7 +969,7 @@ internal partial class Module1
   /// <summary>
   /// This is the same 32-bit value copy, for TopicAction.
   /// </summary>
-  internal static unsafe void nsu(
+  internal static unsafe void topicActionAllocatorTraitsConstructTwin(
     std.zl* __unnamed000,
     weldavik.format.external.bcf.entities.TopicAction* _Ptr,
     weldavik.format.external.bcf.entities.TopicAction* c)
@@ -982,7 +982,7 @@ internal partial class Module1
   /// <summary>
   /// This is a raw pointer swap. Identical arguments are harmless.
   /// </summary>
-  internal static unsafe void nsx(
+  internal static unsafe void xmlCommentInterfaceRawPointerSwap(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface** _Left,
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface** _Right)
   {
@@ -1007,7 +1007,7 @@ internal partial class Module1
   /// Raised when cleanup fails after a load failure. Both exceptions are kept so the first cause is
   /// not hidden by the later one.
   /// </summary>
-  internal static void ntg(Exception innerException, Exception nestedException) 
+  internal static void nestedModuleLoadExceptionThrow(Exception innerException, Exception nestedException) 
     => throw new b.ModuleLoadExceptionHandlerException(
       "A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", 
       innerException, 
@@ -1016,16 +1016,16 @@ internal partial class Module1
   /// <summary>
   /// This always throws. Callers treat it as a point they never return from.
   /// </summary>
-  internal static void nth(string errorMessage) => throw new b.ModuleLoadException(errorMessage);
+  internal static void moduleLoadExceptionThrow(string errorMessage) => throw new b.ModuleLoadException(errorMessage);
 
-  internal static void nth(string errorMessage, Exception innerException)
+  internal static void moduleLoadExceptionThrow(string errorMessage, Exception innerException)
     => throw new b.ModuleLoadException(errorMessage, innerException);
 
   /// <summary>
   /// Handlers added here run when the module is torn down, so they must not rely on state that has
   /// already been torn down.
   /// </summary>
-  internal static void nti(EventHandler handler)
+  internal static void moduleUninitializerRegister(EventHandler handler)
     => b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 
   /// <summary>

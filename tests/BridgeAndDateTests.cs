@@ -18,36 +18,36 @@ public unsafe class BridgeAndDateTests
     {
         long slot = 0;
         ExcelWrapper* w = (ExcelWrapper*)&slot;
-        Assert.IsType<ExcelExporter>(Module1.ikg(Module1.ikf(w)));
-        Module1.ivo(w);
+        Assert.IsType<ExcelExporter>(Module1.excelExportModuleWrapperGetExporter(Module1.excelExportModuleWrapperConstruct(w)));
+        Module1.excelExportModuleWrapperDestroyInPlace(w);
         Assert.Equal(0L, slot);
 
         var exporter = new ExcelExporter();
-        Assert.Same(exporter, Module1.iko(Module1.ikq((hn*)w, exporter)));
-        Module1.ivu(w);
+        Assert.Same(exporter, Module1.excelExporterHandleGet(Module1.excelExporterHandleConstruct((hn*)w, exporter)));
+        Module1.excelExportModuleWrapperDestroy(w);
         Assert.Equal(0L, slot);
 
-        Module1.ivx(w);
-        Assert.NotNull(Module1.ikg(w));
-        Assert.True(w == Module1.ivt(w, 0));
+        Module1.excelExportModuleWrapperConstructInPlace(w);
+        Assert.NotNull(Module1.excelExportModuleWrapperGetExporter(w));
+        Assert.True(w == Module1.excelExportModuleWrapperDeletingDestroy(w, 0));
         Assert.Equal(0L, slot);
 
         ExcelWrapper* owned = (ExcelWrapper*)Module1.@new(8);
-        Module1.ivx(owned);
-        Module1.ivt(owned, 1);
+        Module1.excelExportModuleWrapperConstructInPlace(owned);
+        Module1.excelExportModuleWrapperDeletingDestroy(owned, 1);
     }
 
     [Fact]
     public void RestWrapperHoldsAndReleasesItsModule()
     {
         long slot = 0;
-        Assert.IsType<RestModule>(Module1.kdq(Module1.kdp((RestWrapper*)&slot)));
-        Module1.khx((agh*)&slot);
+        Assert.IsType<RestModule>(Module1.restProtocolModuleWrapperGet(Module1.restProtocolModuleWrapperConstruct((RestWrapper*)&slot)));
+        Module1.restProtocolModuleGcRootDestroy((agh*)&slot);
         Assert.Equal(0L, slot);
 
         var module = new RestModule();
-        Assert.Same(module, Module1.khw(Module1.khy((agh*)&slot, module)));
-        Module1.khx((agh*)&slot);
+        Assert.Same(module, Module1.restProtocolModuleGcRootGet(Module1.restProtocolModuleGcRootConstruct((agh*)&slot, module)));
+        Module1.restProtocolModuleGcRootDestroy((agh*)&slot);
         Assert.Equal(0L, slot);
     }
 
@@ -56,27 +56,27 @@ public unsafe class BridgeAndDateTests
     {
         long slot = 0, copy = 0, copy2 = 0;
         XmlWrapper* w = (XmlWrapper*)&slot;
-        Module1.mzf((aov*)w);
-        Assert.Null(Module1.mzc((aov*)w));
+        Module1.xmlHandlerHandleConstruct((aov*)w);
+        Assert.Null(Module1.xmlHandlerHandleGet((aov*)w));
         long handle = slot;
         var handler = new Handler();
-        Module1.mzd((aov*)w, handler);
+        Module1.xmlHandlerHandleAssign((aov*)w, handler);
         Assert.Equal(handle, slot);
-        Assert.Same(handler, Module1.mxx(w));
+        Assert.Same(handler, Module1.xmlProtocolModuleWrapperHandlerGet(w));
 
-        Module1.mxw((XmlWrapper*)&copy, w);
-        Module1.nra((XmlWrapper*)&copy2, w);
-        Assert.Same(handler, Module1.mzc((aov*)&copy));
-        Assert.Same(handler, Module1.mzc((aov*)&copy2));
-        Module1.myt((XmlWrapper*)&copy);
-        Module1.nol((XmlWrapper*)&copy2);
+        Module1.xmlProtocolModuleWrapperCopyConstruct((XmlWrapper*)&copy, w);
+        Module1.xmlProtocolModuleWrapperCopyConstructInPlace((XmlWrapper*)&copy2, w);
+        Assert.Same(handler, Module1.xmlHandlerHandleGet((aov*)&copy));
+        Assert.Same(handler, Module1.xmlHandlerHandleGet((aov*)&copy2));
+        Module1.xmlProtocolModuleWrapperDestroy((XmlWrapper*)&copy);
+        Module1.xmlProtocolModuleWrapperDestroyInPlace((XmlWrapper*)&copy2);
         Assert.Equal(0L, copy);
         Assert.Equal(0L, copy2);
 
         XmlWrapper* owned = (XmlWrapper*)Module1.@new(8);
-        Module1.mxw(owned, w);
-        Module1.npg(owned, 1);
-        Assert.True(w == Module1.npg(w, 0));
+        Module1.xmlProtocolModuleWrapperCopyConstruct(owned, w);
+        Module1.xmlProtocolModuleWrapperDeletingDestroy(owned, 1);
+        Assert.True(w == Module1.xmlProtocolModuleWrapperDeletingDestroy(w, 0));
         Assert.Equal(0L, slot);
     }
 
@@ -86,23 +86,23 @@ public unsafe class BridgeAndDateTests
         double d = 5, e = 0;
         NativeDate* date = (NativeDate*)&d;
         DateTime day = new DateTime(1970, 1, 2, 0, 0, 0, DateTimeKind.Utc);
-        Module1.jzm(date, &day);
-        Assert.Equal(86400000.0, Module1.iis(date));
-        DateTime back = Module1.iix(date);
+        Module1.dateTimeConstructFromManaged(date, &day);
+        Assert.Equal(86400000.0, Module1.dateTimeMilliseconds(date));
+        DateTime back = Module1.dateTimeToManaged(date);
         Assert.Equal(day, back);
         Assert.Equal(DateTimeKind.Utc, back.Kind);
 
-        Module1.jwp((NativeDate*)&e, 86400000.0);
-        Assert.True(Module1.mke(date, (NativeDate*)&e));
-        Module1.jwp((NativeDate*)&e, -1.0);
-        Assert.False(Module1.mke(date, (NativeDate*)&e));
-        Assert.False(Module1.mae(date));
+        Module1.dateTimeConstruct((NativeDate*)&e, 86400000.0);
+        Assert.True(Module1.dateTimeEquals(date, (NativeDate*)&e));
+        Module1.dateTimeConstruct((NativeDate*)&e, -1.0);
+        Assert.False(Module1.dateTimeEquals(date, (NativeDate*)&e));
+        Assert.False(Module1.dateTimeEmpty(date));
 
         DateTime none = default;
-        Module1.jzm(date, &none);
-        Assert.True(Module1.mae(date));
-        Module1.jwp((NativeDate*)&e);
-        Assert.True(Module1.mae((NativeDate*)&e));
+        Module1.dateTimeConstructFromManaged(date, &none);
+        Assert.True(Module1.dateTimeEmpty(date));
+        Module1.dateTimeConstruct((NativeDate*)&e);
+        Assert.True(Module1.dateTimeEmpty((NativeDate*)&e));
     }
 
     [Fact]
@@ -112,21 +112,21 @@ public unsafe class BridgeAndDateTests
         hn* excel = (hn*)slot;
         agh* rest = (agh*)(slot + 1);
         aov* xml = (aov*)(slot + 2);
-        Module1.ikf((ExcelWrapper*)excel);
-        Module1.ikp(excel);
+        Module1.excelExportModuleWrapperConstruct((ExcelWrapper*)excel);
+        Module1.excelExporterHandleDestroy(excel);
         Assert.Equal(0L, slot[0]);
-        Assert.Throws<InvalidOperationException>(() => Module1.iko(excel));
-        Assert.Throws<InvalidOperationException>(() => Module1.ikg((ExcelWrapper*)excel));
+        Assert.Throws<InvalidOperationException>(() => Module1.excelExporterHandleGet(excel));
+        Assert.Throws<InvalidOperationException>(() => Module1.excelExportModuleWrapperGetExporter((ExcelWrapper*)excel));
 
-        Module1.kdp((RestWrapper*)rest);
-        Module1.khx(rest);
+        Module1.restProtocolModuleWrapperConstruct((RestWrapper*)rest);
+        Module1.restProtocolModuleGcRootDestroy(rest);
         Assert.Equal(0L, slot[1]);
-        Assert.Throws<InvalidOperationException>(() => Module1.khw(rest));
+        Assert.Throws<InvalidOperationException>(() => Module1.restProtocolModuleGcRootGet(rest));
 
-        Module1.mzd(Module1.mzf(xml), new Handler());
-        Module1.mze(xml);
+        Module1.xmlHandlerHandleAssign(Module1.xmlHandlerHandleConstruct(xml), new Handler());
+        Module1.xmlHandlerHandleDestroy(xml);
         Assert.Equal(0L, slot[2]);
-        Assert.Throws<InvalidOperationException>(() => Module1.mzc(xml));
+        Assert.Throws<InvalidOperationException>(() => Module1.xmlHandlerHandleGet(xml));
     }
 
     [Fact]
@@ -134,28 +134,28 @@ public unsafe class BridgeAndDateTests
     {
         long slot = 0, copy = 0;
         var handler = new Handler();
-        Module1.mzd(Module1.mzf((aov*)&slot), handler);
-        Module1.mzf((aov*)&copy, (aov*)&slot);
+        Module1.xmlHandlerHandleAssign(Module1.xmlHandlerHandleConstruct((aov*)&slot), handler);
+        Module1.xmlHandlerHandleConstruct((aov*)&copy, (aov*)&slot);
         Assert.NotEqual(slot, copy);
-        Module1.mze((aov*)&slot);
-        Assert.Same(handler, Module1.mzc((aov*)&copy));
-        Module1.mze((aov*)&copy);
+        Module1.xmlHandlerHandleDestroy((aov*)&slot);
+        Assert.Same(handler, Module1.xmlHandlerHandleGet((aov*)&copy));
+        Module1.xmlHandlerHandleDestroy((aov*)&copy);
     }
 
-    // Local time (zone away from UTC) gives its UTC twin's milliseconds; jzm → iix keeps the instant, sub-ms part too.
+    // Local time (zone away from UTC) gives its UTC twin's milliseconds; dateTimeConstructFromManaged → dateTimeToManaged keeps the instant, sub-ms part too.
     [Fact]
     public void LocalTimeMatchesItsUtcTwinAndRoundTrips()
     {
         DateTime utc = new DateTime(2021, 3, 4, 5, 6, 7, 250, DateTimeKind.Utc).AddTicks(5000);
         double fromUtc = 0, fromLocal = 0;
-        Module1.jzm((NativeDate*)&fromUtc, &utc);
+        Module1.dateTimeConstructFromManaged((NativeDate*)&fromUtc, &utc);
         string zone = Environment.GetEnvironmentVariable("TZ");
         Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
         TimeZoneInfo.ClearCachedData();
         try
         {
             DateTime local = utc.ToLocalTime();
-            Module1.jzm((NativeDate*)&fromLocal, &local);
+            Module1.dateTimeConstructFromManaged((NativeDate*)&fromLocal, &local);
         }
         finally
         {
@@ -164,6 +164,6 @@ public unsafe class BridgeAndDateTests
         }
 
         Assert.Equal(fromUtc, fromLocal);
-        Assert.Equal(utc, Module1.iix((NativeDate*)&fromUtc));
+        Assert.Equal(utc, Module1.dateTimeToManaged((NativeDate*)&fromUtc));
     }
 }

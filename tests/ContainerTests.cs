@@ -39,26 +39,26 @@ public unsafe class ContainerTests
         long* v = Zeroed(24);
         for (int i = 1; i <= 3; i++)
         {
-            Module1.klf((std.zb*)v, (ProjectAction*)&i);
+            Module1.projectActionVectorPushBack((std.zb*)v, (ProjectAction*)&i);
         }
 
         int* first = (int*)v[0];
         Assert.Equal(12L, v[1] - v[0]);
         Assert.Equal(new[] { 1, 2, 3 }, new[] { first[0], first[1], first[2] });
-        var e = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.jjv((std.zb*)v, 4611686018427387904UL));
+        var e = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.projectActionVectorReserve((std.zb*)v, 4611686018427387904UL));
         Assert.Contains("vector too long", e.Message);
         Assert.Equal((long)first, v[0]);
 
         int* d = stackalloc int[3];
-        Assert.True(Module1.mjo((ProjectAction*)first, 3, (ProjectAction*)d) == (ProjectAction*)(d + 3));
-        Assert.True(Module1.jmc((CommentAction*)first + 2, 1, (CommentAction*)d) == (CommentAction*)(d + 1));
-        Assert.True(Module1.mjj((TopicAction*)first, 1, (TopicAction*)d + 2) == (TopicAction*)(d + 3));
+        Assert.True(Module1.projectActionCopyNUnchecked((ProjectAction*)first, 3, (ProjectAction*)d) == (ProjectAction*)(d + 3));
+        Assert.True(Module1.commentActionCopyN((CommentAction*)first + 2, 1, (CommentAction*)d) == (CommentAction*)(d + 1));
+        Assert.True(Module1.topicActionCopyNUnchecked((TopicAction*)first, 1, (TopicAction*)d + 2) == (TopicAction*)(d + 3));
         Assert.Equal(new[] { 3, 2, 1 }, new[] { d[0], d[1], d[2] });
 
-        Module1.kuk((std.zb*)v);
+        Module1.projectActionVectorDestroyInPlace((std.zb*)v);
         Empty(v);
-        Module1.klf((std.zb*)v, (ProjectAction*)d);
-        Assert.True(Module1.kzc((std.zb*)v, 1) == v);
+        Module1.projectActionVectorPushBack((std.zb*)v, (ProjectAction*)d);
+        Assert.True(Module1.projectActionVectorDeletingDestroy((std.zb*)v, 1) == v);
     }
 
     [Fact]
@@ -66,34 +66,34 @@ public unsafe class ContainerTests
     {
         long* strings = Zeroed(24);
         std.fo* a = Native.Text("alpha"), b = Native.Text("beta");
-        Module1.kly((std.go*)strings, a);
-        Module1.kly((std.go*)strings, b);
-        std.fo* first = Module1.klw((std.go*)strings);
+        Module1.stringVectorPushBack((std.go*)strings, a);
+        Module1.stringVectorPushBack((std.go*)strings, b);
+        std.fo* first = Module1.stringVectorFront((std.go*)strings);
         Assert.Equal("alpha", Native.Read(first));
         Assert.Equal("beta", Native.Read((std.fo*)((byte*)first + 32)));
         Assert.NotEqual(*(long*)a, *(long*)first);
-        Module1.klz((std.go*)strings);
+        Module1.stringVectorDestroy((std.go*)strings);
         Empty(strings);
 
         long* v = Zeroed(24);
         long* x = Shared(), y = Shared(), z = Shared();
         long* moved = stackalloc long[2];
-        Module1.klc((std.hk*)v, (std.he*)x);
-        Module1.jae((std.va*)moved, (std.va*)y);
-        Module1.psw((std.hk*)v, (std.he*)moved);
+        Module1.topicSharedPointerVectorPushBack((std.hk*)v, (std.he*)x);
+        Module1.sharedPointerCopyConstruct((std.va*)moved, (std.va*)y);
+        Module1.topicSharedPointerVectorPushBackMove((std.hk*)v, (std.he*)moved);
         Assert.Equal(new long[2], Read(moved, 0, 1));
         Assert.Equal(2, Uses(y));
 
         std.hl where;
         *(long*)&where = v[0] + 16;
         long r;
-        Assert.True(Module1.klb((std.hk*)v, (std.adz*)&r, where, (std.he*)z) == (std.adz*)&r);
+        Assert.True(Module1.topicSharedPointerVectorInsert((std.hk*)v, (std.adz*)&r, where, (std.he*)z) == (std.adz*)&r);
         Assert.Equal(v[0] + 16, r);
         Assert.Equal(48L, v[1] - v[0]);
         Assert.Equal(new[] { x[0], x[1], z[0], z[1], y[0], y[1] }, Read((long*)v[0], 0, 1, 2, 3, 4, 5));
         Assert.Equal(2, Uses(z));
 
-        Module1.jqp((std.hk*)v);
+        Module1.topicSharedPointerVectorDestroy((std.hk*)v);
         Empty(v);
         Assert.Equal(new[] { 1, 1, 1 }, new[] { Uses(x), Uses(y), Uses(z) });
     }
@@ -103,13 +103,13 @@ public unsafe class ContainerTests
     {
         long* comments = Zeroed(24), views = Zeroed(24);
         long comment = (long)Zeroed(8), view = (long)Zeroed(8), c = comment, w = view;
-        Module1.kgu((std.agc*)comments, (std.za*)&c);
-        Module1.kgp((std.age*)views, (std.ach*)&w);
+        Module1.restCommentInterfacePointerVectorPushBack((std.agc*)comments, (std.za*)&c);
+        Module1.restViewPointInterfacePointerVectorPushBack((std.age*)views, (std.ach*)&w);
         long[] found = { c, w, comments[1] - comments[0], *(long*)comments[0], *(long*)views[0] };
         Assert.Equal(new[] { 0, 0, 8, comment, view }, found);
 
-        Module1.kgv((std.agc*)comments);
-        Module1.kgq((std.age*)views);
+        Module1.restCommentInterfacePointerVectorDestroy((std.agc*)comments);
+        Module1.restViewPointInterfacePointerVectorDestroy((std.age*)views);
         Empty(comments);
         Empty(views);
     }
@@ -119,11 +119,11 @@ public unsafe class ContainerTests
     {
         var releases = new Action<IntPtr>[]
         {
-            h => Module1.jed((std.yz*)h), h => Module1.jfs((std.zc*)h), h => Module1.jfq((std.yy*)h),
-            h => Module1.jpr((std.aar*)h), h => Module1.jpx((std.aat*)h), h => Module1.jqv((std.aas*)h),
-            h => Module1.jtg((std.abv*)h), h => Module1.jxt((std.acf*)h), h => Module1.izh((std.wz*)h),
-            h => Module1.mbx((std.akn*)h), h => Module1.mcv((std.akm*)h), h => Module1.mem((std.alb*)h),
-            h => Module1.mfq((std.alr*)h),
+            h => Module1.jed((std.yz*)h), h => Module1.jfs((std.zc*)h), h => Module1.restTopicInterfacePointerDestroy((std.yy*)h),
+            h => Module1.restProjectPointerDestroy((std.aar*)h), h => Module1.restDocumentPointerDestroy((std.aat*)h), h => Module1.projectInterfacePointerDestroy((std.aas*)h),
+            h => Module1.restProjectInterfacePointerDestroy((std.abv*)h), h => Module1.restViewPointPointerDestroy((std.acf*)h), h => Module1.izh((std.wz*)h),
+            h => Module1.xmlCommentInterfacePointerDestroy((std.akn*)h), h => Module1.xmlTopicPointerDestroy((std.akm*)h), h => Module1.xmlProjectInterfacePointerDestroy((std.alb*)h),
+            h => Module1.xmlProjectPointerDestroy((std.alr*)h),
         };
         long holder;
         foreach (var release in releases)
@@ -143,7 +143,7 @@ public unsafe class ContainerTests
         long* s = Shared(2);
         int* block = (int*)s[1];
         long* copy = stackalloc long[2];
-        Module1.jae((std.va*)copy, (std.va*)s);
+        Module1.sharedPointerCopyConstruct((std.va*)copy, (std.va*)s);
         Assert.Equal(Read(s, 0, 1), Read(copy, 0, 1));
         Assert.Equal(2, block[2]);
 
@@ -163,7 +163,7 @@ public unsafe class ContainerTests
         long* strings = Zeroed(24);
         for (int i = 0; i < 200; i++)
         {
-            Module1.kly((std.go*)strings, Native.Text("s" + i));
+            Module1.stringVectorPushBack((std.go*)strings, Native.Text("s" + i));
         }
 
         Assert.Equal(256L * 32, strings[2] - strings[0]);
@@ -173,7 +173,7 @@ public unsafe class ContainerTests
         }
     }
 
-    /// klb at the front with room to spare, then at the end of a full vector.
+    /// topicSharedPointerVectorInsert at the front with room to spare, then at the end of a full vector.
     [Fact]
     public void InsertReturnsThePositionAndShiftsTheRestUp()
     {
@@ -182,21 +182,21 @@ public unsafe class ContainerTests
         long* items = stackalloc long[8] { 1, 0, 2, 0, 3, 0, 4, 0 };
         for (int i = 0; i < 6; i += 2)
         {
-            Module1.klc((std.hk*)v, (std.he*)(items + i));
+            Module1.topicSharedPointerVectorPushBack((std.hk*)v, (std.he*)(items + i));
         }
 
         std.hl where;
         long r;
         *(long*)&where = v[0];
-        Module1.klb((std.hk*)v, (std.adz*)&r, where, (std.he*)(items + 6));
+        Module1.topicSharedPointerVectorInsert((std.hk*)v, (std.adz*)&r, where, (std.he*)(items + 6));
         Assert.Equal(v[0], r);
         *(long*)&where = v[1];
-        Module1.klb((std.hk*)v, (std.adz*)&r, where, (std.he*)s);
+        Module1.topicSharedPointerVectorInsert((std.hk*)v, (std.adz*)&r, where, (std.he*)s);
         Assert.Equal(v[0] + 64, r);
         Assert.Equal(128L, v[2] - v[0]);
         Assert.Equal(new[] { 4L, 1, 2, 3, s[0] }, Read((long*)v[0], 0, 2, 4, 6, 8));
         Assert.Equal(2, Uses(s));
-        Module1.jqp((std.hk*)v);
+        Module1.topicSharedPointerVectorDestroy((std.hk*)v);
         Assert.Equal(1, Uses(s));
     }
 
@@ -206,17 +206,17 @@ public unsafe class ContainerTests
     {
         long* actions = Zeroed(24), strings = Zeroed(24), shared = Zeroed(24);
         int action = 7;
-        Module1.klf((std.zb*)actions, (ProjectAction*)&action);
-        Module1.klf((std.zb*)actions, (ProjectAction*)actions[0]);
+        Module1.projectActionVectorPushBack((std.zb*)actions, (ProjectAction*)&action);
+        Module1.projectActionVectorPushBack((std.zb*)actions, (ProjectAction*)actions[0]);
         Assert.Equal(new[] { 7, 7 }, new[] { ((int*)actions[0])[0], ((int*)actions[0])[1] });
 
-        Module1.kly((std.go*)strings, Native.Text("own"));
-        Module1.kly((std.go*)strings, (std.fo*)strings[0]);
+        Module1.stringVectorPushBack((std.go*)strings, Native.Text("own"));
+        Module1.stringVectorPushBack((std.go*)strings, (std.fo*)strings[0]);
         Assert.Equal("own", Native.Read((std.fo*)(strings[0] + 32)));
 
         long* s = Shared();
-        Module1.klc((std.hk*)shared, (std.he*)s);
-        Module1.klc((std.hk*)shared, (std.he*)shared[0]);
+        Module1.topicSharedPointerVectorPushBack((std.hk*)shared, (std.he*)s);
+        Module1.topicSharedPointerVectorPushBack((std.hk*)shared, (std.he*)shared[0]);
         Assert.Equal(Read(s, 0, 1), Read((long*)shared[0], 2, 3));
         Assert.Equal(3, Uses(s));
     }
@@ -227,9 +227,9 @@ public unsafe class ContainerTests
         long* v = stackalloc long[3];
         var teardowns = new Action[]
         {
-            () => Module1.kuk((std.zb*)v), () => Module1.kzc((std.zb*)v, 0), () => Module1.jfn((std.yv*)v),
-            () => Module1.klp((std.ys*)v), () => Module1.klz((std.go*)v), () => Module1.jqp((std.hk*)v),
-            () => Module1.kgq((std.age*)v), () => Module1.kgv((std.agc*)v), () => Module1.ixh((std.va*)v),
+            () => Module1.projectActionVectorDestroyInPlace((std.zb*)v), () => Module1.projectActionVectorDeletingDestroy((std.zb*)v, 0), () => Module1.commentActionVectorDestroy((std.yv*)v),
+            () => Module1.topicActionVectorDestroy((std.ys*)v), () => Module1.stringVectorDestroy((std.go*)v), () => Module1.topicSharedPointerVectorDestroy((std.hk*)v),
+            () => Module1.restViewPointInterfacePointerVectorDestroy((std.age*)v), () => Module1.restCommentInterfacePointerVectorDestroy((std.agc*)v), () => Module1.ixh((std.va*)v),
         };
         foreach (var teardown in teardowns)
         {

@@ -31,46 +31,46 @@ public unsafe class ModuleTests
     [Fact]
     public void NativeMemoryMovesOverlappingRanges()
     {
-        sbyte* block = (sbyte*)Module1.itf(16);
+        sbyte* block = (sbyte*)Module1.memoryBlockAllocate(16);
         for (int i = 0; i < 16; i++)
         {
             block[i] = (sbyte)i;
         }
 
-        Module1.iqs(block + 2, block, 8);
+        Module1.charTraitsMove(block + 2, block, 8);
         Assert.Equal(new sbyte[] { 0, 1, 0, 1, 2, 3, 4, 5, 6, 7, 10 }, bytes(block, 11));
-        Module1.iqs(block, block + 2, 8);
+        Module1.charTraitsMove(block, block + 2, 8);
         Assert.Equal(new sbyte[] { 0, 1, 2, 3, 4, 5, 6, 7, 6, 7, 10 }, bytes(block, 11));
         Module1.delete(block, 16);
-        Module1.delete(Module1.itf(8192), 8192);
+        Module1.delete(Module1.memoryBlockAllocate(8192), 8192);
         Module1.delete(null, 0);
     }
 
     [Fact]
     public void AllocateGivesNullForZeroAndThrowsPastTheGuard()
     {
-        Assert.True(Module1.jld(null, 0) == null);
-        Assert.True(Module1.ldm(null, 0) == null);
-        Assert.True(Module1.itf(0) == null);
-        Assert.Throws<OutOfMemoryException>(() => { Module1.jld(null, 4611686018427387904uL); });
-        Assert.Throws<OutOfMemoryException>(() => { Module1.jlk(null, 576460752303423488uL); });
-        Assert.Throws<OutOfMemoryException>(() => { Module1.nps(null, 288230376151711744uL); });
+        Assert.True(Module1.projectActionVectorAllocate(null, 0) == null);
+        Assert.True(Module1.componentSharedPointerAllocatorAllocate(null, 0) == null);
+        Assert.True(Module1.memoryBlockAllocate(0) == null);
+        Assert.Throws<OutOfMemoryException>(() => { Module1.projectActionVectorAllocate(null, 4611686018427387904uL); });
+        Assert.Throws<OutOfMemoryException>(() => { Module1.stringVectorAllocate(null, 576460752303423488uL); });
+        Assert.Throws<OutOfMemoryException>(() => { Module1.errorVectorAllocate(null, 288230376151711744uL); });
     }
 
     [Fact]
     public void TeardownReleasesTheModuleHoldersNewestFirstAndOnce()
     {
-        *(RestProtocolModuleWrapper**)Module1.restProtocolModuleHolder = Module1.kdp((RestProtocolModuleWrapper*)Module1.@new(8));
-        *(aov**)Module1.xmlProtocolModuleHolder = Module1.mzf((aov*)Module1.@new(8));
-        Module1.nti((sender, e) => teardown.Add("handler"));
+        *(RestProtocolModuleWrapper**)Module1.restProtocolModuleHolder = Module1.restProtocolModuleWrapperConstruct((RestProtocolModuleWrapper*)Module1.@new(8));
+        *(aov**)Module1.xmlProtocolModuleHolder = Module1.xmlHandlerHandleConstruct((aov*)Module1.@new(8));
+        Module1.moduleUninitializerRegister((sender, e) => teardown.Add("handler"));
         Module1._atexit_m(&recordAtExit);
 
         b.ModuleUninitializer._ModuleUninitializer.RunHandlers(null, EventArgs.Empty);
         b.ModuleUninitializer._ModuleUninitializer.RunHandlers(null, EventArgs.Empty);
 
         Assert.Equal(new[] { "atexit", "handler" }, teardown);
-        Assert.False(Module1.kmc(Module1.restProtocolModuleHolder));
-        Assert.False(Module1.nbi(Module1.xmlProtocolModuleHolder));
+        Assert.False(Module1.restProtocolModuleHolderIsSet(Module1.restProtocolModuleHolder));
+        Assert.False(Module1.xmlProtocolModuleWrapperPointerIsSet(Module1.xmlProtocolModuleHolder));
     }
 
     [Fact]
@@ -78,11 +78,11 @@ public unsafe class ModuleTests
     {
         var inner = new InvalidOperationException("first");
         var nested = new NotSupportedException("second");
-        var handlerFailure = Assert.Throws<b.ModuleLoadExceptionHandlerException>(() => Module1.ntg(inner, nested));
+        var handlerFailure = Assert.Throws<b.ModuleLoadExceptionHandlerException>(() => Module1.nestedModuleLoadExceptionThrow(inner, nested));
         Assert.Same(inner, handlerFailure.InnerException);
         Assert.Same(nested, handlerFailure.NestedException);
-        Assert.Same(inner, Assert.Throws<b.ModuleLoadException>(() => Module1.nth("load", inner)).InnerException);
-        Assert.Equal("load", Assert.Throws<b.ModuleLoadException>(() => Module1.nth("load")).Message);
+        Assert.Same(inner, Assert.Throws<b.ModuleLoadException>(() => Module1.moduleLoadExceptionThrow("load", inner)).InnerException);
+        Assert.Equal("load", Assert.Throws<b.ModuleLoadException>(() => Module1.moduleLoadExceptionThrow("load")).Message);
     }
 
     [Fact]

@@ -34,10 +34,10 @@ public unsafe class TextTests
     {
         std.fo* a = Native.Text("old text");
         std.fo* b = Native.Text("new");
-        Assert.True(Module1.pqs(a, b) == a);
+        Assert.True(Module1.stringAssign(a, b) == a);
         Assert.Equal("new", Native.Read(a));
         Assert.True(*(void**)a != *(void**)b);
-        Module1.pqs(a, a);
+        Module1.stringAssign(a, a);
         Assert.Equal("new", Native.Read(a));
     }
 
@@ -46,7 +46,7 @@ public unsafe class TextTests
     {
         std.fo* src = Native.Text("hello");
         std.fo* dst = (std.fo*)Module1.@new(32);
-        Module1.jbv(dst, src);
+        Module1.stringConstructInPlace(dst, src);
         Assert.True(*(void**)dst != *(void**)src);
         Assert.Equal("hello", Native.Read(dst));
         Assert.Equal(0, (*(sbyte**)dst)[5]);
@@ -57,11 +57,11 @@ public unsafe class TextTests
     {
         std.fo* empty = Native.Text("");
         std.fo* dst = (std.fo*)Module1.@new(32);
-        Module1.jbv(dst, empty);
+        Module1.stringConstructInPlace(dst, empty);
         Assert.True(*(void**)dst == null);
         Assert.Equal(0L, ((long*)dst)[1]);
         std.fo* target = Native.Text("full");
-        Module1.pqs(target, empty);
+        Module1.stringAssign(target, empty);
         Assert.True(*(void**)target == null);
         Assert.Equal(0L, ((long*)target)[1]);
     }
@@ -71,20 +71,20 @@ public unsafe class TextTests
     {
         std.fo* a = Native.Text("abc");
         std.fo* b = Native.Text("abc");
-        Assert.True(Module1.jht(a, b));
-        Assert.True(Module1.mtc(null, a, b));
-        Assert.True(Module1.jht(Native.Text(""), Native.Text("")));
+        Assert.True(Module1.stringOperatorEquals(a, b));
+        Assert.True(Module1.stringEqualToInvoke(null, a, b));
+        Assert.True(Module1.stringOperatorEquals(Native.Text(""), Native.Text("")));
     }
 
     [Fact]
     public void OtherBytesOrOtherLengthsCompareUnequal()
     {
         std.fo* abc = Native.Text("abc");
-        Assert.False(Module1.jht(abc, Native.Text("abd")));
-        Assert.False(Module1.mtc(null, Native.Text("xbc"), abc));
-        Assert.False(Module1.jht(abc, Native.Text("ab")));
-        Assert.False(Module1.mtc(null, Native.Text("ab"), abc));
-        Assert.False(Module1.jht(Native.Text(""), abc));
+        Assert.False(Module1.stringOperatorEquals(abc, Native.Text("abd")));
+        Assert.False(Module1.stringEqualToInvoke(null, Native.Text("xbc"), abc));
+        Assert.False(Module1.stringOperatorEquals(abc, Native.Text("ab")));
+        Assert.False(Module1.stringEqualToInvoke(null, Native.Text("ab"), abc));
+        Assert.False(Module1.stringOperatorEquals(Native.Text(""), abc));
     }
 
     [Fact]
@@ -95,14 +95,14 @@ public unsafe class TextTests
         src[0] = (long)Marshal.StringToHGlobalUni(text);
         src[1] = src[2] = text.Length;
         long* dst = (long*)Module1.@new(32);
-        Module1.iia((std.filesystem.path*)dst, (std.filesystem.path*)src);
+        Module1.pathConstruct((std.filesystem.path*)dst, (std.filesystem.path*)src);
         Assert.NotEqual(src[0], dst[0]);
         Assert.Equal(text, Marshal.PtrToStringUni((IntPtr)dst[0], (int)dst[1]));
         Assert.Equal('\0', ((char*)dst[0])[text.Length]);
         Marshal.FreeHGlobal((IntPtr)src[0]);
 
         long* empty = stackalloc long[3] { 1, 2, 3 };
-        Module1.iia((std.filesystem.path*)empty);
+        Module1.pathConstruct((std.filesystem.path*)empty);
         Assert.Equal(new long[] { 0, 0, 0 }, new[] { empty[0], empty[1], empty[2] });
     }
 
@@ -111,18 +111,18 @@ public unsafe class TextTests
     {
         sbyte* slot = null;
         var buffer = (msclr.interop.details.gs*)&slot;
-        Assert.True(Module1.imd(buffer, 16) == buffer);
+        Assert.True(Module1.marshalCharBufferConstruct(buffer, 16) == buffer);
         Assert.True(slot != null);
-        Assert.True(Module1.imb(buffer) == slot);
+        Assert.True(Module1.marshalCharBufferGet(buffer) == slot);
         sbyte* held = slot;
         held[15] = 7;
-        Assert.True(Module1.ima(buffer) == held);
+        Assert.True(Module1.marshalCharBufferRelease(buffer) == held);
         Assert.True(slot == null);
-        Module1.imc(buffer);
+        Module1.marshalCharBufferDestroy(buffer);
         Assert.Equal(7, held[15]);
-        Module1.nvu(held);
-        Module1.imd(buffer, 8);
-        Module1.imc(buffer);
+        Module1.charBufferDeallocate(held);
+        Module1.marshalCharBufferConstruct(buffer, 8);
+        Module1.marshalCharBufferDestroy(buffer);
     }
 
     [Fact]
@@ -131,8 +131,8 @@ public unsafe class TextTests
         fixed (char* p = "héllo")
         {
             char* text = p;
-            Assert.Equal("hél", Module1.iiv(text, 3));
-            Assert.Throws<ArgumentOutOfRangeException>(() => Module1.iiv(text, (1UL << 32) + 3));
+            Assert.Equal("hél", Module1.wideCharsToManagedString(text, 3));
+            Assert.Throws<ArgumentOutOfRangeException>(() => Module1.wideCharsToManagedString(text, (1UL << 32) + 3));
         }
     }
 
@@ -141,7 +141,7 @@ public unsafe class TextTests
     {
         Error* src = NewError("failed", "code 7");
         Error* dst = (Error*)Module1.@new(64);
-        Module1.nre(dst, src);
+        Module1.errorCopyConstructInPlace(dst, src);
         Assert.Equal("failed", Message(dst));
         Assert.Equal("code 7", Detail(dst));
         Assert.True(*(void**)dst != *(void**)src);
@@ -155,7 +155,7 @@ public unsafe class TextTests
         var errors = (std.aoc*)v;
         for (int i = 0; i < 3; i++)
         {
-            Module1.nay(errors, NewError("m" + i, "detail " + i));
+            Module1.errorVectorPushBack(errors, NewError("m" + i, "detail " + i));
         }
 
         Assert.Equal(3 * 64, v[1] - v[0]);
@@ -166,34 +166,34 @@ public unsafe class TextTests
             Assert.Equal("detail " + i, Detail(e));
         }
 
-        Module1.naz(errors);
+        Module1.errorVectorDestroy(errors);
         Assert.Equal(new long[] { 0, 0, 0 }, new[] { v[0], v[1], v[2] });
     }
 
-    /// npf with bit 0 clear (here 2) empties the strings in place; with it set it frees the record too.
+    /// errorDeletingDestroy with bit 0 clear (here 2) empties the strings in place; with it set it frees the record too.
     [Fact]
     public void ErrorDestroyFreesStorageOnlyWithBitZero()
     {
         Error* kept = NewError("message", "detail");
-        Assert.True(Module1.npf(kept, 2) == kept);
+        Assert.True(Module1.errorDeletingDestroy(kept, 2) == kept);
         long* k = (long*)kept;
         Assert.Equal(new long[] { 0, 0, 0, 0 }, new[] { k[0], k[1], k[4], k[5] });
-        Module1.pqs((std.fo*)kept, Native.Text("still usable"));
+        Module1.stringAssign((std.fo*)kept, Native.Text("still usable"));
         Assert.Equal("still usable", Message(kept));
-        Module1.npf(kept, 1);
+        Module1.errorDeletingDestroy(kept, 1);
 
         Error* freed = NewError("a", "b");
-        Assert.True(Module1.npf(freed, 1) == freed);
+        Assert.True(Module1.errorDeletingDestroy(freed, 1) == freed);
     }
 
     [Fact]
     public void ErrorCategoriesAreDistinctSingletons()
     {
-        std.error_category* generic = Module1.iha();
-        std.error_category* system = Module1.ihb();
+        std.error_category* generic = Module1.genericErrorCategoryGet();
+        std.error_category* system = Module1.systemErrorCategoryGet();
         Assert.True(generic != null && system != null);
         Assert.True(generic != system);
-        Assert.True(Module1.iha() == generic);
-        Assert.True(Module1.ihb() == system);
+        Assert.True(Module1.genericErrorCategoryGet() == generic);
+        Assert.True(Module1.systemErrorCategoryGet() == system);
     }
 }

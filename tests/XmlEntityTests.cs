@@ -10,7 +10,7 @@ public unsafe class XmlEntityTests
     private static XmlEntities.XmlTopic* Topic(string guid, string title)
     {
         XmlEntities.XmlTopic* t = (XmlEntities.XmlTopic*)Module1.@new(64);
-        Module1.nqx(t, Native.Text(guid), Native.Text(title));
+        Module1.xmlTopicConstructInPlace(t, Native.Text(guid), Native.Text(title));
         return t;
     }
 
@@ -20,7 +20,7 @@ public unsafe class XmlEntityTests
         std.fo* guid = Native.Text("g-1");
         std.fo* title = Native.Text("Leak");
         byte* t = (byte*)Module1.@new(64);
-        Module1.nqx((XmlEntities.XmlTopic*)t, guid, title);
+        Module1.xmlTopicConstructInPlace((XmlEntities.XmlTopic*)t, guid, title);
         Assert.Equal("g-1", Native.Read((std.fo*)t));
         Assert.Equal("Leak", Native.Read((std.fo*)(t + 32)));
         Assert.NotEqual(Data(guid), Data(t));
@@ -33,7 +33,7 @@ public unsafe class XmlEntityTests
         std.fo* url = Native.Text("http://x/d");
         byte flag = 2;
         byte* r = (byte*)Module1.@new(104);
-        Module1.nqd((XmlEntities.XmlDocumentReference*)r, Native.Text("d-1"), url, (bool*)&flag, Native.Text("plan"));
+        Module1.xmlDocumentReferenceConstructInPlace((XmlEntities.XmlDocumentReference*)r, Native.Text("d-1"), url, (bool*)&flag, Native.Text("plan"));
         Assert.Equal("d-1", Native.Read((std.fo*)r));
         Assert.Equal("http://x/d", Native.Read((std.fo*)(r + 32)));
         Assert.Equal(1, r[64]);
@@ -48,11 +48,11 @@ public unsafe class XmlEntityTests
         double* c = (double*)Module1.@new(88);
         if (perspective)
         {
-            Module1.nqg((XmlEntities.XmlPerspectiveCamera*)c, (Geometry.Point*)v, (Geometry.Vector*)(v + 3), (Geometry.Vector*)(v + 6), &angle, &ratio);
+            Module1.xmlPerspectiveCameraConstructInPlace((XmlEntities.XmlPerspectiveCamera*)c, (Geometry.Point*)v, (Geometry.Vector*)(v + 3), (Geometry.Vector*)(v + 6), &angle, &ratio);
         }
         else
         {
-            Module1.nqf((XmlEntities.XmlOrthogonalCamera*)c, (Geometry.Point*)v, (Geometry.Vector*)(v + 3), (Geometry.Vector*)(v + 6), &angle, &ratio);
+            Module1.xmlOrthogonalCameraConstructInPlace((XmlEntities.XmlOrthogonalCamera*)c, (Geometry.Point*)v, (Geometry.Vector*)(v + 3), (Geometry.Vector*)(v + 6), &angle, &ratio);
         }
         double[] read = new double[11];
         for (int i = 0; i < 11; i++)
@@ -82,7 +82,7 @@ public unsafe class XmlEntityTests
         long* holder = (long*)Module1.@new(8);
         *holder = 0x1234560;
         byte* d = (byte*)Module1.@new(72);
-        Module1.nqo((XmlEntities.XmlDocument*)d, Native.Text("doc-7"), name, (std.alb*)holder);
+        Module1.xmlDocumentConstructInPlace((XmlEntities.XmlDocument*)d, Native.Text("doc-7"), name, (std.alb*)holder);
         Assert.Equal("doc-7", Native.Read((std.fo*)d));
         Assert.Equal("model.ifc", Native.Read((std.fo*)(d + 32)));
         Assert.NotEqual(Data(name), Data(d + 32));
@@ -97,7 +97,7 @@ public unsafe class XmlEntityTests
         System.Buffer.MemoryCopy(Native.Text("main"), source, 32, 32);
         System.Buffer.MemoryCopy(Native.Text("https://bcf.example/api"), source + 32, 32, 32);
         byte* copy = (byte*)Module1.@new(64);
-        Module1.lzw(null, (Entities.AvailableServer*)copy, (Entities.AvailableServer*)source);
+        Module1.availableServerAllocatorConstructElementCopy(null, (Entities.AvailableServer*)copy, (Entities.AvailableServer*)source);
         Assert.Equal("main", Native.Read((std.fo*)copy));
         Assert.Equal("https://bcf.example/api", Native.Read((std.fo*)(copy + 32)));
         Assert.NotEqual(Data(source), Data(copy));
@@ -110,9 +110,9 @@ public unsafe class XmlEntityTests
     {
         XmlEntities.XmlTopic** holder = (XmlEntities.XmlTopic**)Module1.@new(8);
         *holder = Topic("g-2", "Crack");
-        Module1.mcv((std.akm*)holder);
+        Module1.xmlTopicPointerDestroy((std.akm*)holder);
         Assert.True(*holder == null);
-        Module1.mcv((std.akm*)holder);
+        Module1.xmlTopicPointerDestroy((std.akm*)holder);
         Assert.True(*holder == null);
         Module1.delete(holder, 8);
     }
@@ -125,23 +125,23 @@ public unsafe class XmlEntityTests
             XmlEntities.XmlTopic* t = Topic(hasGuid ? "g-3" : "", "title set");
             Assert.Equal(
                 new[] { hasGuid, hasGuid, hasGuid, hasGuid, hasGuid, hasGuid },
-                new[] { Module1.mkw(t), Module1.mkx(t), Module1.mky(t), Module1.mkz(t), Module1.mla(t), Module1.mlb(t) });
+                new[] { Module1.xmlTopicHasGuid(t), Module1.mkx(t), Module1.mky(t), Module1.mkz(t), Module1.mla(t), Module1.mlb(t) });
         }
     }
 
     [Fact]
     public void CommentHasGuidOnlyWhenGuidIsSet()
     {
-        Assert.True(Module1.mcn((XmlEntities.XmlComment*)Native.Text("c-1")));
-        Assert.False(Module1.mcn((XmlEntities.XmlComment*)Native.Text("")));
+        Assert.True(Module1.xmlCommentHasGuid((XmlEntities.XmlComment*)Native.Text("c-1")));
+        Assert.False(Module1.xmlCommentHasGuid((XmlEntities.XmlComment*)Native.Text("")));
     }
 
     [Fact]
     public void ConstantTraitsOfFirstCommit()
     {
-        Assert.Equal(Entities.ProtocolType.Xml, Module1.may(null));
-        Assert.Equal(Entities.ProtocolType.BCF_REST, Module1.jpj(null));
-        Assert.Equal(Entities.TopicStatusBasedOnProtocol.Xml, Module1.mlf(null));
+        Assert.Equal(Entities.ProtocolType.Xml, Module1.xmlProjectProtocolType(null));
+        Assert.Equal(Entities.ProtocolType.BCF_REST, Module1.restProjectGetProtocolType(null));
+        Assert.Equal(Entities.TopicStatusBasedOnProtocol.Xml, Module1.xmlTopicStatusBasedOnProtocolGet(null));
         Assert.Equal(new[] { false, true, false, false, true },
             new[] { Module1.meh(null), Module1.mei(null), Module1.mmm(null), Module1.mmn(null), Module1.mvg(null) });
     }
