@@ -9,12 +9,12 @@ internal partial class Module1 {
     internal static unsafe void restProtocolModuleGcRootDestroy(agh* c) {
         // The handle address sits at offset 0 and is read as a 64-bit value, so this layout
         // assumes 64-bit pointers.
-        global::System.IntPtr r = new global::System.IntPtr((*((long*)(((long)c) + 0L))));
+        global::System.IntPtr r = new global::System.IntPtr((*((long*)c)));
         // The stored long is turned back into a GCHandle through IntPtr, the reverse of the cast
         // in restProtocolModuleGcRootConstruct.
         global::System.Runtime.InteropServices.GCHandle s = ((global::System.Runtime.InteropServices.GCHandle)r);
         s.Free();
-        (*((long*)(((long)c) + 0L))) = 0;
+        (*((long*)c)) = 0;
     }
     /// <summary>
     /// Pins t in a normal GCHandle and stores the handle address in the first 8 bytes of c. The
@@ -23,14 +23,14 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe agh* restProtocolModuleGcRootConstruct(agh* c, global::weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule t) {
         global::System.IntPtr r = ((global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(t));
-        (*((long*)(((long)c) + 0L))) = ((long)r);
+        (*((long*)c)) = ((long)r);
         return c;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kin(std.afo* c) {
         bool r;
         // Zero means the slot is empty, so false is reported without touching any pointee.
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -41,7 +41,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kiq(std.afn* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -52,7 +52,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kje(std.yw* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -63,7 +63,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kjf(std.abw* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -74,7 +74,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kjo(std.aek* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -85,7 +85,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kjz(std.aed* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -96,7 +96,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool restViewPointInterfacePointerIsSet(std.ach* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -107,7 +107,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kkg(std.acj* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -120,7 +120,7 @@ internal partial class Module1 {
     /// matching test helper.
     /// </summary>
     internal static unsafe std.acs* componentSharedPointerVectorFront(std.ace* c) {
-        return ((std.acs*)(*((long*)(((long)c) + 0L))));
+        return ((std.acs*)(*((long*)c)));
     }
     internal static unsafe void componentSharedPointerVectorPushBack(std.ace* c, std.acs* _Val) {
         // Forwards to componentSharedPointerVectorEmplaceOneAtBack, which receives both the object and the value unchanged.
@@ -134,7 +134,7 @@ internal partial class Module1 {
     /// stay inside the buffer.
     /// </summary>
     internal static unsafe std.@byte* byteVectorSubscriptConst(std.hq* c, ulong _Pos) {
-        return ((std.@byte*)((*((long*)(((long)c) + 0L))) + ((long)_Pos)));
+        return ((std.@byte*)((*((long*)c)) + ((long)_Pos)));
     }
     internal static unsafe void byteVectorDestroy(std.hq* c) {
         byteVectorTidy(c);
@@ -145,7 +145,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool perspectiveCameraSharedPointerIsSet(std.hc* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -156,7 +156,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool orthogonalCameraSharedPointerIsSet(std.hb* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -175,13 +175,13 @@ internal partial class Module1 {
     /// Returns the first stored pointer. It is null when the container holds no storage.
     /// </summary>
     internal static unsafe std.he* topicSharedPointerVectorFront(std.hk* c) {
-        return ((std.he*)(*((long*)(((long)c) + 0L))));
+        return ((std.he*)(*((long*)c)));
     }
     /// <summary>
     /// Copies the first stored pointer of c into r and returns r. Nothing is advanced or validated.
     /// </summary>
     internal static unsafe std.adz* topicSharedPointerVectorBegin(std.hk* c, std.adz* r) {
-        (*((long*)(((long)r) + 0L))) = (*((long*)(((long)c) + 0L)));
+        (*((long*)r)) = (*((long*)c));
         return r;
     }
     /// <summary>
@@ -203,7 +203,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool kli(std.yu* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -214,7 +214,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool klj(std.yt* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -228,7 +228,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool klm(std.wy* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -252,7 +252,7 @@ internal partial class Module1 {
         kol(c);
     }
     internal static unsafe std.fo* stringVectorFront(std.go* c) {
-        return ((std.fo*)(*((long*)(((long)c) + 0L))));
+        return ((std.fo*)(*((long*)c)));
     }
     internal static unsafe void stringVectorPushBack(std.go* c, std.fo* _Val) {
         stringVectorEmplaceOneAtBack(c, _Val);
@@ -263,7 +263,7 @@ internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool restProtocolModuleHolderIsSet(std.afu* c) {
         bool r;
-        if ((((*((long*)(((long)c) + 0L))) == 0L))) {
+        if ((((*((long*)c)) == 0L))) {
             r = false;
         }
         else {
@@ -275,7 +275,7 @@ internal partial class Module1 {
     /// Writes A_0 into the first slot of c. A_1 is accepted but not read.
     /// </summary>
     internal static unsafe std.adz* topicSharedPointerVectorMutableIteratorConstruct(std.adz* c, std.he* A_0, std._Container_base0* A_1) {
-        (*((long*)(((long)c) + 0L))) = ((long)A_0);
+        (*((long*)c)) = ((long)A_0);
         return c;
     }
     /// <summary>
@@ -289,7 +289,7 @@ internal partial class Module1 {
     /// Reads the RestTopic pointer at offset 0 without taking ownership.
     /// </summary>
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic* kmn(std.ahc* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)c)));
     }
     internal static unsafe std.ahd* restCommentInterfacePointerVectorGetAllocator(std.agc* c) {
         return ((std.ahd*)(c));
@@ -298,7 +298,7 @@ internal partial class Module1 {
         return ((std.ahe*)(c));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* kmu(std.ahf* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface*)(*((long*)c)));
     }
     internal static unsafe std.ahi* projectSharedPointerVectorGetAllocator(std.afw* c) {
         return ((std.ahi*)(c));
@@ -307,25 +307,25 @@ internal partial class Module1 {
         return ((std.xh*)(c));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent* restComponentPointerGet(std.agl* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComponent*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* restDocumentPointerGet(std.abc* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* kns(std.aci* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)c)));
     }
     /// <summary>
     /// An offset of zero means the sub-object sits at the start of c, so this cast matches componentSharedPointerVectorGetAllocatorConst.
     /// </summary>
     internal static unsafe std.acn* componentSharedPointerVectorGetAllocator(std.ace* c) {
-        return ((std.acn*)(((long)c) + 0L));
+        return ((std.acn*)c);
     }
     internal static unsafe std.acn* componentSharedPointerVectorGetAllocatorConst(std.ace* c) {
         return ((std.acn*)(c));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint* restViewPointPointerGet(std.acq* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPoint*)(*((long*)c)));
     }
     internal static unsafe std.abf* topicSharedPointerVectorGetAllocatorConst(std.hk* c) {
         return ((std.abf*)(c));
@@ -337,26 +337,26 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject* restProjectPointerGet(std.abb* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProject*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ProjectInterface* kog(std.ly* c) {
-        return ((global::weldavik.format.external.bcf.entities.ProjectInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.ProjectInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.TopicInterface* koh(std.zi* c) {
-        return ((global::weldavik.format.external.bcf.entities.TopicInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.TopicInterface*)(*((long*)c)));
     }
     internal static unsafe std.ahl* kok(std.afy* c) {
         return ((std.ahl*)(c));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic* koq(std.agu* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)c)));
     }
     /// <summary>
     /// Reads the wrapper pointer at offset 0. It can be null, and restProtocolModuleHolderGet gives the same result for
     /// std.afu.
     /// </summary>
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* kot(std.afv* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)c)));
     }
     /// <summary>
     /// Returns c untouched, so assigning from A_0 copies no state.
@@ -384,7 +384,7 @@ internal partial class Module1 {
     /// Offset 0: the result is the same address as componentSharedPointerVectorPairGetFirstConst(c).
     /// </summary>
     internal static unsafe std.acn* componentSharedPointerVectorPairGetFirst(std.acr* c) {
-        return ((std.acn*)(((long)c) + 0L));
+        return ((std.acn*)c);
     }
     internal static unsafe std.acn* componentSharedPointerVectorPairGetFirstConst(std.acr* c) {
         return ((std.acn*)(c));
@@ -402,58 +402,58 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ProjectInterface* projectSharedPointerGet(std.ij* c) {
-        return ((global::weldavik.format.external.bcf.entities.ProjectInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.ProjectInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* restViewPointInterfacePointerGet(std.ach* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.error.ErrorCollectorInterface* kpx(std.vv* c) {
-        return ((global::weldavik.format.external.bcf.error.ErrorCollectorInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.error.ErrorCollectorInterface*)(*((long*)c)));
     }
     internal static unsafe std.fo* kqe(std.fo* _Arg) {
         return _Arg;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.TopicInterface* kqk(std.yt* c) {
-        return ((global::weldavik.format.external.bcf.entities.TopicInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.TopicInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* kqn(std.afm* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.DocumentInterface* kqq(std.afp* c) {
-        return ((global::weldavik.format.external.bcf.entities.DocumentInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.DocumentInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* kqw(std.acg* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ViewPointInterface* kqx(std.aft* c) {
-        return ((global::weldavik.format.external.bcf.entities.ViewPointInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.ViewPointInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ComponentInterface* componentSharedPointerGet(std.acs* c) {
-        return ((global::weldavik.format.external.bcf.entities.ComponentInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.ComponentInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* restProtocolModuleHolderGet(std.afu* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument* krp(std.afo* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestDocument*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* krr(std.afz* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfaceSharedPointerGet(std.agb* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface*)(*((long*)c)));
     }
     /// <summary>
     /// Dereferences the position to its element pointer. The position must not be at the end.
     /// </summary>
     internal static unsafe std.he* topicSharedPointerVectorMutableIteratorUnwrap(std.adz* _It) {
-        return ((std.he*)(*((long*)(((long)_It) + 0L))));
+        return ((std.he*)(*((long*)_It)));
     }
     internal static unsafe std.he* krw(std.adz* _It) {
-        return ((std.he*)(*((long*)(((long)_It) + 0L))));
+        return ((std.he*)(*((long*)_It)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic* ksh(std.aek* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopic*)(*((long*)c)));
     }
     internal static unsafe std.ahb* restViewPointInterfacePointerAllocatorForward(std.ahb* _Arg) {
         return _Arg;
@@ -463,9 +463,9 @@ internal partial class Module1 {
     /// caller takes ownership of the old pointer. _New_val is read but not cleared.
     /// </summary>
     internal static unsafe std.ach* restViewPointInterfacePointerVectorExchange(std.ach** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.ach*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.ach*)c);
     }
     internal static unsafe std.ahd* restCommentInterfacePointerAllocatorForward(std.ahd* _Arg) {
         return _Arg;
@@ -475,9 +475,9 @@ internal partial class Module1 {
     /// pointer.
     /// </summary>
     internal static unsafe std.za* restCommentInterfacePointerVectorExchange(std.za** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.za*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.za*)c);
     }
     internal static unsafe std.agb* restTopicInterfaceSharedPointerForward(std.agb* _Arg) {
         return _Arg;
@@ -486,9 +486,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe std.agb* restTopicInterfaceSharedPointerVectorExchange(std.agb** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.agb*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.agb*)c);
     }
     internal static unsafe std.ij* ktm(std.ij* _Arg) {
         return _Arg;
@@ -497,17 +497,17 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe std.ij* projectSharedPointerVectorExchange(std.ij** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.ij*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.ij*)c);
     }
     internal static unsafe std.xh* availableServerAllocatorForward(std.xh* _Arg) {
         return _Arg;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.AvailableServer* availableServerVectorExchange(global::weldavik.format.external.bcf.entities.AvailableServer** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((global::weldavik.format.external.bcf.entities.AvailableServer*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((global::weldavik.format.external.bcf.entities.AvailableServer*)c);
     }
     internal static unsafe std.aft* ktx(std.aft* _Arg) {
         return _Arg;
@@ -557,9 +557,9 @@ internal partial class Module1 {
     /// the caller.
     /// </summary>
     internal static unsafe std.acs* componentSharedPointerPointerExchange(std.acs** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.acs*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.acs*)c);
     }
     internal static unsafe std.hq* byteVectorAddressOf(std.hq* _Val) {
         return _Val;
@@ -573,9 +573,9 @@ internal partial class Module1 {
     /// Swaps in a new byte pointer and returns the old one. The old buffer is not freed here.
     /// </summary>
     internal static unsafe std.@byte* bytePointerExchange(std.@byte** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.@byte*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.@byte*)c);
     }
     internal static unsafe std.abe* documentSharedPointerForward(std.abe* _Arg) {
         return _Arg;
@@ -584,9 +584,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe std.abe* documentSharedPointerPointerExchange(std.abe** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.abe*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.abe*)c);
     }
     internal static unsafe std.od* kvn(std.od* _Val) {
         return _Val;
@@ -595,9 +595,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe std.he* topicSharedPointerPointerExchange(std.he** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.he*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.he*)c);
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ProjectAction* projectActionValueForwardTwin2(global::weldavik.format.external.bcf.entities.ProjectAction* _Arg) {
         return _Arg;
@@ -611,9 +611,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ProjectAction* projectActionPointerExchange(global::weldavik.format.external.bcf.entities.ProjectAction** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((global::weldavik.format.external.bcf.entities.ProjectAction*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((global::weldavik.format.external.bcf.entities.ProjectAction*)c);
     }
     internal static unsafe std.yt* topicInterfacePointerForward(std.yt* _Arg) {
         return _Arg;
@@ -630,9 +630,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.CommentAction* commentActionPointerExchange(global::weldavik.format.external.bcf.entities.CommentAction** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((global::weldavik.format.external.bcf.entities.CommentAction*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((global::weldavik.format.external.bcf.entities.CommentAction*)c);
     }
     internal static unsafe std.yy* restTopicInterfaceUniquePointerForward(std.yy* _Arg) {
         return _Arg;
@@ -649,9 +649,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.TopicAction* topicActionPointerExchange(global::weldavik.format.external.bcf.entities.TopicAction** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((global::weldavik.format.external.bcf.entities.TopicAction*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((global::weldavik.format.external.bcf.entities.TopicAction*)c);
     }
     internal static unsafe std.agg* kxa(std.agg* _Arg) {
         return _Arg;
@@ -660,9 +660,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe std.agg* kxd(std.agg** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.agg*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.agg*)c);
     }
     internal static unsafe std.go* stringVectorAddressOf(std.go* _Val) {
         return _Val;
@@ -673,9 +673,9 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe std.fo* stringPointerExchange(std.fo** _Val, void** _New_val) {
-        long c = ((long)(System.IntPtr)(*((long*)_Val)));
-        (*((long*)(((long)_Val) + 0L))) = ((long)(System.IntPtr)(*((long*)_New_val)));
-        return ((std.fo*)(System.IntPtr)c);
+        long c = ((long)(*((long*)_Val)));
+        (*((long*)_Val)) = ((long)(*((long*)_New_val)));
+        return ((std.fo*)c);
     }
     internal static unsafe std.afu* restProtocolModuleWrapperPointerForward(std.afu* _Arg) {
         return _Arg;
@@ -692,32 +692,32 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void restViewPointInterfaceRawPointerSwap(global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface** _Left, global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface** _Right) {
         global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* c = ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)_Left)));
-        (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
-        (*((long*)(((long)_Right) + 0L))) = ((long)c);
+        (*((long*)_Left)) = ((*((long*)_Right)));
+        (*((long*)_Right)) = ((long)c);
     }
     /// <summary>
     /// Swaps the two camera pointers in place, and ownership moves with the slots.
     /// </summary>
     internal static unsafe void perspectiveCameraInterfaceRawPointerSwap(global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface** _Left, global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface** _Right) {
         global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface* c = ((global::weldavik.format.external.bcf.entities.PerspectiveCameraInterface*)(*((long*)_Left)));
-        (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
-        (*((long*)(((long)_Right) + 0L))) = ((long)c);
+        (*((long*)_Left)) = ((*((long*)_Right)));
+        (*((long*)_Right)) = ((long)c);
     }
     /// <summary>
     /// Swaps the two camera pointers in place, and ownership moves with the slots.
     /// </summary>
     internal static unsafe void orthogonalCameraInterfaceRawPointerSwap(global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface** _Left, global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface** _Right) {
         global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface* c = ((global::weldavik.format.external.bcf.entities.OrthogonalCameraInterface*)(*((long*)_Left)));
-        (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
-        (*((long*)(((long)_Right) + 0L))) = ((long)c);
+        (*((long*)_Left)) = ((*((long*)_Right)));
+        (*((long*)_Right)) = ((long)c);
     }
     /// <summary>
     /// Swaps the two wrapper pointers in place. Each slot keeps exactly one owner.
     /// </summary>
     internal static unsafe void restProtocolModuleWrapperRawPointerSwap(global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper** _Left, global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper** _Right) {
         global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c = ((global::weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper*)(*((long*)_Left)));
-        (*((long*)(((long)_Left) + 0L))) = ((*((long*)_Right)));
-        (*((long*)(((long)_Right) + 0L))) = ((long)c);
+        (*((long*)_Left)) = ((*((long*)_Right)));
+        (*((long*)_Right)) = ((long)c);
     }
     /// <summary>
     /// Assignment that returns c as it is, because these types carry no per-instance data.
@@ -792,13 +792,13 @@ internal partial class Module1 {
     /// slot means there is nothing to release.
     /// </summary>
     internal static unsafe void topicSharedPointerVectorTidyGuardDestroy(std.ahs* c) {
-        ulong r = ((ulong)((*((long*)(((long)c) + 0L)))));
+        ulong r = ((ulong)((*((long*)c))));
         if ((((r != ((ulong)(0)))))) {
             topicSharedPointerVectorTidy(r);
         }
     }
     internal static unsafe std.aib* restProtocolHandlerTemporaryOwnerConstruct(std.aib* c, global::weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandler* _Ptr_) {
-        (*((long*)(((long)c) + 0L))) = ((long)_Ptr_);
+        (*((long*)c)) = ((long)_Ptr_);
         return c;
     }
     internal static unsafe std.ahb* restViewPointInterfacePointerAllocatorConstruct(std.ahb* c) {
@@ -808,10 +808,10 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe std.he* topicSharedPointerVectorMutableIteratorUnwrapped(std.adz* c) {
-        return ((std.he*)(*((long*)(((long)c) + 0L))));
+        return ((std.he*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfacePointerBaseGet(std.agf* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface*)(*((long*)c)));
     }
     internal static unsafe std.ahe* restTopicInterfaceSharedPointerAllocatorConstruct(std.ahe* c) {
         return c;
@@ -823,16 +823,16 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ComponentInterface* componentInterfacePointerBaseGet(std.acv* c) {
-        return ((global::weldavik.format.external.bcf.entities.ComponentInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.ComponentInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.ViewPointInterface* viewPointInterfacePointerBaseGet(std.agy* c) {
-        return ((global::weldavik.format.external.bcf.entities.ViewPointInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.ViewPointInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.format.external.bcf.entities.DocumentInterface* documentInterfacePointerBaseGet(std.agz* c) {
-        return ((global::weldavik.format.external.bcf.entities.DocumentInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.entities.DocumentInterface*)(*((long*)c)));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* restCommentInterfacePointerBaseGet(std.aha* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface*)(*((long*)c)));
     }
     /// <summary>
     /// Reinterprets c in place as std.yv. No copy or conversion happens.
@@ -844,7 +844,7 @@ internal partial class Module1 {
         return ((std.ys*)(c));
     }
     internal static unsafe global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface* restViewPointInterfacePointerBaseGet(std.acl* c) {
-        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.bridge.format.external.bcf.protocol.rest.entities.RestViewPointInterface*)(*((long*)c)));
     }
     internal static unsafe std.acn* componentSharedPointerAllocatorConstruct(std.acn* c) {
         return c;
@@ -856,7 +856,7 @@ internal partial class Module1 {
     /// Builds a position in r from _Ptr without reading c.
     /// </summary>
     internal static unsafe std.adz* topicSharedPointerVectorMakeIterator(std.hk* c, std.adz* r, std.he* _Ptr) {
-        (*((long*)(((long)r) + 0L))) = ((long)(System.IntPtr)_Ptr);
+        (*((long*)r)) = ((long)_Ptr);
         return r;
     }
     /// <summary>
@@ -898,7 +898,7 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe global::weldavik.format.external.bcf.error.ErrorCollectorInterface* errorCollectorInterfaceHolderGet(std.xf* c) {
-        return ((global::weldavik.format.external.bcf.error.ErrorCollectorInterface*)(*((long*)(((long)c) + 0L))));
+        return ((global::weldavik.format.external.bcf.error.ErrorCollectorInterface*)(*((long*)c)));
     }
     /// <summary>
     /// Empty teardown: c holds nothing that needs releasing.

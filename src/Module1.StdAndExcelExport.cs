@@ -36,12 +36,12 @@ internal partial class Module1
 
     internal static unsafe int errorCodeValue(std.error_code* _0)
     {
-        return *(int*)(nint)_0;
+        return *(int*)_0;
     }
 
     internal static unsafe int errorConditionValue(std.error_condition* _0)
     {
-        return *(int*)(nint)_0;
+        return *(int*)_0;
     }
 
     /// <summary>
@@ -50,7 +50,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void systemErrorMessageDestroy(std._System_error_message* _0)
     {
-        __std_system_error_deallocate_message((sbyte*)(nint)(*(long*)(nint)_0));
+        __std_system_error_deallocate_message((sbyte*)(*(long*)_0));
     }
 
     internal static unsafe void genericErrorCategoryDestroy(std._Generic_error_category* _0)
@@ -92,7 +92,7 @@ internal partial class Module1
 
     internal static unsafe sbyte* charSequenceData(std.bt* _0)
     {
-        return *(sbyte**)(nint)_0;
+        return *(sbyte**)_0;
     }
 
     internal static unsafe std.filesystem.path* pathConstruct(std.filesystem.path* _0)
@@ -106,7 +106,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe weldavik.assert.Type assertInfoType(weldavik.assert.AssertInfo* _0)
     {
-        return (weldavik.assert.Type)(*(int*)(nint)_0);
+        return (weldavik.assert.Type)(*(int*)_0);
     }
 
     internal static unsafe void iiq(std.gm* _0)
@@ -119,7 +119,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe double dateTimeMilliseconds(weldavik.datetime.DateTime* _0)
     {
-        return *(double*)(nint)_0;
+        return *(double*)_0;
     }
 
     /// <summary>
@@ -151,19 +151,19 @@ internal partial class Module1
         // millisecond on .NET Framework. A value outside the range of DateTime makes
         // AddMilliseconds throw ArgumentOutOfRangeException.
         DateTime _to_obj = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-        double _whole = Math.Floor(*(double*)(nint)_from_obj);
+        double _whole = Math.Floor(*(double*)_from_obj);
 
-        return _to_obj.AddMilliseconds(_whole).AddTicks((long)Math.Round((*(double*)(nint)_from_obj - _whole) * TimeSpan.TicksPerMillisecond));
+        return _to_obj.AddMilliseconds(_whole).AddTicks((long)Math.Round((*(double*)_from_obj - _whole) * TimeSpan.TicksPerMillisecond));
     }
 
     internal static unsafe double point3dX(weldavik.math._3d.Point* _0)
     {
-        return *(double*)(nint)_0;
+        return *(double*)_0;
     }
 
     internal static unsafe double vector3dX(weldavik.math._3d.Vector* _0)
     {
-        return *(double*)(nint)_0;
+        return *(double*)_0;
     }
 
     /// <summary>
@@ -174,7 +174,7 @@ internal partial class Module1
     internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperConstruct(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(new weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter());
-        *(long*)(nint)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
+        *(long*)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
         return _0;
     }
 
@@ -185,7 +185,7 @@ internal partial class Module1
 
     internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGet(std.hm* _0)
     {
-        return *(weldavik.format.external.bcf.workflow.WorkflowHandlerInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.workflow.WorkflowHandlerInterface**)_0;
     }
 
     /// <summary>
@@ -197,7 +197,7 @@ internal partial class Module1
     internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter excelExporterHandleGet(hn* _0)
     {
 
-        System.IntPtr _p = new System.IntPtr(*(long*)(nint)_0);
+        System.IntPtr _p = new System.IntPtr(*(long*)_0);
         System.Runtime.InteropServices.GCHandle _h = (System.Runtime.InteropServices.GCHandle)(_p);
 
         return (weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter)_h.Target;
@@ -214,11 +214,11 @@ internal partial class Module1
     internal static unsafe void excelExporterHandleDestroy(hn* _0)
     {
 
-        System.IntPtr _p = new System.IntPtr(*(long*)(nint)_0);
+        System.IntPtr _p = new System.IntPtr(*(long*)_0);
         System.Runtime.InteropServices.GCHandle _h = (System.Runtime.InteropServices.GCHandle)(_p);
 
         _h.Free();
-        *(long*)(nint)_0 = 0L;
+        *(long*)_0 = 0L;
 
     }
 
@@ -229,14 +229,14 @@ internal partial class Module1
     internal static unsafe hn* excelExporterHandleConstruct(hn* _0, weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter _t)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(_t);
-        *(long*)(nint)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
+        *(long*)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
         return _0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool topicSharedPointerVectorIteratorNotEquals(std.hl* _0, std.hl* _Right)
     {
-        return ((*(void**)(nint)_0 == *(void**)(nint)(nint)_Right) ? 1 : 0) == 0;
+        return *(void**)_0 != *(void**)_Right;
     }
 
     /// <summary>
@@ -245,18 +245,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.hl* topicSharedPointerVectorIteratorIncrement(std.hl* _0)
     {
-        *(long*)(nint)_0 = *(long*)(nint)_0 + 16;
+        *(long*)_0 = *(long*)_0 + 16;
         return _0;
     }
 
     internal static unsafe std.he* topicSharedPointerVectorIteratorDereference(std.hl* _0)
     {
-        return *(std.he**)(nint)_0;
+        return *(std.he**)_0;
     }
 
     internal static unsafe std.hl* topicSharedPointerVectorBegin(std.hk* _0, std.hl* _1)
     {
-        *(long*)(nint)_1 = *(long*)(nint)_0;
+        *(long*)_1 = *(long*)_0;
         return _1;
     }
 
@@ -267,7 +267,7 @@ internal partial class Module1
     internal static unsafe bool projectPointerIsSet(std.hj* _0)
     {
 
-        if (*(void**)(nint)_0 == null)
+        if (*(void**)_0 == null)
         {
             return false;
         }
@@ -283,46 +283,46 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool viewPointSharedPointerVectorIteratorNotEquals(std.hh* _0, std.hh* _Right)
     {
-        return ((*(void**)(nint)_0 == *(void**)(nint)(nint)_Right) ? 1 : 0) == 0;
+        return *(void**)_0 != *(void**)_Right;
     }
 
     internal static unsafe std.hh* viewPointSharedPointerVectorIteratorIncrement(std.hh* _0)
     {
-        *(long*)(nint)_0 = *(long*)(nint)_0 + 16;
+        *(long*)_0 = *(long*)_0 + 16;
         return _0;
     }
 
     internal static unsafe std.hd* viewPointSharedPointerVectorIteratorDereference(std.hh* _0)
     {
-        return *(std.hd**)(nint)_0;
+        return *(std.hd**)_0;
     }
 
     internal static unsafe std.hh* viewPointSharedPointerVectorBegin(std.ho* _0, std.hh* _1)
     {
-        *(long*)(nint)_1 = *(long*)(nint)_0;
+        *(long*)_1 = *(long*)_0;
         return _1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool commentSharedPointerVectorIteratorNotEquals(std.hf* _0, std.hf* _Right)
     {
-        return ((*(void**)(nint)_0 == *(void**)(nint)(nint)_Right) ? 1 : 0) == 0;
+        return *(void**)_0 != *(void**)_Right;
     }
 
     internal static unsafe std.hf* commentSharedPointerVectorIteratorIncrement(std.hf* _0)
     {
-        *(long*)(nint)_0 = *(long*)(nint)_0 + 16;
+        *(long*)_0 = *(long*)_0 + 16;
         return _0;
     }
 
     internal static unsafe std.hg* commentSharedPointerVectorIteratorDereference(std.hf* _0)
     {
-        return *(std.hg**)(nint)_0;
+        return *(std.hg**)_0;
     }
 
     internal static unsafe std.hf* commentSharedPointerVectorBegin(std.hp* _0, std.hf* _1)
     {
-        *(long*)(nint)_1 = *(long*)(nint)_0;
+        *(long*)_1 = *(long*)_0;
         return _1;
     }
 
@@ -332,25 +332,25 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.@byte* byteVectorSubscript(std.hq* _0, ulong _Pos)
     {
-        return (std.@byte*)(*(sbyte**)(nint)_0 + (long)_Pos);
+        return (std.@byte*)(*(sbyte**)_0 + (long)_Pos);
     }
 
     internal static unsafe weldavik.unit.gz* unitValueAssign(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
     {
-        *(double*)(nint)_0 = *(double*)(nint)_1;
+        *(double*)_0 = *(double*)_1;
         return _0;
     }
 
     [SpecialName]
     internal static unsafe weldavik.unit.gz* unitValueConstruct(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
     {
-        *(double*)(nint)_0 = *(double*)(nint)_1;
+        *(double*)_0 = *(double*)_1;
         return _0;
     }
 
     internal static unsafe weldavik.unit.gz* unitValueConstruct(weldavik.unit.gz* _0)
     {
-        *(double*)(nint)_0 = 0.0;
+        *(double*)_0 = 0.0;
         return _0;
     }
 
@@ -361,8 +361,8 @@ internal partial class Module1
     internal static unsafe sbyte* marshalCharBufferRelease(msclr.interop.details.gs* _0)
     {
 
-        sbyte* _t = *(sbyte**)(nint)_0;
-        *(sbyte**)(nint)_0 = null;
+        sbyte* _t = *(sbyte**)_0;
+        *(sbyte**)_0 = null;
         return _t;
 
 
@@ -370,7 +370,7 @@ internal partial class Module1
 
     internal static unsafe sbyte* marshalCharBufferGet(msclr.interop.details.gs* _0)
     {
-        return *(sbyte**)(nint)_0;
+        return *(sbyte**)_0;
     }
 
     /// <summary>
@@ -378,7 +378,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void marshalCharBufferDestroy(msclr.interop.details.gs* _0)
     {
-        charBufferDeallocate(*(sbyte**)(nint)_0);
+        charBufferDeallocate(*(sbyte**)_0);
     }
 
     /// <summary>
@@ -387,7 +387,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe msclr.interop.details.gs* marshalCharBufferConstruct(msclr.interop.details.gs* _0, ulong _size)
     {
-        *(sbyte**)(nint)_0 = charBufferAllocate(_size);
+        *(sbyte**)_0 = charBufferAllocate(_size);
         return _0;
     }
 
@@ -405,7 +405,7 @@ internal partial class Module1
     internal static unsafe bool excelExportModuleWrapperPointerIsSet(std.ip* _0)
     {
 
-        if (*(void**)(nint)_0 == null)
+        if (*(void**)_0 == null)
         {
             return false;
         }
@@ -436,7 +436,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong* sizeLarger(ulong* _Left, ulong* _Right)
     {
-        return ((*(ulong*)(nint)_Left < *(ulong*)(nint)_Right) ? _Right : _Left);
+        return ((*(ulong*)_Left < *(ulong*)_Right) ? _Right : _Left);
     }
 
     internal static unsafe std.kn* wideCharAllocatorConstruct(std.kn* _0)
@@ -476,7 +476,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool topicSharedPointerVectorIteratorEquals(std.hl* _0, std.hl* _Right)
     {
-        return *(void**)(nint)_0 == *(void**)(nint)(nint)_Right;
+        return *(void**)_0 == *(void**)_Right;
     }
 
     /// <summary>
@@ -484,42 +484,42 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.hl* topicSharedPointerVectorIteratorConstruct(std.hl* _0, std.he* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(nint)_0 = (long)_Parg;
+        *(long*)_0 = (long)_Parg;
         return _0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectUniquePointerGet(std.lo* _0)
     {
-        return *(weldavik.format.external.bcf.entities.ProjectInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.ProjectInterface**)_0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool viewPointSharedPointerVectorIteratorEquals(std.hh* _0, std.hh* _Right)
     {
-        return *(void**)(nint)_0 == *(void**)(nint)(nint)_Right;
+        return *(void**)_0 == *(void**)_Right;
     }
 
     internal static unsafe std.hh* viewPointSharedPointerVectorIteratorConstruct(std.hh* _0, std.hd* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(nint)_0 = (long)_Parg;
+        *(long*)_0 = (long)_Parg;
         return _0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool commentSharedPointerVectorIteratorEquals(std.hf* _0, std.hf* _Right)
     {
-        return *(void**)(nint)_0 == *(void**)(nint)(nint)_Right;
+        return *(void**)_0 == *(void**)_Right;
     }
 
     internal static unsafe std.hf* commentSharedPointerVectorIteratorConstruct(std.hf* _0, std.hg* _Parg, std._Container_base0* _Pvector)
     {
-        *(long*)(nint)_0 = (long)_Parg;
+        *(long*)_0 = (long)_Parg;
         return _0;
     }
 
     internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* iow(std.me* _0)
     {
-        return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)(nint)_0;
+        return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)_0;
     }
 
     internal static unsafe std.kn* wideStringGetAllocator(std.fp* _0)
@@ -572,7 +572,7 @@ internal partial class Module1
 
     internal static unsafe void wideCharTraitsAssign(char* _Left, char* _Right)
     {
-        *(char*)_Left = *(char*)(nint)_Right;
+        *(char*)_Left = *(char*)_Right;
     }
 
     [SpecialName]
@@ -663,22 +663,22 @@ internal partial class Module1
 
     internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentPointerGet(std.gt* _0)
     {
-        return *(weldavik.format.external.bcf.entities.CommentInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.CommentInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraPointerGet(std.hb* _0)
     {
-        return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraPointerGet(std.hc* _0)
     {
-        return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointSharedPointerGet(std.hd* _0)
     {
-        return *(weldavik.format.external.bcf.entities.ViewPointInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.ViewPointInterface**)_0;
     }
 
     /// <summary>
@@ -688,7 +688,7 @@ internal partial class Module1
     internal static unsafe bool orthogonalCameraPointerNotEqualsNull(std.hb* _Left, void* __unnamed001)
     {
 
-        if (*(void**)(nint)_Left == null)
+        if (*(void**)_Left == null)
         {
             return false;
         }
@@ -704,7 +704,7 @@ internal partial class Module1
     internal static unsafe bool perspectiveCameraPointerNotEqualsNull(std.hc* _Left, void* __unnamed001)
     {
 
-        if (*(void**)(nint)_Left == null)
+        if (*(void**)_Left == null)
         {
             return false;
         }
@@ -718,17 +718,17 @@ internal partial class Module1
 
     internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicSharedPointerGet(std.he* _0)
     {
-        return *(weldavik.format.external.bcf.entities.TopicInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.TopicInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectPointerGet(std.hj* _0)
     {
-        return *(weldavik.format.external.bcf.entities.ProjectInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.ProjectInterface**)_0;
     }
 
     internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperPointerGet(std.ip* _0)
     {
-        return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)(nint)_0;
+        return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)_0;
     }
 
     internal static unsafe std.od* irn(std.od* _Val)
@@ -782,7 +782,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ulong* sizeSmaller(ulong* _Left, ulong* _Right)
     {
-        return ((*(ulong*)(nint)_Right < *(ulong*)(nint)_Left) ? _Right : _Left);
+        return ((*(ulong*)_Right < *(ulong*)_Left) ? _Right : _Left);
     }
 
     internal static unsafe std.lg* wideStringValueAddressOf(std.lg* _Val)
@@ -835,7 +835,7 @@ internal partial class Module1
 
     internal static unsafe void wideCharPointerConstructInPlace(char** _Obj, char** _Other)
     {
-        *(void**)(nint)_Obj = *(void**)(nint)_Other;
+        *(void**)_Obj = *(void**)_Other;
     }
 
     internal static unsafe void charPointerDestroyInPlace(sbyte** _Obj)
@@ -849,7 +849,7 @@ internal partial class Module1
 
     internal static unsafe void charPointerConstructInPlace(sbyte** _Obj, sbyte** _Other)
     {
-        *(void**)(nint)_Obj = *(void**)(nint)_Other;
+        *(void**)_Obj = *(void**)_Other;
     }
 
     /// <summary>
@@ -885,8 +885,8 @@ internal partial class Module1
     {
 
         weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _tmp = *_Left;
-        *(void**)(nint)_Left = *(void**)(nint)_Right;
-        *(void**)(nint)_Right = _tmp;
+        *(void**)_Left = *(void**)_Right;
+        *(void**)_Right = _tmp;
 
 
     }
@@ -898,15 +898,15 @@ internal partial class Module1
     {
 
         std._Ref_count_base* _tmp = *_Left;
-        *(void**)(nint)_Left = *(void**)(nint)_Right;
-        *(void**)(nint)_Right = _tmp;
+        *(void**)_Left = *(void**)_Right;
+        *(void**)_Right = _tmp;
 
 
     }
 
     internal static unsafe void itj(char** _Obj, char** _Other)
     {
-        *(void**)(nint)_Obj = *(void**)(nint)_Other;
+        *(void**)_Obj = *(void**)_Other;
     }
 
     internal static unsafe std.lh* itk(std.lh* _Val)
@@ -957,27 +957,27 @@ internal partial class Module1
 
     internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicInterfacePointerGet(std.kq* _0)
     {
-        return *(weldavik.format.external.bcf.entities.TopicInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.TopicInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointInterfacePointerGet(std.kr* _0)
     {
-        return *(weldavik.format.external.bcf.entities.ViewPointInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.ViewPointInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraInterfacePointerGet(std.ks* _0)
     {
-        return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraInterfacePointerGet(std.kt* _0)
     {
-        return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)_0;
     }
 
     internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfacePointerGet(std.kx* _0)
     {
-        return *(weldavik.format.external.bcf.entities.CommentInterface**)(nint)_0;
+        return *(weldavik.format.external.bcf.entities.CommentInterface**)_0;
     }
 
     internal static unsafe void wideStringStartElementLifetimes(char* _Ptr, ulong _Size)
@@ -1001,13 +1001,13 @@ internal partial class Module1
         if (_Bytes >= 4096)
         {
 
-            return (char*)(nint)largeBlockAllocate(_Bytes);
+            return (char*)largeBlockAllocate(_Bytes);
         }
         else if (_Bytes != 0)
         {
 
 
-            return (char*)(nint)@new(_Bytes);
+            return (char*)@new(_Bytes);
         }
         else
         {
@@ -1036,13 +1036,13 @@ internal partial class Module1
         {
 
 
-            return (sbyte*)(nint)largeBlockAllocate(_Count);
+            return (sbyte*)largeBlockAllocate(_Count);
         }
         else if (_Count != 0)
         {
 
 
-            return (sbyte*)(nint)@new(_Count);
+            return (sbyte*)@new(_Count);
         }
         else
         {
@@ -1082,7 +1082,7 @@ internal partial class Module1
 
     internal static unsafe void ivc(sbyte** _Obj, sbyte** _Other)
     {
-        *(void**)(nint)_Obj = *(void**)(nint)_Other;
+        *(void**)_Obj = *(void**)_Other;
     }
 
     internal static unsafe std.ko* ivd(std.ko* _Arg)
@@ -1153,7 +1153,7 @@ internal partial class Module1
 
     internal static unsafe long unsignedLongReinterpretAsLong(ulong* _Source)
     {
-        return *(long*)(nint)_Source;
+        return *(long*)_Source;
     }
 
     /// <summary>
@@ -1206,7 +1206,7 @@ internal partial class Module1
     internal static unsafe void excelExportModuleWrapperConstructInPlace(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Obj)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(new weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter());
-        *(long*)(nint)_Obj = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
+        *(long*)_Obj = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
     }
 
     internal static unsafe sbyte** ivy(sbyte** _Arg)
@@ -1279,12 +1279,12 @@ internal partial class Module1
 
     internal static unsafe weldavik.log.LoggerInterface* ixx(std.vb* _0)
     {
-        return *(weldavik.log.LoggerInterface**)(nint)_0;
+        return *(weldavik.log.LoggerInterface**)_0;
     }
 
     internal static unsafe weldavik.log.LoggerInterface* ixy(std.ve* _0)
     {
-        return *(weldavik.log.LoggerInterface**)(nint)_0;
+        return *(weldavik.log.LoggerInterface**)_0;
     }
 
     internal static unsafe void* @new(ulong __unnamed000, void* _Where, o.__clr_placement_new_t __unnamed002)
@@ -1299,7 +1299,7 @@ internal partial class Module1
 
     internal static unsafe char* iyk(std.ci* _0)
     {
-        return *(char**)(nint)_0;
+        return *(char**)_0;
     }
 
     internal static unsafe void izh(std.wz* _0)
@@ -1328,7 +1328,7 @@ internal partial class Module1
 
     internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* jar(std.wy* _0)
     {
-        return *(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)(nint)_0;
+        return *(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)_0;
     }
 
     internal static unsafe std.wz* jav(std.wz* _Arg)
@@ -1358,7 +1358,7 @@ internal partial class Module1
 
     internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* jbe(std.xg* _0)
     {
-        return *(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)(nint)_0;
+        return *(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)_0;
     }
 
     internal static unsafe std.fo* jbf(std.ww* _0)
@@ -1391,7 +1391,7 @@ internal partial class Module1
         if (_Dealloc)
         {
 
-            void* _p = (void*)(nint)_0;
+            void* _p = (void*)_0;
             ulong _n = 16;
             delete(_p, _n);
         }
@@ -1481,7 +1481,7 @@ internal partial class Module1
     internal static unsafe bool restCommentInterfacePointerToBool(std.za* _0)
     {
 
-        if (*(void**)(nint)_0 == null)
+        if (*(void**)_0 == null)
         {
             return false;
         }

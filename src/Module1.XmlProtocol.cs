@@ -59,7 +59,7 @@ internal partial class Module1
   /// address also compare equal.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool documentSharedPointerVectorIteratorEquals(std.aor* c, std.aor* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+  internal static unsafe bool documentSharedPointerVectorIteratorEquals(std.aor* c, std.aor* _Right) => *(long*) c == *(long*) _Right;
 
   /// <summary>
   /// Builds an iterator from a raw element pointer. _Pvector is accepted for signature
@@ -67,7 +67,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe std.aor* documentSharedPointerVectorIteratorConstruct(std.aor* c, std.abe* _Parg, std._Container_base0* _Pvector)
   {
-    *(long*) c = (long) (System.IntPtr) _Parg;
+    *(long*) c = (long) _Parg;
     return c;
   }
 
@@ -75,14 +75,14 @@ internal partial class Module1
   /// This compares stored pointer values only, as documentSharedPointerVectorIteratorEquals does.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ncc(std.aoo* c, std.aoo* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+  internal static unsafe bool ncc(std.aoo* c, std.aoo* _Right) => *(long*) c == *(long*) _Right;
 
   /// <summary>
   /// This is the same construction as documentSharedPointerVectorIteratorConstruct. The container pointer is discarded.
   /// </summary>
   internal static unsafe std.aoo* ncd(std.aoo* c, std.agg* _Parg, std._Container_base0* _Pvector)
   {
-    *(long*) c = (long) (System.IntPtr) _Parg;
+    *(long*) c = (long) _Parg;
     return c;
   }
 
@@ -90,14 +90,14 @@ internal partial class Module1
   /// This compares stored pointer values only.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool componentSharedPointerVectorIteratorEquals(std.aon* c, std.aon* _Right) => (uint) (*(long*) c == *(long*) _Right ? 1 : 0) != 0U;
+  internal static unsafe bool componentSharedPointerVectorIteratorEquals(std.aon* c, std.aon* _Right) => *(long*) c == *(long*) _Right;
 
   /// <summary>
   /// This stores _Parg as the iterator position. _Pvector is unused.
   /// </summary>
   internal static unsafe std.aon* componentSharedPointerVectorIteratorConstruct(std.aon* c, std.acs* _Parg, std._Container_base0* _Pvector)
   {
-    *(long*) c = (long) (System.IntPtr) _Parg;
+    *(long*) c = (long) _Parg;
     return c;
   }
 
@@ -217,7 +217,7 @@ internal partial class Module1
   /// Returns true when the stored pointer is null, which is the reverse of xmlTopicPointerNotEqualsNull and xmlDocumentPointerNotEqualsNull.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlProjectInterfacePointerEqualsNull(std.alt* _Left, void* __unnamed001) => (uint) (*(long*) _Left == 0L ? 1 : 0) != 0U;
+  internal static unsafe bool xmlProjectInterfacePointerEqualsNull(std.alt* _Left, void* __unnamed001) => *(long*) _Left == 0L;
 
   internal static unsafe std.alt* nfv(std.alt* _Arg) => _Arg;
 
