@@ -26,7 +26,7 @@ internal static unsafe class Program
         Console.WriteLine("Excel exporter: " + Module1.excelExportModuleWrapperGetExporter(excel).GetType());
         Module1.excelExportModuleWrapperDeletingDestroy(excel, 1u);
 
-        aov* xml = Module1.xmlHandlerHandleConstruct((aov*)Module1.@new(8));
+        XmlHandlerHandle* xml = Module1.xmlHandlerHandleConstruct((XmlHandlerHandle*)Module1.@new(8));
         Module1.xmlHandlerHandleAssign(xml, new HostXmlHandler());
         Console.WriteLine("XML handler: " + Module1.xmlProtocolModuleWrapperHandlerGet((XmlProtocolModuleWrapper*)xml).GetType());
     }

@@ -86,7 +86,7 @@ internal unsafe partial class Module1
     {
         for (byte* element = ((byte**)v)[0]; element != ((byte**)v)[1]; element += 16)
         {
-            sharedPointerRelease((std.vd*)element);
+            sharedPointerRelease((std.SharedPointer*)element);
         }
 
         vectorTidy(v);
@@ -95,7 +95,7 @@ internal unsafe partial class Module1
     private static void vectorPushSharedPointer(void* v, void* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         vectorReserve(v, vectorRoom(v, 16), 16);
         memmove(vectorEmplace(v, 16), copy, 16);
     }
@@ -109,7 +109,7 @@ internal unsafe partial class Module1
         zeroBytes(source, count);
     }
 
-    internal static void projectActionVectorReallocateExactly(std.zb* c, ulong _Newcapacity)
+    internal static void projectActionVectorReallocateExactly(std.ProjectActionVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 4))
         {
@@ -117,7 +117,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void commentActionVectorReallocateExactly(std.yv* c, ulong _Newcapacity)
+    internal static void commentActionVectorReallocateExactly(std.CommentActionVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 4))
         {
@@ -125,7 +125,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void topicActionVectorReallocateExactly(std.ys* c, ulong _Newcapacity)
+    internal static void topicActionVectorReallocateExactly(std.TopicActionVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 4))
         {
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void stringVectorReallocateExactly(std.go* c, ulong _Newcapacity)
+    internal static void stringVectorReallocateExactly(std.StringVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 32))
         {
@@ -141,7 +141,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void byteVectorReallocateExactly(std.hq* c, ulong _Newcapacity)
+    internal static void byteVectorReallocateExactly(std.ByteVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 1))
         {
@@ -149,7 +149,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void topicSharedPointerVectorReallocateExactly(std.hk* c, ulong _Newcapacity)
+    internal static void topicSharedPointerVectorReallocateExactly(std.TopicSharedPointerVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > vectorCapacity(c, 16))
         {
@@ -157,7 +157,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void projectSharedPointerVectorReallocateExactly(std.afw* c, ulong _Newcapacity)
+    internal static void projectSharedPointerVectorReallocateExactly(std.ProjectSharedPointerVector* c, ulong _Newcapacity)
     {
         vectorReserve(c, _Newcapacity, 16);
     }
@@ -197,44 +197,44 @@ internal unsafe partial class Module1
         throw new ArgumentOutOfRangeException("vector too long");
     }
 
-    internal static void projectActionVectorEmplaceOneAtBack(std.zb* c, ProjectAction* _Val)
+    internal static void projectActionVectorEmplaceOneAtBack(std.ProjectActionVector* c, ProjectAction* _Val)
     {
         ProjectAction value = *_Val;
         projectActionVectorReserve(c, vectorRoom(c, 4));
         projectActionAllocatorTraitsConstruct(projectActionVectorGetAllocator(c), (ProjectAction*)vectorEmplace(c, 4), &value);
     }
 
-    internal static void commentActionVectorEmplaceOneAtBack(std.yv* c, CommentAction* _Val)
+    internal static void commentActionVectorEmplaceOneAtBack(std.CommentActionVector* c, CommentAction* _Val)
     {
         CommentAction value = *_Val;
         commentActionVectorReserve(c, vectorRoom(c, 4));
         commentActionAllocatorTraitsConstruct(commentActionVectorGetAllocator(c), (CommentAction*)vectorEmplace(c, 4), &value);
     }
 
-    internal static void topicActionVectorEmplaceOneAtBack(std.ys* c, TopicAction* _Val)
+    internal static void topicActionVectorEmplaceOneAtBack(std.TopicActionVector* c, TopicAction* _Val)
     {
         TopicAction value = *_Val;
         topicActionVectorReserve(c, vectorRoom(c, 4));
         topicActionAllocatorTraitsConstruct(topicActionVectorGetAllocator(c), (TopicAction*)vectorEmplace(c, 4), &value);
     }
 
-    internal static void stringVectorEmplaceOneAtBack(std.go* c, std.fo* _Val)
+    internal static void stringVectorEmplaceOneAtBack(std.StringVector* c, std.@string* _Val)
     {
         long* copy = stackalloc long[4];
-        stringAllocatorTraitsConstruct(stringVectorGetAllocator(c), (std.fo*)copy, _Val);
+        stringAllocatorTraitsConstruct(stringVectorGetAllocator(c), (std.@string*)copy, _Val);
         stringVectorReserve(c, vectorRoom(c, 32));
         memmove(vectorEmplace(c, 32), copy, 32);
     }
 
-    internal static void topicSharedPointerVectorEmplaceOneAtBackCopy(std.hk* c, std.he* _Val)
+    internal static void topicSharedPointerVectorEmplaceOneAtBackCopy(std.TopicSharedPointerVector* c, std.TopicSharedPointer* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         topicSharedPointerVectorReserve(c, vectorRoom(c, 16));
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void topicSharedPointerVectorEmplaceOneAtBackMove(std.hk* c, std.he* _Val)
+    internal static void topicSharedPointerVectorEmplaceOneAtBackMove(std.TopicSharedPointerVector* c, std.TopicSharedPointer* _Val)
     {
         long* moved = stackalloc long[2];
         moveOut(moved, _Val, 16);
@@ -242,18 +242,18 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), moved, 16);
     }
 
-    internal static void projectSharedPointerVectorEmplaceOneAtBack(std.afw* c, std.ij* _Val)
+    internal static void projectSharedPointerVectorEmplaceOneAtBack(std.ProjectSharedPointerVector* c, std.ProjectSharedPointer* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         projectSharedPointerVectorReserve(c, vectorRoom(c, 16));
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void componentSharedPointerVectorEmplaceOneAtBack(std.ace* c, std.acs* _Val)
+    internal static void componentSharedPointerVectorEmplaceOneAtBack(std.ComponentSharedPointerVector* c, std.ComponentSharedPointer* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
@@ -263,10 +263,10 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void viewPointSharedPointerVectorEmplaceOneAtBackCopy(std.ho* c, std.hd* _Val)
+    internal static void viewPointSharedPointerVectorEmplaceOneAtBackCopy(std.ViewPointSharedPointerVector* c, std.ViewPointSharedPointer* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
@@ -276,7 +276,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void viewPointSharedPointerVectorEmplaceOneAtBackMove(std.ho* c, std.hd* _Val)
+    internal static void viewPointSharedPointerVectorEmplaceOneAtBackMove(std.ViewPointSharedPointerVector* c, std.ViewPointSharedPointer* _Val)
     {
         long* moved = stackalloc long[2];
         moveOut(moved, _Val, 16);
@@ -289,10 +289,10 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), moved, 16);
     }
 
-    internal static void commentSharedPointerVectorEmplaceOneAtBack(std.hp* c, std.hg* _Val)
+    internal static void commentSharedPointerVectorEmplaceOneAtBack(std.CommentSharedPointerVector* c, std.CommentSharedPointer* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         ulong capacity = vectorRoom(c, 16);
         if (capacity > vectorCapacity(c, 16))
         {
@@ -302,7 +302,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), copy, 16);
     }
 
-    internal static void errorVectorEmplaceOneAtBack(std.aoc* c, Error* _Val)
+    internal static void errorVectorEmplaceOneAtBack(std.ErrorVector* c, Error* _Val)
     {
         long* copy = stackalloc long[8];
         errorAllocatorTraitsConstruct(errorVectorGetAllocator(c), (Error*)copy, _Val);
@@ -315,12 +315,12 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 64), copy, 64);
     }
 
-    internal static void documentSharedPointerVectorEmplaceOneAtBackCopy(std.aav* c, std.abe* _Val)
+    internal static void documentSharedPointerVectorEmplaceOneAtBackCopy(std.DocumentSharedPointerVector* c, std.DocumentSharedPointer* _Val)
     {
         vectorPushSharedPointer(c, _Val);
     }
 
-    internal static void documentSharedPointerVectorEmplaceOneAtBackMove(std.aav* c, std.abe* _Val)
+    internal static void documentSharedPointerVectorEmplaceOneAtBackMove(std.DocumentSharedPointerVector* c, std.DocumentSharedPointer* _Val)
     {
         long* moved = stackalloc long[2];
         moveOut(moved, _Val, 16);
@@ -328,7 +328,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 16), moved, 16);
     }
 
-    internal static void restTopicInterfaceSharedPointerVectorEmplaceOneAtBack(std.aga* c, std.agb* _Val)
+    internal static void restTopicInterfaceSharedPointerVectorEmplaceOneAtBack(std.RestTopicInterfaceSharedPointerVector* c, std.RestTopicInterfaceSharedPointer* _Val)
     {
         vectorPushSharedPointer(c, _Val);
     }
@@ -338,7 +338,7 @@ internal unsafe partial class Module1
         vectorPushSharedPointer(c, _Val);
     }
 
-    internal static void restViewPointInterfacePointerVectorEmplaceOneAtBack(std.age* c, std.ach* _Val)
+    internal static void restViewPointInterfacePointerVectorEmplaceOneAtBack(std.RestViewPointInterfacePointerVector* c, std.RestViewPointInterfacePointer* _Val)
     {
         long moved = 0;
         moveOut(&moved, _Val, 8);
@@ -346,7 +346,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 8), &moved, 8);
     }
 
-    internal static void restCommentInterfacePointerVectorEmplaceOneAtBack(std.agc* c, std.za* _Val)
+    internal static void restCommentInterfacePointerVectorEmplaceOneAtBack(std.RestCommentInterfacePointerVector* c, std.RestCommentInterfacePointer* _Val)
     {
         long moved = 0;
         moveOut(&moved, _Val, 8);
@@ -354,7 +354,7 @@ internal unsafe partial class Module1
         memmove(vectorEmplace(c, 8), &moved, 8);
     }
 
-    internal static void availableServerVectorEmplaceOneAtBack(std.xd* c, AvailableServer* _Val)
+    internal static void availableServerVectorEmplaceOneAtBack(std.AvailableServerVector* c, AvailableServer* _Val)
     {
         long* copy = stackalloc long[8];
         availableServerAllocatorConstructElementCopy(availableServerVectorGetAllocator(c), (AvailableServer*)copy, _Val);
@@ -366,10 +366,10 @@ internal unsafe partial class Module1
     /// Inserts a copy of _Val before _Where, growing the buffer when it is full; r gets the new
     /// element's address. The copy is taken first, so _Val may be an element of c.
     /// </summary>
-    internal static std.adz* topicSharedPointerVectorEmplace(std.hk* c, std.adz* r, std.hl _Where, std.he* _Val)
+    internal static std.TopicSharedPointerVectorMutableIterator* topicSharedPointerVectorEmplace(std.TopicSharedPointerVector* c, std.TopicSharedPointerVectorMutableIterator* r, std.TopicSharedPointerVectorIterator _Where, std.TopicSharedPointer* _Val)
     {
         long* copy = stackalloc long[2];
-        sharedPointerCopyConstructFrom((std.vd*)copy, (std.vd*)_Val);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)copy, (std.SharedPointer*)_Val);
         long offset = *(byte**)&_Where - *(byte**)c;
         topicSharedPointerVectorReserve(c, vectorRoom(c, 16));
         byte* slot = *(byte**)c + offset;
@@ -379,57 +379,57 @@ internal unsafe partial class Module1
         return r;
     }
 
-    internal static void projectActionVectorTidy(std.zb* c)
+    internal static void projectActionVectorTidy(std.ProjectActionVector* c)
     {
         vectorTidy(c);
     }
 
-    internal static void commentActionVectorTidy(std.yv* c)
+    internal static void commentActionVectorTidy(std.CommentActionVector* c)
     {
         vectorTidy(c);
     }
 
-    internal static void topicActionVectorTidy(std.ys* c)
+    internal static void topicActionVectorTidy(std.TopicActionVector* c)
     {
         vectorTidy(c);
     }
 
-    internal static void byteVectorTidy(std.hq* c)
+    internal static void byteVectorTidy(std.ByteVector* c)
     {
         vectorTidy(c);
     }
 
-    internal static void stringVectorTidy(std.go* c)
+    internal static void stringVectorTidy(std.StringVector* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 32)
         {
-            stringDestroy((std.fo*)element);
+            stringDestroy((std.@string*)element);
         }
 
         vectorTidy(c);
     }
 
-    internal static void topicSharedPointerVectorTidy(std.hk* c)
+    internal static void topicSharedPointerVectorTidy(std.TopicSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void documentSharedPointerVectorTidy(std.aav* c)
+    internal static void documentSharedPointerVectorTidy(std.DocumentSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void componentSharedPointerVectorTidy(std.ace* c)
+    internal static void componentSharedPointerVectorTidy(std.ComponentSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void projectSharedPointerVectorTidy(std.afw* c)
+    internal static void projectSharedPointerVectorTidy(std.ProjectSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void restTopicInterfaceSharedPointerVectorTidy(std.aga* c)
+    internal static void restTopicInterfaceSharedPointerVectorTidy(std.RestTopicInterfaceSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
@@ -439,27 +439,27 @@ internal unsafe partial class Module1
         vectorTidySharedPointers(c);
     }
 
-    internal static void viewPointSharedPointerVectorTidy(std.ho* c)
+    internal static void viewPointSharedPointerVectorTidy(std.ViewPointSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void commentSharedPointerVectorTidy(std.hp* c)
+    internal static void commentSharedPointerVectorTidy(std.CommentSharedPointerVector* c)
     {
         vectorTidySharedPointers(c);
     }
 
-    internal static void restViewPointInterfacePointerVectorTidy(std.age* c)
+    internal static void restViewPointInterfacePointerVectorTidy(std.RestViewPointInterfacePointerVector* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 8)
         {
-            restViewPointPointerRelease((std.acq*)element);
+            restViewPointPointerRelease((std.RestViewPointPointer*)element);
         }
 
         vectorTidy(c);
     }
 
-    internal static void restCommentInterfacePointerVectorTidy(std.agc* c)
+    internal static void restCommentInterfacePointerVectorTidy(std.RestCommentInterfacePointerVector* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 8)
         {
@@ -469,7 +469,7 @@ internal unsafe partial class Module1
         vectorTidy(c);
     }
 
-    internal static void availableServerVectorTidy(std.xd* c)
+    internal static void availableServerVectorTidy(std.AvailableServerVector* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 64)
         {
@@ -479,7 +479,7 @@ internal unsafe partial class Module1
         vectorTidy(c);
     }
 
-    internal static void errorVectorTidy(std.aoc* c)
+    internal static void errorVectorTidy(std.ErrorVector* c)
     {
         for (byte* element = ((byte**)c)[0]; element != ((byte**)c)[1]; element += 64)
         {
@@ -555,7 +555,7 @@ internal unsafe partial class Module1
     /// Releases the shared object: the last use frees it, and the last use or weak reference frees
     /// the control block. Both fields are cleared.
     /// </summary>
-    internal static void sharedPointerRelease(std.vd* c)
+    internal static void sharedPointerRelease(std.SharedPointer* c)
     {
         void** pointer = (void**)c;
         int* counts = (int*)((byte*)pointer[1] + 8);
@@ -575,7 +575,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies the shared pointer _Right into c and counts the new use.
     /// </summary>
-    internal static void sharedPointerCopyConstructFrom(std.vd* c, std.vd* _Right)
+    internal static void sharedPointerCopyConstructFrom(std.SharedPointer* c, std.SharedPointer* _Right)
     {
         void** pointer = (void**)c;
         pointer[0] = ((void**)_Right)[0];

@@ -17,12 +17,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// The module's REST wrapper holder (a unique_ptr, 8 bytes), torn down by restProtocolModuleHolderDestroy.
     /// </summary>
-    internal static readonly std.afu* restProtocolModuleHolder = (std.afu*)newZeroed(8);
+    internal static readonly std.RestProtocolModuleWrapperPointer* restProtocolModuleHolder = (std.RestProtocolModuleWrapperPointer*)newZeroed(8);
 
     /// <summary>
     /// The module's XML wrapper holder (a unique_ptr, 8 bytes), torn down by xmlProtocolModuleHolderDestroy.
     /// </summary>
-    internal static readonly std.aos* xmlProtocolModuleHolder = (std.aos*)newZeroed(8);
+    internal static readonly std.XmlProtocolModuleWrapperPointer* xmlProtocolModuleHolder = (std.XmlProtocolModuleWrapperPointer*)newZeroed(8);
 
     /// <summary>
     /// The module's start: the dynamic initializers register the teardown of the two holders.
@@ -119,7 +119,7 @@ internal unsafe partial class Module1
         if (restProtocolModuleHolderIsSet(restProtocolModuleHolder))
         {
             RestProtocolModuleWrapper* wrapper = restProtocolModuleHolderGet(restProtocolModuleHolder);
-            restProtocolModuleGcRootDestroy((agh*)wrapper);
+            restProtocolModuleGcRootDestroy((RestProtocolModuleGcRoot*)wrapper);
             delete(wrapper, 8uL);
             *(long*)restProtocolModuleHolder = 0;
         }

@@ -28,7 +28,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void restTopicInterfacePointerRelease(std.zf* c)
+    internal static void restTopicInterfacePointerRelease(std.RestTopicInterfacePointer* c)
     {
         RestTopicInterface* pointer = restTopicInterfacePointerGet(c);
         if (pointer != null)
@@ -38,7 +38,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void restProjectPointerRelease(std.abb* c)
+    internal static void restProjectPointerRelease(std.RestProjectPointer* c)
     {
         RestProject* pointer = restProjectPointerGet(c);
         if (pointer != null)
@@ -48,7 +48,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void restDocumentPointerRelease(std.abc* c)
+    internal static void restDocumentPointerRelease(std.RestDocumentPointer* c)
     {
         RestDocument* pointer = restDocumentPointerGet(c);
         if (pointer != null)
@@ -58,7 +58,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void restProjectInterfacePointerRelease(std.abx* c)
+    internal static void restProjectInterfacePointerRelease(std.RestProjectInterfacePointer* c)
     {
         RestProjectInterface* pointer = restProjectInterfacePointerGet(c);
         if (pointer != null)
@@ -69,7 +69,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void projectPointerRelease(std.lo* c)
+    internal static void projectPointerRelease(std.ProjectUniquePointer* c)
     {
         ProjectInterface* pointer = projectUniquePointerGet(c);
         if (pointer != null)
@@ -80,7 +80,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void restViewPointPointerRelease(std.acq* c)
+    internal static void restViewPointPointerRelease(std.RestViewPointPointer* c)
     {
         RestViewPoint* pointer = restViewPointPointerGet(c);
         if (pointer != null)
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void restProtocolHandlerInterfacePointerRelease(std.xe* c)
+    internal static void restProtocolHandlerInterfacePointerRelease(std.RestProtocolHandlerInterfacePointer* c)
     {
         RestProtocolHandlerInterface* pointer = *(RestProtocolHandlerInterface**)c;
         if (pointer != null)
@@ -104,7 +104,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// An XmlTopic owns its guid and title strings.
     /// </summary>
-    internal static void xmlTopicPointerRelease(std.akp* c)
+    internal static void xmlTopicPointerRelease(std.XmlTopicPointer* c)
     {
         XmlTopic* pointer = xmlTopicPointerGet(c);
         if (pointer != null)
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void xmlCommentInterfacePointerRelease(std.akr* c)
+    internal static void xmlCommentInterfacePointerRelease(std.XmlCommentInterfacePointer* c)
     {
         XmlCommentInterface* pointer = xmlCommentInterfacePointerGet(c);
         if (pointer != null)
@@ -127,7 +127,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void xmlProjectInterfacePointerRelease(std.ald* c)
+    internal static void xmlProjectInterfacePointerRelease(std.XmlProjectInterfacePointer* c)
     {
         XmlProjectInterface* pointer = xmlProjectInterfacePointerGet(c);
         if (pointer != null)
@@ -138,7 +138,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void xmlProjectPointerRelease(std.aly* c)
+    internal static void xmlProjectPointerRelease(std.XmlProjectPointer* c)
     {
         XmlProject* pointer = xmlProjectPointerGet(c);
         if (pointer != null)

@@ -22,7 +22,7 @@ internal unsafe partial class Module1
     /// Copy-assignment: self-assignment is skipped, because stringDestroy clears the target before stringCopyIntoEmpty copies
     /// from the source, and on the same object that would lose the data.
     /// </summary>
-    internal static std.fo* stringAssign(std.fo* c, std.fo* _Right)
+    internal static std.@string* stringAssign(std.@string* c, std.@string* _Right)
     {
         if (c != _Right)
         {
@@ -33,27 +33,27 @@ internal unsafe partial class Module1
         return c;
     }
 
-    internal static std.zg* projectActionVectorGetAllocator(std.zb* c)
+    internal static std.ProjectActionAllocator* projectActionVectorGetAllocator(std.ProjectActionVector* c)
     {
-        return ((std.zg*)(c));
+        return ((std.ProjectActionAllocator*)(c));
     }
 
-    internal static std.zg* projectActionVectorAllocatorSelectOnCopy(std.zg* c, std.zg* _Al)
+    internal static std.ProjectActionAllocator* projectActionVectorAllocatorSelectOnCopy(std.ProjectActionAllocator* c, std.ProjectActionAllocator* _Al)
     {
         return c;
     }
 
-    internal static std.zj* commentActionVectorGetAllocator(std.yv* c)
+    internal static std.CommentActionAllocator* commentActionVectorGetAllocator(std.CommentActionVector* c)
     {
-        return ((std.zj*)(c));
+        return ((std.CommentActionAllocator*)(c));
     }
 
-    internal static std.zj* commentActionVectorGetAllocatorConst(std.yv* c)
+    internal static std.CommentActionAllocator* commentActionVectorGetAllocatorConst(std.CommentActionVector* c)
     {
-        return ((std.zj*)(c));
+        return ((std.CommentActionAllocator*)(c));
     }
 
-    internal static std.zj* commentActionVectorAllocatorSelectOnCopy(std.zj* c, std.zj* _Al)
+    internal static std.CommentActionAllocator* commentActionVectorAllocatorSelectOnCopy(std.CommentActionAllocator* c, std.CommentActionAllocator* _Al)
     {
         return c;
     }
@@ -63,97 +63,97 @@ internal unsafe partial class Module1
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(c));
     }
 
-    internal static std.zl* topicActionVectorGetAllocator(std.ys* c)
+    internal static std.TopicActionAllocator* topicActionVectorGetAllocator(std.TopicActionVector* c)
     {
-        return ((std.zl*)(c));
+        return ((std.TopicActionAllocator*)(c));
     }
 
-    internal static std.zl* topicActionVectorAllocatorSelectOnCopy(std.zl* c, std.zl* _Al)
-    {
-        return c;
-    }
-
-    internal static std.lz* stringVectorGetAllocator(std.go* c)
-    {
-        return ((std.lz*)(c));
-    }
-
-    internal static std.lz* stringVectorAllocatorSelectOnCopy(std.lz* c, std.lz* _Al)
+    internal static std.TopicActionAllocator* topicActionVectorAllocatorSelectOnCopy(std.TopicActionAllocator* c, std.TopicActionAllocator* _Al)
     {
         return c;
     }
 
-    internal static std.zg* projectActionVectorAllocatorConstruct(std.zg* c, std.zg* A_0)
+    internal static std.StringVectorAllocator* stringVectorGetAllocator(std.StringVector* c)
+    {
+        return ((std.StringVectorAllocator*)(c));
+    }
+
+    internal static std.StringVectorAllocator* stringVectorAllocatorSelectOnCopy(std.StringVectorAllocator* c, std.StringVectorAllocator* _Al)
     {
         return c;
     }
 
-    internal static std.zj* commentActionVectorAllocatorConstruct(std.zj* c, std.zj* A_0)
+    internal static std.ProjectActionAllocator* projectActionVectorAllocatorConstruct(std.ProjectActionAllocator* c, std.ProjectActionAllocator* A_0)
     {
         return c;
     }
 
-    internal static std.zl* topicActionVectorAllocatorConstruct(std.zl* c, std.zl* A_0)
+    internal static std.CommentActionAllocator* commentActionVectorAllocatorConstruct(std.CommentActionAllocator* c, std.CommentActionAllocator* A_0)
     {
         return c;
     }
 
-    internal static std.zg* projectActionVectorPairGetFirst(std.zp* c)
+    internal static std.TopicActionAllocator* topicActionVectorAllocatorConstruct(std.TopicActionAllocator* c, std.TopicActionAllocator* A_0)
     {
-        return ((std.zg*)(c));
+        return c;
     }
 
-    internal static std.zg* projectActionVectorGetAllocatorConst(std.zb* c)
+    internal static std.ProjectActionAllocator* projectActionVectorPairGetFirst(std.ProjectActionVectorPair* c)
     {
-        return ((std.zg*)(c));
+        return ((std.ProjectActionAllocator*)(c));
     }
 
-    internal static std.zj* commentActionVectorPairGetFirst(std.zq* c)
+    internal static std.ProjectActionAllocator* projectActionVectorGetAllocatorConst(std.ProjectActionVector* c)
     {
-        return ((std.zj*)(c));
+        return ((std.ProjectActionAllocator*)(c));
     }
 
-    internal static std.zj* commentActionVectorPairGetFirstConst(std.zq* c)
+    internal static std.CommentActionAllocator* commentActionVectorPairGetFirst(std.CommentActionVectorPair* c)
     {
-        return ((std.zj*)(c));
+        return ((std.CommentActionAllocator*)(c));
     }
 
-    internal static std.zl* topicActionVectorPairGetFirst(std.zr* c)
+    internal static std.CommentActionAllocator* commentActionVectorPairGetFirstConst(std.CommentActionVectorPair* c)
     {
-        return ((std.zl*)(c));
+        return ((std.CommentActionAllocator*)(c));
     }
 
-    internal static std.zl* topicActionVectorGetAllocatorConst(std.ys* c)
+    internal static std.TopicActionAllocator* topicActionVectorPairGetFirst(std.TopicActionVectorPair* c)
     {
-        return ((std.zl*)(c));
+        return ((std.TopicActionAllocator*)(c));
     }
 
-    internal static std.lz* stringVectorPairGetFirst(std.nd* c)
+    internal static std.TopicActionAllocator* topicActionVectorGetAllocatorConst(std.TopicActionVector* c)
     {
-        return ((std.lz*)(c));
+        return ((std.TopicActionAllocator*)(c));
     }
 
-    internal static std.lz* stringVectorGetAllocatorConst(std.go* c)
+    internal static std.StringVectorAllocator* stringVectorPairGetFirst(std.StringVectorPair* c)
     {
-        return ((std.lz*)(c));
+        return ((std.StringVectorAllocator*)(c));
     }
 
-    internal static std.zg* projectActionVectorPairGetFirstConst(std.zp* c)
+    internal static std.StringVectorAllocator* stringVectorGetAllocatorConst(std.StringVector* c)
     {
-        return ((std.zg*)(c));
+        return ((std.StringVectorAllocator*)(c));
     }
 
-    internal static std.zl* topicActionVectorPairGetFirstConst(std.zr* c)
+    internal static std.ProjectActionAllocator* projectActionVectorPairGetFirstConst(std.ProjectActionVectorPair* c)
     {
-        return ((std.zl*)(c));
+        return ((std.ProjectActionAllocator*)(c));
     }
 
-    internal static std.lz* stringVectorPairGetFirstConst(std.nd* c)
+    internal static std.TopicActionAllocator* topicActionVectorPairGetFirstConst(std.TopicActionVectorPair* c)
     {
-        return ((std.lz*)(c));
+        return ((std.TopicActionAllocator*)(c));
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* jhq(std.yw* c)
+    internal static std.StringVectorAllocator* stringVectorPairGetFirstConst(std.StringVectorPair* c)
+    {
+        return ((std.StringVectorAllocator*)(c));
+    }
+
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* jhq(std.RestCommentPointer* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment**)(c));
     }
@@ -167,50 +167,50 @@ internal unsafe partial class Module1
     /// Equality of the two values, delegated to stringEquals.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool stringOperatorEquals(std.fo* _Left, std.fo* _Right)
+    internal static bool stringOperatorEquals(std.@string* _Left, std.@string* _Right)
     {
         return stringEquals(_Left, _Right);
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* jhv(std.za* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface* jhv(std.RestCommentInterfacePointer* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestCommentInterface**)(c));
     }
 
-    internal static std.hg* jhx(std.hg* _Arg)
+    internal static std.CommentSharedPointer* jhx(std.CommentSharedPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.za* restCommentInterfacePointerForward(std.za* _Arg)
+    internal static std.RestCommentInterfacePointer* restCommentInterfacePointerForward(std.RestCommentInterfacePointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.wc* jib(std.wc* _Arg)
+    internal static std.ProtocolHandlerInterfacePointer* jib(std.ProtocolHandlerInterfacePointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.yw* restCommentPointerForward(std.yw* _Arg)
+    internal static std.RestCommentPointer* restCommentPointerForward(std.RestCommentPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.yv* jii(std.yv* _Val)
+    internal static std.CommentActionVector* jii(std.CommentActionVector* _Val)
     {
         return _Val;
     }
 
-    internal static void jij(std.zj* _Left, std.zj* _Right)
+    internal static void jij(std.CommentActionAllocator* _Left, std.CommentActionAllocator* _Right)
     {
     }
 
-    internal static void jiw(std.ko* _Left, std.ko* _Right)
+    internal static void jiw(std.CharAllocator* _Left, std.CharAllocator* _Right)
     {
     }
 
-    internal static void projectActionRangeDestroy(weldavik.format.external.bcf.entities.ProjectAction* _First, weldavik.format.external.bcf.entities.ProjectAction* _Last, std.zg* _Al)
+    internal static void projectActionRangeDestroy(weldavik.format.external.bcf.entities.ProjectAction* _First, weldavik.format.external.bcf.entities.ProjectAction* _Last, std.ProjectActionAllocator* _Al)
     {
     }
 
@@ -219,11 +219,11 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static void commentActionRangeDestroy(weldavik.format.external.bcf.entities.CommentAction* _First, weldavik.format.external.bcf.entities.CommentAction* _Last, std.zj* _Al)
+    internal static void commentActionRangeDestroy(weldavik.format.external.bcf.entities.CommentAction* _First, weldavik.format.external.bcf.entities.CommentAction* _Last, std.CommentActionAllocator* _Al)
     {
     }
 
-    internal static void topicActionRangeDestroy(weldavik.format.external.bcf.entities.TopicAction* _First, weldavik.format.external.bcf.entities.TopicAction* _Last, std.zl* _Al)
+    internal static void topicActionRangeDestroy(weldavik.format.external.bcf.entities.TopicAction* _First, weldavik.format.external.bcf.entities.TopicAction* _Last, std.TopicActionAllocator* _Al)
     {
     }
 
@@ -256,7 +256,7 @@ internal unsafe partial class Module1
     /// Releases the element buffer only when its pointer is non-null, so an empty container never
     /// calls the release routine.
     /// </summary>
-    internal static void projectActionBufferRelease(std.zt* c)
+    internal static void projectActionBufferRelease(std.ProjectActionBuffer* c)
     {
         weldavik.format.external.bcf.entities.ProjectAction* __formal = *((weldavik.format.external.bcf.entities.ProjectAction**)(c));
         if (__formal != null)
@@ -268,7 +268,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same null-checked release for the comment action buffer.
     /// </summary>
-    internal static void commentActionBufferRelease(std.zu* c)
+    internal static void commentActionBufferRelease(std.CommentActionBuffer* c)
     {
         weldavik.format.external.bcf.entities.CommentAction* __formal = *((weldavik.format.external.bcf.entities.CommentAction**)(c));
         if (__formal != null)
@@ -280,7 +280,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same null-checked release for the topic action buffer.
     /// </summary>
-    internal static void topicActionBufferRelease(std.zv* c)
+    internal static void topicActionBufferRelease(std.TopicActionBuffer* c)
     {
         weldavik.format.external.bcf.entities.TopicAction* __formal = *((weldavik.format.external.bcf.entities.TopicAction**)(c));
         if (__formal != null)
@@ -292,9 +292,9 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same null-checked release for this buffer.
     /// </summary>
-    internal static void projectInterfaceSharedPointerBufferRelease(std.zw* c)
+    internal static void projectInterfaceSharedPointerBufferRelease(std.ProjectInterfaceSharedPointerBuffer* c)
     {
-        std.ij* __formal = *((std.ij**)(c));
+        std.ProjectSharedPointer* __formal = *((std.ProjectSharedPointer**)(c));
         if (__formal != null)
         {
             projectActionVectorTidy((ulong)(__formal));
@@ -305,18 +305,18 @@ internal unsafe partial class Module1
     /// Iterators differ when their stored element pointers differ. commentActionVectorIteratorEquals is the exact opposite test.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool commentActionVectorIteratorNotEquals(std.yr* c, std.yr* _Right)
+    internal static bool commentActionVectorIteratorNotEquals(std.CommentActionVectorIterator* c, std.CommentActionVectorIterator* _Right)
     {
         return (((*((void**)(c))) != (*((void**)(_Right))))?(true):(false));
     }
 
-    internal static std.zx* restCommentPointerConstruct(std.zx* c, weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* _Ptr_)
+    internal static std.RestCommentTemporaryOwner* restCommentPointerConstruct(std.RestCommentTemporaryOwner* c, weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* _Ptr_)
     {
         *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment**)(c)) = _Ptr_;
         return c;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* restCommentHolderGet(std.ze* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment* restCommentHolderGet(std.RestCommentHolder* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestComment**)(c));
     }
@@ -325,7 +325,7 @@ internal unsafe partial class Module1
     /// Capacities above the 2^62 - 1 element maximum go to projectActionVectorThrowLengthError before projectActionVectorReallocateExactly is asked to grow the
     /// storage.
     /// </summary>
-    internal static void projectActionVectorReserve(std.zb* c, ulong _Newcapacity)
+    internal static void projectActionVectorReserve(std.ProjectActionVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 4611686018427387903U)
         {
@@ -338,7 +338,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same capacity guard as projectActionVectorReserve, for this container type, through commentActionVectorThrowLengthError and commentActionVectorReallocateExactly.
     /// </summary>
-    internal static void commentActionVectorReserve(std.yv* c, ulong _Newcapacity)
+    internal static void commentActionVectorReserve(std.CommentActionVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 4611686018427387903U)
         {
@@ -348,18 +348,18 @@ internal unsafe partial class Module1
         commentActionVectorReallocateExactly(c, _Newcapacity);
     }
 
-    internal static std.yr* commentActionVectorBegin(std.yv* c, std.yr* r)
+    internal static std.CommentActionVectorIterator* commentActionVectorBegin(std.CommentActionVector* c, std.CommentActionVectorIterator* r)
     {
         *((void**)(r)) = *((void**)(c));
         return r;
     }
 
-    internal static std.zj* commentActionVectorAllocatorConstruct(std.zj* c)
+    internal static std.CommentActionAllocator* commentActionVectorAllocatorConstruct(std.CommentActionAllocator* c)
     {
         return c;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfacePointerGet(std.zf* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface* restTopicInterfacePointerGet(std.RestTopicInterfacePointer* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestTopicInterface**)(c));
     }
@@ -367,7 +367,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same capacity guard, for this container type, through topicActionVectorThrowLengthError and topicActionVectorReallocateExactly.
     /// </summary>
-    internal static void topicActionVectorReserve(std.ys* c, ulong _Newcapacity)
+    internal static void topicActionVectorReserve(std.TopicActionVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 4611686018427387903U)
         {
@@ -380,7 +380,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The limit here is 2^59 - 1, matching the 32-byte element size allocated by stringVectorAllocate.
     /// </summary>
-    internal static void stringVectorReserve(std.go* c, ulong _Newcapacity)
+    internal static void stringVectorReserve(std.StringVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 576460752303423487U)
         {
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
     }
 
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool commentActionVectorIteratorEquals(std.yr* c, std.yr* _Right)
+    internal static bool commentActionVectorIteratorEquals(std.CommentActionVectorIterator* c, std.CommentActionVectorIterator* _Right)
     {
         return *((void**)(c)) == *((void**)(_Right));
     }
@@ -404,48 +404,48 @@ internal unsafe partial class Module1
     /// These maximum-size values must agree with the guards in the matching allocate and reserve
     /// helpers, or an accepted size could overflow the byte count.
     /// </summary>
-    internal static ulong projectActionVectorMaxSize(std.zb* c)
+    internal static ulong projectActionVectorMaxSize(std.ProjectActionVector* c)
     {
         return 4611686018427387903U;
     }
 
-    internal static ulong commentActionVectorMaxSize(std.yv* c)
+    internal static ulong commentActionVectorMaxSize(std.CommentActionVector* c)
     {
         return 4611686018427387903U;
     }
 
-    internal static std.yr* commentActionVectorBeginTwin(std.yv* c, std.yr* r)
+    internal static std.CommentActionVectorIterator* commentActionVectorBeginTwin(std.CommentActionVector* c, std.CommentActionVectorIterator* r)
     {
         *((long*)(r)) = *((long*)(c));
         return r;
     }
 
-    internal static ulong topicActionVectorMaxSize(std.ys* c)
+    internal static ulong topicActionVectorMaxSize(std.TopicActionVector* c)
     {
         return 4611686018427387903U;
     }
 
-    internal static ulong stringVectorMaxSize(std.go* c)
+    internal static ulong stringVectorMaxSize(std.StringVector* c)
     {
         return 576460752303423487U;
     }
 
-    internal static void commentActionVectorIteratorCompat(std.yr* c, std.yr* _Right)
+    internal static void commentActionVectorIteratorCompat(std.CommentActionVectorIterator* c, std.CommentActionVectorIterator* _Right)
     {
     }
 
-    internal static std.yr* commentActionVectorIteratorConstruct(std.yr* c, weldavik.format.external.bcf.entities.CommentAction* _Parg, std._Container_base0* _Pvector)
+    internal static std.CommentActionVectorIterator* commentActionVectorIteratorConstruct(std.CommentActionVectorIterator* c, weldavik.format.external.bcf.entities.CommentAction* _Parg, std._Container_base0* _Pvector)
     {
         *((weldavik.format.external.bcf.entities.CommentAction**)(c)) = _Parg;
         return c;
     }
 
-    internal static ulong projectActionVectorAllocatorMaxSize(std.zg* A_0)
+    internal static ulong projectActionVectorAllocatorMaxSize(std.ProjectActionAllocator* A_0)
     {
         return 4611686018427387903U;
     }
 
-    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionVectorAllocate(std.zg* c, ulong _Count)
+    internal static weldavik.format.external.bcf.entities.ProjectAction* projectActionVectorAllocate(std.ProjectActionAllocator* c, ulong _Count)
     {
         // 4611686018427387903 is 2^62 - 1, the largest count for which count * 4 still fits in 64
         // bits. A larger count goes to allocationSizeOverflowThrow first.
@@ -463,12 +463,12 @@ internal unsafe partial class Module1
         return ((weldavik.format.external.bcf.entities.ProjectAction*)(_Ptr));
     }
 
-    internal static ulong commentActionVectorAllocatorMaxSize(std.zj* A_0)
+    internal static ulong commentActionVectorAllocatorMaxSize(std.CommentActionAllocator* A_0)
     {
         return 4611686018427387903U;
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorAllocate(std.zj* c, ulong _Count)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorAllocate(std.CommentActionAllocator* c, ulong _Count)
     {
         if (_Count > 4611686018427387903U)
         {
@@ -480,12 +480,12 @@ internal unsafe partial class Module1
         return ((weldavik.format.external.bcf.entities.CommentAction*)(_Ptr));
     }
 
-    internal static ulong topicActionVectorAllocatorMaxSize(std.zl* A_0)
+    internal static ulong topicActionVectorAllocatorMaxSize(std.TopicActionAllocator* A_0)
     {
         return 4611686018427387903U;
     }
 
-    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionVectorAllocate(std.zl* c, ulong _Count)
+    internal static weldavik.format.external.bcf.entities.TopicAction* topicActionVectorAllocate(std.TopicActionAllocator* c, ulong _Count)
     {
         if (_Count > 4611686018427387903U)
         {
@@ -497,12 +497,12 @@ internal unsafe partial class Module1
         return ((weldavik.format.external.bcf.entities.TopicAction*)(_Ptr));
     }
 
-    internal static ulong stringVectorAllocatorMaxSize(std.lz* A_0)
+    internal static ulong stringVectorAllocatorMaxSize(std.StringVectorAllocator* A_0)
     {
         return 576460752303423487U;
     }
 
-    internal static std.fo* stringVectorAllocate(std.lz* c, ulong _Count)
+    internal static std.@string* stringVectorAllocate(std.StringVectorAllocator* c, ulong _Count)
     {
         if (_Count > 576460752303423487U)
         {
@@ -513,20 +513,20 @@ internal unsafe partial class Module1
         // * 32 below 2^64. Example: 128 elements give 4096 bytes, which reaches the largeBlockAllocate path.
         ulong _Bytes = _Count * 32;
         void* _Ptr = ((_Bytes >= 4096U)?(largeBlockAllocate(_Bytes)):((((_Bytes == 0U)?(null):(@new(_Bytes))))));
-        return ((std.fo*)(_Ptr));
+        return ((std.@string*)(_Ptr));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorGetUnwrapped(std.yr* _It)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorGetUnwrapped(std.CommentActionVectorIterator* _It)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_It));
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorGetUnwrappedTwin(std.yr* _It)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorGetUnwrappedTwin(std.CommentActionVectorIterator* _It)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_It));
     }
 
-    internal static std.zg* projectActionVectorAllocatorForward(std.zg* _Arg)
+    internal static std.ProjectActionAllocator* projectActionVectorAllocatorForward(std.ProjectActionAllocator* _Arg)
     {
         return _Arg;
     }
@@ -561,7 +561,7 @@ internal unsafe partial class Module1
         return commentActionCopyMemmoveN(_First, _Count, _Dest);
     }
 
-    internal static std.zj* commentActionVectorAllocatorForward(std.zj* _Arg)
+    internal static std.CommentActionAllocator* commentActionVectorAllocatorForward(std.CommentActionAllocator* _Arg)
     {
         return _Arg;
     }
@@ -576,7 +576,7 @@ internal unsafe partial class Module1
         return *((weldavik.format.external.bcf.entities.CommentAction**)(_Val));
     }
 
-    internal static std.zl* topicActionVectorAllocatorForward(std.zl* _Arg)
+    internal static std.TopicActionAllocator* topicActionVectorAllocatorForward(std.TopicActionAllocator* _Arg)
     {
         return _Arg;
     }
@@ -596,22 +596,22 @@ internal unsafe partial class Module1
         return *((weldavik.format.external.bcf.entities.TopicAction**)(_Val));
     }
 
-    internal static std.lz* stringVectorAllocatorForward(std.lz* _Arg)
+    internal static std.StringVectorAllocator* stringVectorAllocatorForward(std.StringVectorAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.fo** stringPointerForward(std.fo** _Arg)
+    internal static std.@string** stringPointerForward(std.@string** _Arg)
     {
         return _Arg;
     }
 
-    internal static std.fo* stringPointerGetUnwrapped(std.fo** _It)
+    internal static std.@string* stringPointerGetUnwrapped(std.@string** _It)
     {
-        return *((std.fo**)(_It));
+        return *((std.@string**)(_It));
     }
 
-    internal static std.fo* stringPointerUnfancy(std.fo* _Ptr)
+    internal static std.@string* stringPointerUnfancy(std.@string* _Ptr)
     {
         return _Ptr;
     }
@@ -651,21 +651,21 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorUnwrapped(std.yr* c)
+    internal static weldavik.format.external.bcf.entities.CommentAction* commentActionVectorIteratorUnwrapped(std.CommentActionVectorIterator* c)
     {
         return *((weldavik.format.external.bcf.entities.CommentAction**)(c));
     }
 
-    internal static weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerInterfaceHolderGet(std.xa* c)
+    internal static weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerInterfaceHolderGet(std.ProtocolHandlerInterfaceHolder* c)
     {
         return *((weldavik.format.external.bcf.protocol.ProtocolHandlerInterface**)(c));
     }
 
-    internal static void commentActionVectorIteratorVerifyRange(std.yr* _First, std.yr* _Last)
+    internal static void commentActionVectorIteratorVerifyRange(std.CommentActionVectorIterator* _First, std.CommentActionVectorIterator* _Last)
     {
     }
 
-    internal static void commentActionVectorIteratorSeekWrapped(std.yr* _It, weldavik.format.external.bcf.entities.CommentAction** _UIt)
+    internal static void commentActionVectorIteratorSeekWrapped(std.CommentActionVectorIterator* _It, weldavik.format.external.bcf.entities.CommentAction** _UIt)
     {
         *((weldavik.format.external.bcf.entities.CommentAction***)(_It)) = *((weldavik.format.external.bcf.entities.CommentAction***)(_UIt));
     }
@@ -695,12 +695,12 @@ internal unsafe partial class Module1
         return _Ptr;
     }
 
-    internal static std.fo** stringPointerForwardTwin(std.fo** _Arg)
+    internal static std.@string** stringPointerForwardTwin(std.@string** _Arg)
     {
         return _Arg;
     }
 
-    internal static void commentActionVectorIteratorSeekTo(std.yr* c, weldavik.format.external.bcf.entities.CommentAction* _It)
+    internal static void commentActionVectorIteratorSeekTo(std.CommentActionVectorIterator* c, weldavik.format.external.bcf.entities.CommentAction* _It)
     {
         *((weldavik.format.external.bcf.entities.CommentAction**)(c)) = _It;
     }
@@ -719,7 +719,7 @@ internal unsafe partial class Module1
     /// Copy-constructs an action in place as a plain 4-byte int copy. This works only while the
     /// action type stays a single 4-byte value.
     /// </summary>
-    internal static void projectActionAllocatorTraitsConstruct(std.zg* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr, weldavik.format.external.bcf.entities.ProjectAction* c)
+    internal static void projectActionAllocatorTraitsConstruct(std.ProjectActionAllocator* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr, weldavik.format.external.bcf.entities.ProjectAction* c)
     {
         *((int*)(_Ptr)) = *((int*)(c));
     }
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same 4-byte copy as projectActionAllocatorTraitsConstruct, for comment actions.
     /// </summary>
-    internal static void commentActionAllocatorTraitsConstruct(std.zj* __unnamed000, weldavik.format.external.bcf.entities.CommentAction* _Ptr, weldavik.format.external.bcf.entities.CommentAction* c)
+    internal static void commentActionAllocatorTraitsConstruct(std.CommentActionAllocator* __unnamed000, weldavik.format.external.bcf.entities.CommentAction* _Ptr, weldavik.format.external.bcf.entities.CommentAction* c)
     {
         *((int*)(_Ptr)) = *((int*)(c));
     }
@@ -745,12 +745,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same 4-byte copy as projectActionAllocatorTraitsConstruct, for topic actions.
     /// </summary>
-    internal static void topicActionAllocatorTraitsConstruct(std.zl* __unnamed000, weldavik.format.external.bcf.entities.TopicAction* _Ptr, weldavik.format.external.bcf.entities.TopicAction* c)
+    internal static void topicActionAllocatorTraitsConstruct(std.TopicActionAllocator* __unnamed000, weldavik.format.external.bcf.entities.TopicAction* _Ptr, weldavik.format.external.bcf.entities.TopicAction* c)
     {
         *((int*)(_Ptr)) = *((int*)(c));
     }
 
-    internal static std.fo* stringValueForward(std.fo* _Arg)
+    internal static std.@string* stringValueForward(std.@string* _Arg)
     {
         return _Arg;
     }
@@ -758,7 +758,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Elements of this type are not plain values, so construction in place goes through stringCopyConstruct.
     /// </summary>
-    internal static void stringAllocatorTraitsConstruct(std.lz* __unnamed000, std.fo* _Ptr, std.fo* c)
+    internal static void stringAllocatorTraitsConstruct(std.StringVectorAllocator* __unnamed000, std.@string* _Ptr, std.@string* c)
     {
         stringCopyConstruct(_Ptr, c);
     }
@@ -820,7 +820,7 @@ internal unsafe partial class Module1
 
     internal static void restProjectPointerDestroy(std.aar* c)
     {
-        restProjectPointerRelease(((std.abb*)(c)));
+        restProjectPointerRelease(((std.RestProjectPointer*)(c)));
     }
 
     internal static void projectInterfaceDestroy(weldavik.format.external.bcf.entities.ProjectInterface* c)
@@ -833,61 +833,61 @@ internal unsafe partial class Module1
 
     internal static void restDocumentPointerDestroy(std.aat* c)
     {
-        restDocumentPointerRelease(((std.abc*)(c)));
+        restDocumentPointerRelease(((std.RestDocumentPointer*)(c)));
     }
 
     internal static void documentInterfaceDestroy(weldavik.format.external.bcf.entities.DocumentInterface* c)
     {
     }
 
-    internal static void documentSharedPointerVectorDestroy(std.aav* c)
+    internal static void documentSharedPointerVectorDestroy(std.DocumentSharedPointerVector* c)
     {
         documentSharedPointerVectorTidy(c);
     }
 
-    internal static void topicSharedPointerVectorDestroy(std.hk* c)
+    internal static void topicSharedPointerVectorDestroy(std.TopicSharedPointerVector* c)
     {
         topicSharedPointerVectorTidy(c);
     }
 
     internal static void restProjectPointerDestroyTwin(std.aax* c)
     {
-        restProjectPointerRelease(((std.abb*)(c)));
+        restProjectPointerRelease(((std.RestProjectPointer*)(c)));
     }
 
-    internal static void projectActionVectorDestroy(std.zb* c)
+    internal static void projectActionVectorDestroy(std.ProjectActionVector* c)
     {
         projectActionVectorTidy(c);
     }
 
-    internal static void projectInterfacePointerDestroy(std.aas* c)
+    internal static void projectInterfacePointerDestroy(std.ProjectInterfacePointer* c)
     {
-        projectPointerRelease(((std.lo*)(c)));
+        projectPointerRelease(((std.ProjectUniquePointer*)(c)));
     }
 
     internal static void restDocumentPointerDestroyTwin(std.aay* c)
     {
-        restDocumentPointerRelease(((std.abc*)(c)));
+        restDocumentPointerRelease(((std.RestDocumentPointer*)(c)));
     }
 
-    internal static std.abd* documentSharedPointerVectorGetAllocator(std.aav* c)
+    internal static std.DocumentSharedPointerAllocator* documentSharedPointerVectorGetAllocator(std.DocumentSharedPointerVector* c)
     {
-        return ((std.abd*)(c));
+        return ((std.DocumentSharedPointerAllocator*)(c));
     }
 
-    internal static std.abf* topicSharedPointerVectorGetAllocator(std.hk* c)
+    internal static std.TopicSharedPointerAllocator* topicSharedPointerVectorGetAllocator(std.TopicSharedPointerVector* c)
     {
-        return ((std.abf*)(c));
+        return ((std.TopicSharedPointerAllocator*)(c));
     }
 
-    internal static std.abd* documentSharedPointerVectorPairGetAllocator(std.abg* c)
+    internal static std.DocumentSharedPointerAllocator* documentSharedPointerVectorPairGetAllocator(std.DocumentSharedPointerVectorPair* c)
     {
-        return ((std.abd*)(c));
+        return ((std.DocumentSharedPointerAllocator*)(c));
     }
 
-    internal static std.abf* topicSharedPointerVectorPairGetAllocator(std.abh* c)
+    internal static std.TopicSharedPointerAllocator* topicSharedPointerVectorPairGetAllocator(std.TopicSharedPointerVectorPair* c)
     {
-        return ((std.abf*)(c));
+        return ((std.TopicSharedPointerAllocator*)(c));
     }
 
     internal static std.aau* jrv(std.aau* _Arg)
@@ -895,17 +895,17 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static std.hj* projectPointerForward(std.hj* _Arg)
+    internal static std.ProjectPointer* projectPointerForward(std.ProjectPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.abe* documentSharedPointerUnfancy(std.abe* _Ptr)
+    internal static std.DocumentSharedPointer* documentSharedPointerUnfancy(std.DocumentSharedPointer* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static std.he* topicSharedPointerUnfancy(std.he* _Ptr)
+    internal static std.TopicSharedPointer* topicSharedPointerUnfancy(std.TopicSharedPointer* _Ptr)
     {
         return _Ptr;
     }
@@ -923,32 +923,32 @@ internal unsafe partial class Module1
     /// Reports whether the owned pointer is set.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool documentSharedPointerToBool(std.abe* c)
+    internal static bool documentSharedPointerToBool(std.DocumentSharedPointer* c)
     {
         return *((long*)(c)) != 0;
     }
 
     internal static void restProjectInterfacePointerDestroy(std.abv* c)
     {
-        restProjectInterfacePointerRelease(((std.abx*)(c)));
+        restProjectInterfacePointerRelease(((std.RestProjectInterfacePointer*)(c)));
     }
 
-    internal static weldavik.format.external.bcf.entities.DocumentInterface* documentInterfaceHolderGet(std.abm* c)
+    internal static weldavik.format.external.bcf.entities.DocumentInterface* documentInterfaceHolderGet(std.DocumentInterfaceHolder* c)
     {
         return *((weldavik.format.external.bcf.entities.DocumentInterface**)(c));
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* restProjectInterfaceHolderGet(std.abw* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* restProjectInterfaceHolderGet(std.RestProjectInterfaceHolder* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface**)(c));
     }
 
-    internal static std.abw* restProjectInterfaceHolderForward(std.abw* _Arg)
+    internal static std.RestProjectInterfaceHolder* restProjectInterfaceHolderForward(std.RestProjectInterfaceHolder* _Arg)
     {
         return _Arg;
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* restProjectInterfacePointerGet(std.abx* c)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface* restProjectInterfacePointerGet(std.RestProjectInterfacePointer* c)
     {
         return *((weldavik.bridge.format.external.bcf.protocol.rest.entities.RestProjectInterface**)(c));
     }
@@ -958,54 +958,54 @@ internal unsafe partial class Module1
         return _Where;
     }
 
-    internal static std.aco* byteVectorGetAllocator(std.hq* c)
+    internal static std.ByteVectorAllocator* byteVectorGetAllocator(std.ByteVector* c)
     {
-        return ((std.aco*)(c));
+        return ((std.ByteVectorAllocator*)(c));
     }
 
-    internal static std.aco* byteVectorGetAllocatorConst(std.hq* c)
+    internal static std.ByteVectorAllocator* byteVectorGetAllocatorConst(std.ByteVector* c)
     {
-        return ((std.aco*)(c));
+        return ((std.ByteVectorAllocator*)(c));
     }
 
-    internal static std.aco* byteVectorAllocatorSelectOnCopy(std.aco* c, std.aco* _Al)
-    {
-        return c;
-    }
-
-    internal static std.aco* byteVectorAllocatorConstruct(std.aco* c, std.aco* A_0)
+    internal static std.ByteVectorAllocator* byteVectorAllocatorSelectOnCopy(std.ByteVectorAllocator* c, std.ByteVectorAllocator* _Al)
     {
         return c;
     }
 
-    internal static std.aco* byteVectorPairGetAllocator(std.act* c)
+    internal static std.ByteVectorAllocator* byteVectorAllocatorConstruct(std.ByteVectorAllocator* c, std.ByteVectorAllocator* A_0)
     {
-        return ((std.aco*)(c));
+        return c;
     }
 
-    internal static std.aco* byteVectorPairGetAllocatorConst(std.act* c)
+    internal static std.ByteVectorAllocator* byteVectorPairGetAllocator(std.ByteVectorPair* c)
     {
-        return ((std.aco*)(c));
+        return ((std.ByteVectorAllocator*)(c));
     }
 
-    internal static std.ach* restViewPointInterfacePointerForward(std.ach* _Arg)
+    internal static std.ByteVectorAllocator* byteVectorPairGetAllocatorConst(std.ByteVectorPair* c)
+    {
+        return ((std.ByteVectorAllocator*)(c));
+    }
+
+    internal static std.RestViewPointInterfacePointer* restViewPointInterfacePointerForward(std.RestViewPointInterfacePointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static std.acg* restViewPointInterfaceHolderForward(std.acg* _Arg)
+    internal static std.RestViewPointInterfaceHolder* restViewPointInterfaceHolderForward(std.RestViewPointInterfaceHolder* _Arg)
     {
         return _Arg;
     }
 
-    internal static void byteRangeDestroy(std.@byte* _First, std.@byte* _Last, std.aco* _Al)
+    internal static void byteRangeDestroy(std.@byte* _First, std.@byte* _Last, std.ByteVectorAllocator* _Al)
     {
     }
 
     /// <summary>
     /// The same null-checked release for the byte buffer.
     /// </summary>
-    internal static void byteBufferHolderDestroy(std.acu* c)
+    internal static void byteBufferHolderDestroy(std.ByteBufferHolder* c)
     {
         std.@byte* __formal = *((std.@byte**)(c));
         if (__formal != null)
@@ -1018,7 +1018,7 @@ internal unsafe partial class Module1
     /// This container allows up to 2^63 - 1 elements; a larger capacity goes to byteVectorThrowLengthError before byteVectorReallocateExactly
     /// runs.
     /// </summary>
-    internal static void byteVectorReserve(std.hq* c, ulong _Newcapacity)
+    internal static void byteVectorReserve(std.ByteVector* c, ulong _Newcapacity)
     {
         if (_Newcapacity > 9223372036854775807U)
         {
@@ -1028,12 +1028,12 @@ internal unsafe partial class Module1
         byteVectorReallocateExactly(c, _Newcapacity);
     }
 
-    internal static ulong byteVectorMaxSize(std.hq* c)
+    internal static ulong byteVectorMaxSize(std.ByteVector* c)
     {
         return 9223372036854775807U;
     }
 
-    internal static ulong byteVectorAllocatorMaxSize(std.aco* A_0)
+    internal static ulong byteVectorAllocatorMaxSize(std.ByteVectorAllocator* A_0)
     {
         return ~0UL;
     }
@@ -1042,7 +1042,7 @@ internal unsafe partial class Module1
     /// Here each element is one byte, so the count is the byte size and the same three-way split
     /// applies. There is no count check in this method.
     /// </summary>
-    internal static std.@byte* byteVectorAllocate(std.aco* c, ulong _Count)
+    internal static std.@byte* byteVectorAllocate(std.ByteVectorAllocator* c, ulong _Count)
     {
         void* _Ptr = ((_Count >= 4096U)?(largeBlockAllocate(_Count)):((((_Count == 0U)?(null):(@new(_Count))))));
         return ((std.@byte*)(_Ptr));
@@ -1063,7 +1063,7 @@ internal unsafe partial class Module1
         return *((std.@byte**)(_It));
     }
 
-    internal static std.aco* byteVectorAllocatorForward(std.aco* _Arg)
+    internal static std.ByteVectorAllocator* byteVectorAllocatorForward(std.ByteVectorAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1095,7 +1095,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Byte elements are copied one byte at a time in place.
     /// </summary>
-    internal static void byteAllocatorTraitsConstruct(std.aco* __unnamed000, std.@byte* _Ptr, std.@byte* c)
+    internal static void byteAllocatorTraitsConstruct(std.ByteVectorAllocator* __unnamed000, std.@byte* _Ptr, std.@byte* c)
     {
         *((byte*)(_Ptr)) = (*((byte*)(c)));
     }
@@ -1132,7 +1132,7 @@ internal unsafe partial class Module1
 
     internal static void restViewPointPointerDestroy(std.acf* c)
     {
-        restViewPointPointerRelease(((std.acq*)(c)));
+        restViewPointPointerRelease(((std.RestViewPointPointer*)(c)));
     }
 
     internal static void viewPointInterfaceDestroy(weldavik.format.external.bcf.entities.ViewPointInterface* c)
@@ -1143,7 +1143,7 @@ internal unsafe partial class Module1
     /// Character pointer at offset _Off from the stored data pointer. The offset is not checked
     /// against the length.
     /// </summary>
-    internal static sbyte* charSequenceSubscript(std.bt* c, ulong _Off)
+    internal static sbyte* charSequenceSubscript(std.CharSequence* c, ulong _Off)
     {
         return *((sbyte**)(c)) + ((long)(_Off));
     }
@@ -1219,7 +1219,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule restProtocolModuleWrapperGet(weldavik.bridge.format.external.bcf.protocol.rest.details.RestProtocolModuleWrapper* c)
     {
-        return restProtocolModuleGcRootGet(((agh*)(c)));
+        return restProtocolModuleGcRootGet(((RestProtocolModuleGcRoot*)(c)));
     }
 
     internal static void restProtocolHandlerInterfaceDestroy(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* c)
@@ -1230,9 +1230,9 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.ady* restLambdaStringCaptureConstruct(weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.ady* c, std.fo* r)
+    internal static weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.RestLambdaStringCapture* restLambdaStringCaptureConstruct(weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6.RestLambdaStringCapture* c, std.@string* r)
     {
-        *((std.fo**)(c)) = r;
+        *((std.@string**)(c)) = r;
         return c;
     }
 
@@ -1240,12 +1240,12 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static void restViewPointInterfacePointerVectorPushBack(std.age* c, std.ach* _Val)
+    internal static void restViewPointInterfacePointerVectorPushBack(std.RestViewPointInterfacePointerVector* c, std.RestViewPointInterfacePointer* _Val)
     {
         restViewPointInterfacePointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void restViewPointInterfacePointerVectorDestroy(std.age* c)
+    internal static void restViewPointInterfacePointerVectorDestroy(std.RestViewPointInterfacePointerVector* c)
     {
         restViewPointInterfacePointerVectorTidy(c);
     }
@@ -1256,36 +1256,36 @@ internal unsafe partial class Module1
         return *((long*)(c)) != 0;
     }
 
-    internal static void restCommentInterfacePointerVectorPushBack(std.agc* c, std.za* _Val)
+    internal static void restCommentInterfacePointerVectorPushBack(std.RestCommentInterfacePointerVector* c, std.RestCommentInterfacePointer* _Val)
     {
         restCommentInterfacePointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void restCommentInterfacePointerVectorDestroy(std.agc* c)
+    internal static void restCommentInterfacePointerVectorDestroy(std.RestCommentInterfacePointerVector* c)
     {
         restCommentInterfacePointerVectorTidy(c);
     }
 
-    internal static std.he* topicSharedPointerVectorMutableIteratorDereference(std.adz* c)
+    internal static std.TopicSharedPointer* topicSharedPointerVectorMutableIteratorDereference(std.TopicSharedPointerVectorMutableIterator* c)
     {
-        return *((std.he**)(c));
+        return *((std.TopicSharedPointer**)(c));
     }
 
     /// <summary>
     /// Element address at position _Pos in 16-byte slots from the base pointer in the first field.
     /// Example: position 3 is base + 48. The position is not bounds-checked.
     /// </summary>
-    internal static std.agb* restTopicInterfaceSharedPointerVectorSubscript(std.aga* c, ulong _Pos)
+    internal static std.RestTopicInterfaceSharedPointer* restTopicInterfaceSharedPointerVectorSubscript(std.RestTopicInterfaceSharedPointerVector* c, ulong _Pos)
     {
-        return ((std.agb*)(((long)(_Pos * 16U)) + *((long*)(c))));
+        return ((std.RestTopicInterfaceSharedPointer*)(((long)(_Pos * 16U)) + *((long*)(c))));
     }
 
-    internal static void restTopicInterfaceSharedPointerVectorPushBack(std.aga* c, std.agb* _Val)
+    internal static void restTopicInterfaceSharedPointerVectorPushBack(std.RestTopicInterfaceSharedPointerVector* c, std.RestTopicInterfaceSharedPointer* _Val)
     {
         restTopicInterfaceSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void restTopicInterfaceSharedPointerVectorDestroy(std.aga* c)
+    internal static void restTopicInterfaceSharedPointerVectorDestroy(std.RestTopicInterfaceSharedPointerVector* c)
     {
         restTopicInterfaceSharedPointerVectorTidy(c);
     }
@@ -1296,22 +1296,22 @@ internal unsafe partial class Module1
         return *((long*)(c)) != 0;
     }
 
-    internal static void projectSharedPointerVectorPushBack(std.afw* c, std.ij* _Val)
+    internal static void projectSharedPointerVectorPushBack(std.ProjectSharedPointerVector* c, std.ProjectSharedPointer* _Val)
     {
         projectSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void projectSharedPointerVectorDestroy(std.afw* c)
+    internal static void projectSharedPointerVectorDestroy(std.ProjectSharedPointerVector* c)
     {
         projectSharedPointerVectorTidy(c);
     }
 
-    internal static void availableServerVectorPushBack(std.xd* c, weldavik.format.external.bcf.entities.AvailableServer* _Val)
+    internal static void availableServerVectorPushBack(std.AvailableServerVector* c, weldavik.format.external.bcf.entities.AvailableServer* _Val)
     {
         availableServerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static void availableServerVectorDestroy(std.xd* c)
+    internal static void availableServerVectorDestroy(std.AvailableServerVector* c)
     {
         availableServerVectorTidy(c);
     }
@@ -1320,7 +1320,7 @@ internal unsafe partial class Module1
     /// Reports whether the stored pointer-sized value is non-zero.
     /// </summary>
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool workflowHandlerPointerIsSet(std.hm* c)
+    internal static bool workflowHandlerPointerIsSet(std.WorkflowHandlerPointer* c)
     {
         return (((((*((long*)(c))) == 0)?(0):(1)) != 0)?(true):(false));
     }
@@ -1330,7 +1330,7 @@ internal unsafe partial class Module1
     /// interface. The cast throws if the target is not an IRestProtocolModule.
     /// </summary>
     [global::System.Security.SecuritySafeCritical]
-    internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule restProtocolModuleGcRootGet(agh* c)
+    internal static weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule restProtocolModuleGcRootGet(RestProtocolModuleGcRoot* c)
     {
         global::System.Runtime.InteropServices.GCHandle _Gh = ((global::System.Runtime.InteropServices.GCHandle)(new global::System.IntPtr(*((void**)(c)))));
         return ((weldavik.format.external.bcf.protocol.rest.module.IRestProtocolModule)(_Gh.Target));

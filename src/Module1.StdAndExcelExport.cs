@@ -60,7 +60,7 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe std.filesystem.path* pathConstruct(std.filesystem.path* _0, std.filesystem.path* __unnamed001)
     {
-        wideStringConstruct((std.fp*)_0, (std.fp*)__unnamed001);
+        wideStringConstruct((std.wstring*)_0, (std.wstring*)__unnamed001);
         return _0;
     }
 
@@ -90,14 +90,14 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe sbyte* charSequenceData(std.bt* _0)
+    internal static unsafe sbyte* charSequenceData(std.CharSequence* _0)
     {
         return *(sbyte**)_0;
     }
 
     internal static unsafe std.filesystem.path* pathConstruct(std.filesystem.path* _0)
     {
-        wideStringConstruct((std.fp*)_0);
+        wideStringConstruct((std.wstring*)_0);
         return _0;
     }
 
@@ -180,10 +180,10 @@ internal partial class Module1
 
     internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter excelExportModuleWrapperGetExporter(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
     {
-        return excelExporterHandleGet((hn*)_0);
+        return excelExporterHandleGet((ExcelExporterHandle*)_0);
     }
 
-    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGet(std.hm* _0)
+    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGet(std.WorkflowHandlerPointer* _0)
     {
         return *(weldavik.format.external.bcf.workflow.WorkflowHandlerInterface**)_0;
     }
@@ -194,7 +194,7 @@ internal partial class Module1
     /// InvalidOperationException instead of returning null.
     /// </summary>
     [SecuritySafeCritical]
-    internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter excelExporterHandleGet(hn* _0)
+    internal static unsafe weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter excelExporterHandleGet(ExcelExporterHandle* _0)
     {
 
         System.IntPtr _p = new System.IntPtr(*(long*)_0);
@@ -211,7 +211,7 @@ internal partial class Module1
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void excelExporterHandleDestroy(hn* _0)
+    internal static unsafe void excelExporterHandleDestroy(ExcelExporterHandle* _0)
     {
 
         System.IntPtr _p = new System.IntPtr(*(long*)_0);
@@ -226,7 +226,7 @@ internal partial class Module1
     /// Same storage rule as excelExportModuleWrapperConstruct, but it wraps an exporter the caller already has. Any handle
     /// previously held in the slot is overwritten without being freed.
     /// </summary>
-    internal static unsafe hn* excelExporterHandleConstruct(hn* _0, weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter _t)
+    internal static unsafe ExcelExporterHandle* excelExporterHandleConstruct(ExcelExporterHandle* _0, weldavik.format.external.bcf.csharp.export_.excel.ExcelExporter _t)
     {
         System.Runtime.InteropServices.GCHandle _h = System.Runtime.InteropServices.GCHandle.Alloc(_t);
         *(long*)_0 = (long)System.Runtime.InteropServices.GCHandle.ToIntPtr(_h);
@@ -234,7 +234,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool topicSharedPointerVectorIteratorNotEquals(std.hl* _0, std.hl* _Right)
+    internal static unsafe bool topicSharedPointerVectorIteratorNotEquals(std.TopicSharedPointerVectorIterator* _0, std.TopicSharedPointerVectorIterator* _Right)
     {
         return *(void**)_0 != *(void**)_Right;
     }
@@ -243,18 +243,18 @@ internal partial class Module1
     /// Advances the iterator by 16 bytes, the stride of one element in this sequence. Iterators
     /// that viewPointSharedPointerVectorBegin, commentSharedPointerVectorBegin and topicSharedPointerVectorBegin produce from other containers rely on that same 16-byte step.
     /// </summary>
-    internal static unsafe std.hl* topicSharedPointerVectorIteratorIncrement(std.hl* _0)
+    internal static unsafe std.TopicSharedPointerVectorIterator* topicSharedPointerVectorIteratorIncrement(std.TopicSharedPointerVectorIterator* _0)
     {
         *(long*)_0 = *(long*)_0 + 16;
         return _0;
     }
 
-    internal static unsafe std.he* topicSharedPointerVectorIteratorDereference(std.hl* _0)
+    internal static unsafe std.TopicSharedPointer* topicSharedPointerVectorIteratorDereference(std.TopicSharedPointerVectorIterator* _0)
     {
-        return *(std.he**)_0;
+        return *(std.TopicSharedPointer**)_0;
     }
 
-    internal static unsafe std.hl* topicSharedPointerVectorBegin(std.hk* _0, std.hl* _1)
+    internal static unsafe std.TopicSharedPointerVectorIterator* topicSharedPointerVectorBegin(std.TopicSharedPointerVector* _0, std.TopicSharedPointerVectorIterator* _1)
     {
         *(long*)_1 = *(long*)_0;
         return _1;
@@ -264,7 +264,7 @@ internal partial class Module1
     /// True only when the stored pointer is non-null.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool projectPointerIsSet(std.hj* _0)
+    internal static unsafe bool projectPointerIsSet(std.ProjectPointer* _0)
     {
 
         if (*(void**)_0 == null)
@@ -281,46 +281,46 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool viewPointSharedPointerVectorIteratorNotEquals(std.hh* _0, std.hh* _Right)
+    internal static unsafe bool viewPointSharedPointerVectorIteratorNotEquals(std.ViewPointSharedPointerVectorIterator* _0, std.ViewPointSharedPointerVectorIterator* _Right)
     {
         return *(void**)_0 != *(void**)_Right;
     }
 
-    internal static unsafe std.hh* viewPointSharedPointerVectorIteratorIncrement(std.hh* _0)
+    internal static unsafe std.ViewPointSharedPointerVectorIterator* viewPointSharedPointerVectorIteratorIncrement(std.ViewPointSharedPointerVectorIterator* _0)
     {
         *(long*)_0 = *(long*)_0 + 16;
         return _0;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerVectorIteratorDereference(std.hh* _0)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerVectorIteratorDereference(std.ViewPointSharedPointerVectorIterator* _0)
     {
-        return *(std.hd**)_0;
+        return *(std.ViewPointSharedPointer**)_0;
     }
 
-    internal static unsafe std.hh* viewPointSharedPointerVectorBegin(std.ho* _0, std.hh* _1)
+    internal static unsafe std.ViewPointSharedPointerVectorIterator* viewPointSharedPointerVectorBegin(std.ViewPointSharedPointerVector* _0, std.ViewPointSharedPointerVectorIterator* _1)
     {
         *(long*)_1 = *(long*)_0;
         return _1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool commentSharedPointerVectorIteratorNotEquals(std.hf* _0, std.hf* _Right)
+    internal static unsafe bool commentSharedPointerVectorIteratorNotEquals(std.CommentSharedPointerVectorIterator* _0, std.CommentSharedPointerVectorIterator* _Right)
     {
         return *(void**)_0 != *(void**)_Right;
     }
 
-    internal static unsafe std.hf* commentSharedPointerVectorIteratorIncrement(std.hf* _0)
+    internal static unsafe std.CommentSharedPointerVectorIterator* commentSharedPointerVectorIteratorIncrement(std.CommentSharedPointerVectorIterator* _0)
     {
         *(long*)_0 = *(long*)_0 + 16;
         return _0;
     }
 
-    internal static unsafe std.hg* commentSharedPointerVectorIteratorDereference(std.hf* _0)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerVectorIteratorDereference(std.CommentSharedPointerVectorIterator* _0)
     {
-        return *(std.hg**)_0;
+        return *(std.CommentSharedPointer**)_0;
     }
 
-    internal static unsafe std.hf* commentSharedPointerVectorBegin(std.hp* _0, std.hf* _1)
+    internal static unsafe std.CommentSharedPointerVectorIterator* commentSharedPointerVectorBegin(std.CommentSharedPointerVector* _0, std.CommentSharedPointerVectorIterator* _1)
     {
         *(long*)_1 = *(long*)_0;
         return _1;
@@ -330,25 +330,25 @@ internal partial class Module1
     /// Returns the byte at offset _Pos from the stored data pointer. The caller has to keep _Pos
     /// within the buffer, because no size is consulted here.
     /// </summary>
-    internal static unsafe std.@byte* byteVectorSubscript(std.hq* _0, ulong _Pos)
+    internal static unsafe std.@byte* byteVectorSubscript(std.ByteVector* _0, ulong _Pos)
     {
         return (std.@byte*)(*(sbyte**)_0 + (long)_Pos);
     }
 
-    internal static unsafe weldavik.unit.gz* unitValueAssign(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
+    internal static unsafe weldavik.unit.UnitValue* unitValueAssign(weldavik.unit.UnitValue* _0, weldavik.unit.UnitValue* _1)
     {
         *(double*)_0 = *(double*)_1;
         return _0;
     }
 
     [SpecialName]
-    internal static unsafe weldavik.unit.gz* unitValueConstruct(weldavik.unit.gz* _0, weldavik.unit.gz* _1)
+    internal static unsafe weldavik.unit.UnitValue* unitValueConstruct(weldavik.unit.UnitValue* _0, weldavik.unit.UnitValue* _1)
     {
         *(double*)_0 = *(double*)_1;
         return _0;
     }
 
-    internal static unsafe weldavik.unit.gz* unitValueConstruct(weldavik.unit.gz* _0)
+    internal static unsafe weldavik.unit.UnitValue* unitValueConstruct(weldavik.unit.UnitValue* _0)
     {
         *(double*)_0 = 0.0;
         return _0;
@@ -358,7 +358,7 @@ internal partial class Module1
     /// Hands the buffer over to the caller and nulls the slot. After this call, marshalCharBufferDestroy frees nothing
     /// the caller now owns.
     /// </summary>
-    internal static unsafe sbyte* marshalCharBufferRelease(msclr.interop.details.gs* _0)
+    internal static unsafe sbyte* marshalCharBufferRelease(msclr.interop.details.MarshalCharBuffer* _0)
     {
 
         sbyte* _t = *(sbyte**)_0;
@@ -368,7 +368,7 @@ internal partial class Module1
 
     }
 
-    internal static unsafe sbyte* marshalCharBufferGet(msclr.interop.details.gs* _0)
+    internal static unsafe sbyte* marshalCharBufferGet(msclr.interop.details.MarshalCharBuffer* _0)
     {
         return *(sbyte**)_0;
     }
@@ -376,7 +376,7 @@ internal partial class Module1
     /// <summary>
     /// Frees whatever pointer the slot holds through charBufferDeallocate. If marshalCharBufferRelease ran earlier, the slot is null.
     /// </summary>
-    internal static unsafe void marshalCharBufferDestroy(msclr.interop.details.gs* _0)
+    internal static unsafe void marshalCharBufferDestroy(msclr.interop.details.MarshalCharBuffer* _0)
     {
         charBufferDeallocate(*(sbyte**)_0);
     }
@@ -385,7 +385,7 @@ internal partial class Module1
     /// Stores a new _size-byte buffer from charBufferAllocate in the slot. Any earlier pointer held there is
     /// overwritten.
     /// </summary>
-    internal static unsafe msclr.interop.details.gs* marshalCharBufferConstruct(msclr.interop.details.gs* _0, ulong _size)
+    internal static unsafe msclr.interop.details.MarshalCharBuffer* marshalCharBufferConstruct(msclr.interop.details.MarshalCharBuffer* _0, ulong _size)
     {
         *(sbyte**)_0 = charBufferAllocate(_size);
         return _0;
@@ -402,7 +402,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool excelExportModuleWrapperPointerIsSet(std.ip* _0)
+    internal static unsafe bool excelExportModuleWrapperPointerIsSet(std.ExcelExportModuleWrapperPointer* _0)
     {
 
         if (*(void**)_0 == null)
@@ -426,7 +426,7 @@ internal partial class Module1
     /// <summary>
     /// Reports 9223372036854775806 as the largest size for this path type.
     /// </summary>
-    internal static unsafe ulong wideStringMaxSize(std.fp* _0)
+    internal static unsafe ulong wideStringMaxSize(std.wstring* _0)
     {
         return 9223372036854775806uL;
     }
@@ -439,29 +439,29 @@ internal partial class Module1
         return ((*(ulong*)_Left < *(ulong*)_Right) ? _Right : _Left);
     }
 
-    internal static unsafe std.kn* wideCharAllocatorConstruct(std.kn* _0)
+    internal static unsafe std.WideCharAllocator* wideCharAllocatorConstruct(std.WideCharAllocator* _0)
     {
         return _0;
     }
 
-    internal static unsafe std.ko* charAllocatorConstruct(std.ko* _0)
+    internal static unsafe std.CharAllocator* charAllocatorConstruct(std.CharAllocator* _0)
     {
         return _0;
     }
 
-    internal static unsafe void wideStringCompressedPairDestroy(std.lc* _0)
+    internal static unsafe void wideStringCompressedPairDestroy(std.WideStringCompressedPair* _0)
     {
     }
 
-    internal static unsafe void stringCompressedPairDestroy(std.ld* _0)
+    internal static unsafe void stringCompressedPairDestroy(std.StringCompressedPair* _0)
     {
     }
 
-    internal static unsafe void inr(std.lg* _0)
+    internal static unsafe void inr(std.WideStringValue* _0)
     {
     }
 
-    internal static unsafe void ins(std.lh* _0)
+    internal static unsafe void ins(std.StringValue* _0)
     {
     }
 
@@ -474,7 +474,7 @@ internal partial class Module1
     /// This is the equality counterpart of topicSharedPointerVectorIteratorNotEquals. It compares only the stored pointer.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool topicSharedPointerVectorIteratorEquals(std.hl* _0, std.hl* _Right)
+    internal static unsafe bool topicSharedPointerVectorIteratorEquals(std.TopicSharedPointerVectorIterator* _0, std.TopicSharedPointerVectorIterator* _Right)
     {
         return *(void**)_0 == *(void**)_Right;
     }
@@ -482,62 +482,62 @@ internal partial class Module1
     /// <summary>
     /// Only the element address is kept. The container argument is not stored.
     /// </summary>
-    internal static unsafe std.hl* topicSharedPointerVectorIteratorConstruct(std.hl* _0, std.he* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.TopicSharedPointerVectorIterator* topicSharedPointerVectorIteratorConstruct(std.TopicSharedPointerVectorIterator* _0, std.TopicSharedPointer* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)_0 = (long)_Parg;
         return _0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectUniquePointerGet(std.lo* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectUniquePointerGet(std.ProjectUniquePointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.ProjectInterface**)_0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool viewPointSharedPointerVectorIteratorEquals(std.hh* _0, std.hh* _Right)
+    internal static unsafe bool viewPointSharedPointerVectorIteratorEquals(std.ViewPointSharedPointerVectorIterator* _0, std.ViewPointSharedPointerVectorIterator* _Right)
     {
         return *(void**)_0 == *(void**)_Right;
     }
 
-    internal static unsafe std.hh* viewPointSharedPointerVectorIteratorConstruct(std.hh* _0, std.hd* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.ViewPointSharedPointerVectorIterator* viewPointSharedPointerVectorIteratorConstruct(std.ViewPointSharedPointerVectorIterator* _0, std.ViewPointSharedPointer* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)_0 = (long)_Parg;
         return _0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool commentSharedPointerVectorIteratorEquals(std.hf* _0, std.hf* _Right)
+    internal static unsafe bool commentSharedPointerVectorIteratorEquals(std.CommentSharedPointerVectorIterator* _0, std.CommentSharedPointerVectorIterator* _Right)
     {
         return *(void**)_0 == *(void**)_Right;
     }
 
-    internal static unsafe std.hf* commentSharedPointerVectorIteratorConstruct(std.hf* _0, std.hg* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.CommentSharedPointerVectorIterator* commentSharedPointerVectorIteratorConstruct(std.CommentSharedPointerVectorIterator* _0, std.CommentSharedPointer* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)_0 = (long)_Parg;
         return _0;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* iow(std.me* _0)
+    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* iow(std.ExcelExportModuleWrapperHolder* _0)
     {
         return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)_0;
     }
 
-    internal static unsafe std.kn* wideStringGetAllocator(std.fp* _0)
+    internal static unsafe std.WideCharAllocator* wideStringGetAllocator(std.wstring* _0)
     {
-        return (std.kn*)_0;
+        return (std.WideCharAllocator*)_0;
     }
 
-    internal static unsafe std.kn* wideStringGetAllocatorConst(std.fp* _this)
+    internal static unsafe std.WideCharAllocator* wideStringGetAllocatorConst(std.wstring* _this)
     {
-        return (std.kn*)_this;
+        return (std.WideCharAllocator*)_this;
 
     }
 
-    internal static unsafe void wideStringStorageUnionDestroy(std.lg._Bxty* _0)
+    internal static unsafe void wideStringStorageUnionDestroy(std.WideStringValue._Bxty* _0)
     {
     }
 
-    internal static unsafe std.kn* wideCharAllocatorSelectOnCopy(std.kn* _0, std.kn* _Al)
+    internal static unsafe std.WideCharAllocator* wideCharAllocatorSelectOnCopy(std.WideCharAllocator* _0, std.WideCharAllocator* _Al)
     {
         return _0;
     }
@@ -545,27 +545,27 @@ internal partial class Module1
     /// <summary>
     /// Reports Int64.MaxValue as the largest size for this allocator.
     /// </summary>
-    internal static unsafe ulong wideCharAllocatorMaxSize(std.kn* __this)
+    internal static unsafe ulong wideCharAllocatorMaxSize(std.WideCharAllocator* __this)
     {
         return 9223372036854775807uL;
     }
 
-    internal static unsafe std.ko* stringGetAllocator(std.fo* _0)
+    internal static unsafe std.CharAllocator* stringGetAllocator(std.@string* _0)
     {
-        return (std.ko*)_0;
+        return (std.CharAllocator*)_0;
     }
 
-    internal static unsafe std.ko* stringGetAllocatorConst(std.fo* _this)
+    internal static unsafe std.CharAllocator* stringGetAllocatorConst(std.@string* _this)
     {
-        return (std.ko*)_this;
+        return (std.CharAllocator*)_this;
 
     }
 
-    internal static unsafe void stringStorageUnionDestroy(std.lh._Bxty* _0)
+    internal static unsafe void stringStorageUnionDestroy(std.StringValue._Bxty* _0)
     {
     }
 
-    internal static unsafe std.ko* charAllocatorSelectOnCopy(std.ko* _0, std.ko* _Al)
+    internal static unsafe std.CharAllocator* charAllocatorSelectOnCopy(std.CharAllocator* _0, std.CharAllocator* _Al)
     {
         return _0;
     }
@@ -576,64 +576,64 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.kn* wideCharAllocatorConstruct(std.kn* _0, std.kn* __unnamed001)
+    internal static unsafe std.WideCharAllocator* wideCharAllocatorConstruct(std.WideCharAllocator* _0, std.WideCharAllocator* __unnamed001)
     {
         return _0;
     }
 
     [SpecialName]
-    internal static unsafe std.ko* charAllocatorConstruct(std.ko* _0, std.ko* __unnamed001)
+    internal static unsafe std.CharAllocator* charAllocatorConstruct(std.CharAllocator* _0, std.CharAllocator* __unnamed001)
     {
         return _0;
     }
 
-    internal static unsafe void topicSharedPointerVectorIteratorCompat(std.hl* _0, std.hl* _Right)
+    internal static unsafe void topicSharedPointerVectorIteratorCompat(std.TopicSharedPointerVectorIterator* _0, std.TopicSharedPointerVectorIterator* _Right)
     {
     }
 
-    internal static unsafe void viewPointSharedPointerVectorIteratorCompat(std.hh* _0, std.hh* _Right)
+    internal static unsafe void viewPointSharedPointerVectorIteratorCompat(std.ViewPointSharedPointerVectorIterator* _0, std.ViewPointSharedPointerVectorIterator* _Right)
     {
     }
 
-    internal static unsafe void commentSharedPointerVectorIteratorCompat(std.hf* _0, std.hf* _Right)
+    internal static unsafe void commentSharedPointerVectorIteratorCompat(std.CommentSharedPointerVectorIterator* _0, std.CommentSharedPointerVectorIterator* _Right)
     {
     }
 
-    internal static unsafe std.kn* wideStringCompressedPairGetFirst(std.lc* _0)
+    internal static unsafe std.WideCharAllocator* wideStringCompressedPairGetFirst(std.WideStringCompressedPair* _0)
     {
-        return (std.kn*)_0;
+        return (std.WideCharAllocator*)_0;
     }
 
-    internal static unsafe std.kn* wideStringCompressedPairGetFirstConst(std.lc* _this)
+    internal static unsafe std.WideCharAllocator* wideStringCompressedPairGetFirstConst(std.WideStringCompressedPair* _this)
     {
-        return (std.kn*)_this;
-
-    }
-
-    internal static unsafe void iqi(std.fp* _0, std.fp* _Right)
-    {
-    }
-
-    internal static unsafe void iqk(std.lg* _0)
-    {
-    }
-
-    internal static unsafe std.ko* stringCompressedPairGetFirst(std.ld* _0)
-    {
-        return (std.ko*)_0;
-    }
-
-    internal static unsafe std.ko* stringCompressedPairGetFirstConst(std.ld* _this)
-    {
-        return (std.ko*)_this;
+        return (std.WideCharAllocator*)_this;
 
     }
 
-    internal static unsafe void iqn(std.fo* _0, std.fo* _Right)
+    internal static unsafe void iqi(std.wstring* _0, std.wstring* _Right)
     {
     }
 
-    internal static unsafe void iqp(std.lh* _0)
+    internal static unsafe void iqk(std.WideStringValue* _0)
+    {
+    }
+
+    internal static unsafe std.CharAllocator* stringCompressedPairGetFirst(std.StringCompressedPair* _0)
+    {
+        return (std.CharAllocator*)_0;
+    }
+
+    internal static unsafe std.CharAllocator* stringCompressedPairGetFirstConst(std.StringCompressedPair* _this)
+    {
+        return (std.CharAllocator*)_this;
+
+    }
+
+    internal static unsafe void iqn(std.@string* _0, std.@string* _Right)
+    {
+    }
+
+    internal static unsafe void iqp(std.StringValue* _0)
     {
     }
 
@@ -651,7 +651,7 @@ internal partial class Module1
         return _First1;
     }
 
-    internal static unsafe std.fp* wideStringForward(std.fp* _Arg)
+    internal static unsafe std.wstring* wideStringForward(std.wstring* _Arg)
     {
         return _Arg;
     }
@@ -661,22 +661,22 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentPointerGet(std.gt* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentPointerGet(std.CommentPointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraPointerGet(std.hb* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraPointerGet(std.OrthogonalCameraPointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraPointerGet(std.hc* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraPointerGet(std.PerspectiveCameraPointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointSharedPointerGet(std.hd* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointSharedPointerGet(std.ViewPointSharedPointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.ViewPointInterface**)_0;
     }
@@ -685,7 +685,7 @@ internal partial class Module1
     /// Only the stored pointer is tested; the second argument is ignored.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool orthogonalCameraPointerNotEqualsNull(std.hb* _Left, void* __unnamed001)
+    internal static unsafe bool orthogonalCameraPointerNotEqualsNull(std.OrthogonalCameraPointer* _Left, void* __unnamed001)
     {
 
         if (*(void**)_Left == null)
@@ -701,7 +701,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool perspectiveCameraPointerNotEqualsNull(std.hc* _Left, void* __unnamed001)
+    internal static unsafe bool perspectiveCameraPointerNotEqualsNull(std.PerspectiveCameraPointer* _Left, void* __unnamed001)
     {
 
         if (*(void**)_Left == null)
@@ -716,17 +716,17 @@ internal partial class Module1
 
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicSharedPointerGet(std.he* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicSharedPointerGet(std.TopicSharedPointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.TopicInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectPointerGet(std.hj* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectInterface* projectPointerGet(std.ProjectPointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.ProjectInterface**)_0;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperPointerGet(std.ip* _0)
+    internal static unsafe weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* excelExportModuleWrapperPointerGet(std.ExcelExportModuleWrapperPointer* _0)
     {
         return *(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper**)_0;
     }
@@ -746,32 +746,32 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.he* topicSharedPointerForward(std.he* _Arg)
+    internal static unsafe std.TopicSharedPointer* topicSharedPointerForward(std.TopicSharedPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerForward(std.hd* _Arg)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerForward(std.ViewPointSharedPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hc* perspectiveCameraPointerForward(std.hc* _Arg)
+    internal static unsafe std.PerspectiveCameraPointer* perspectiveCameraPointerForward(std.PerspectiveCameraPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hb* orthogonalCameraPointerForward(std.hb* _Arg)
+    internal static unsafe std.OrthogonalCameraPointer* orthogonalCameraPointerForward(std.OrthogonalCameraPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.gt* commentPointerForward(std.gt* _Arg)
+    internal static unsafe std.CommentPointer* commentPointerForward(std.CommentPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.ip* excelExportModuleWrapperPointerForward(std.ip* _Arg)
+    internal static unsafe std.ExcelExportModuleWrapperPointer* excelExportModuleWrapperPointerForward(std.ExcelExportModuleWrapperPointer* _Arg)
     {
         return _Arg;
     }
@@ -785,22 +785,22 @@ internal partial class Module1
         return ((*(ulong*)_Right < *(ulong*)_Left) ? _Right : _Left);
     }
 
-    internal static unsafe std.lg* wideStringValueAddressOf(std.lg* _Val)
+    internal static unsafe std.WideStringValue* wideStringValueAddressOf(std.WideStringValue* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.lg* isg(std.lg* _Val)
+    internal static unsafe std.WideStringValue* isg(std.WideStringValue* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe std.kn* wideCharAllocatorForward(std.kn* _Arg)
+    internal static unsafe std.WideCharAllocator* wideCharAllocatorForward(std.WideCharAllocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.lh* stringValueAddressOf(std.lh* _Val)
+    internal static unsafe std.StringValue* stringValueAddressOf(std.StringValue* _Val)
     {
         return _Val;
     }
@@ -810,16 +810,16 @@ internal partial class Module1
         return _Len;
     }
 
-    internal static unsafe std.fo* stringAddressOf(std.fo* _Val)
+    internal static unsafe std.@string* stringAddressOf(std.@string* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void isp(std.ko* _Left, std.ko* _Right)
+    internal static unsafe void isp(std.CharAllocator* _Left, std.CharAllocator* _Right)
     {
     }
 
-    internal static unsafe std.ko* charAllocatorForward(std.ko* _Arg)
+    internal static unsafe std.CharAllocator* charAllocatorForward(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -909,7 +909,7 @@ internal partial class Module1
         *(void**)_Obj = *(void**)_Other;
     }
 
-    internal static unsafe std.lh* itk(std.lh* _Val)
+    internal static unsafe std.StringValue* itk(std.StringValue* _Val)
     {
         return _Val;
     }
@@ -933,7 +933,7 @@ internal partial class Module1
     }
 
     [SpecialName]
-    internal static unsafe std.lz* stringVectorAllocatorConstruct(std.lz* _0, std.lz* _1)
+    internal static unsafe std.StringVectorAllocator* stringVectorAllocatorConstruct(std.StringVectorAllocator* _0, std.StringVectorAllocator* _1)
     {
         return _0;
     }
@@ -950,32 +950,32 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe weldavik.datetime.DateTime* dateTimeHolderGet(std.ow* _0)
+    internal static unsafe weldavik.datetime.DateTime* dateTimeHolderGet(std.DateTimeHolder* _0)
     {
         return (weldavik.datetime.DateTime*)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicInterfacePointerGet(std.kq* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.TopicInterface* topicInterfacePointerGet(std.TopicInterfacePointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.TopicInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointInterfacePointerGet(std.kr* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.ViewPointInterface* viewPointInterfacePointerGet(std.ViewPointInterfacePointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.ViewPointInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraInterfacePointerGet(std.ks* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.PerspectiveCameraInterface* perspectiveCameraInterfacePointerGet(std.PerspectiveCameraInterfacePointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.PerspectiveCameraInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraInterfacePointerGet(std.kt* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.OrthogonalCameraInterface* orthogonalCameraInterfacePointerGet(std.OrthogonalCameraInterfacePointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.OrthogonalCameraInterface**)_0;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfacePointerGet(std.kx* _0)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfacePointerGet(std.CommentInterfacePointer* _0)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)_0;
     }
@@ -984,7 +984,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe char* wideCharAllocatorAllocate(std.kn* __unnamed000, ulong _Count)
+    internal static unsafe char* wideCharAllocatorAllocate(std.WideCharAllocator* __unnamed000, ulong _Count)
     {
         // Counts above Int64.MaxValue are sent to allocationSizeOverflowThrow before the doubling, so _Count * 2 cannot
         // wrap past ulong.
@@ -1017,7 +1017,7 @@ internal partial class Module1
 
     }
 
-    internal static unsafe ulong stringMaxSize(std.fo* _0)
+    internal static unsafe ulong stringMaxSize(std.@string* _0)
     {
         return 9223372036854775807uL;
     }
@@ -1030,7 +1030,7 @@ internal partial class Module1
     /// Narrow-character version: one byte per unit, so the count is used directly with the
     /// 4096-byte split and no doubling.
     /// </summary>
-    internal static unsafe sbyte* charAllocatorAllocate(std.ko* __unnamed000, ulong _Count)
+    internal static unsafe sbyte* charAllocatorAllocate(std.CharAllocator* __unnamed000, ulong _Count)
     {
         if (_Count >= 4096uL)
         {
@@ -1055,7 +1055,7 @@ internal partial class Module1
     /// <summary>
     /// Reports ulong.MaxValue as the largest size for this allocator.
     /// </summary>
-    internal static unsafe ulong charAllocatorMaxSize(std.ko* __this)
+    internal static unsafe ulong charAllocatorMaxSize(std.CharAllocator* __this)
     {
         return 18446744073709551615uL;
     }
@@ -1075,7 +1075,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.kn* ivb(std.kn* _Arg)
+    internal static unsafe std.WideCharAllocator* ivb(std.WideCharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1085,7 +1085,7 @@ internal partial class Module1
         *(void**)_Obj = *(void**)_Other;
     }
 
-    internal static unsafe std.ko* ivd(std.ko* _Arg)
+    internal static unsafe std.CharAllocator* ivd(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1137,15 +1137,15 @@ internal partial class Module1
 
     internal static unsafe void excelExportModuleWrapperDestroyInPlace(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _Obj)
     {
-        excelExporterHandleDestroy((hn*)_Obj);
+        excelExporterHandleDestroy((ExcelExporterHandle*)_Obj);
     }
 
-    internal static unsafe long* atomicValueAddressAsLong(std.pr* _Source)
+    internal static unsafe long* atomicValueAddressAsLong(std.AtomicValue* _Source)
     {
         return (long*)_Source;
     }
 
-    internal static unsafe long* atomicValueAddressAsLongConst(std.pr* _Source)
+    internal static unsafe long* atomicValueAddressAsLongConst(std.AtomicValue* _Source)
     {
         return (long*)_Source;
 
@@ -1183,7 +1183,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* excelExportModuleWrapperDeletingDestroy(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0, uint __unnamed001)
     {
-        excelExporterHandleDestroy((hn*)_0);
+        excelExporterHandleDestroy((ExcelExporterHandle*)_0);
 
         // The size passed to delete is the wrapper's 8 bytes, which is the single handle slot.
         if ((__unnamed001 & 1u) != 0)
@@ -1196,7 +1196,7 @@ internal partial class Module1
 
     internal static unsafe void excelExportModuleWrapperDestroy(weldavik.bridge.format.external.bcf.export_.excel.details.ExcelExportModuleWrapper* _0)
     {
-        excelExporterHandleDestroy((hn*)_0);
+        excelExporterHandleDestroy((ExcelExporterHandle*)_0);
     }
 
     /// <summary>
@@ -1255,7 +1255,7 @@ internal partial class Module1
 
     internal static unsafe void ixh(std.va* _0)
     {
-        sharedPointerRelease((std.vd*)_0);
+        sharedPointerRelease((std.SharedPointer*)_0);
     }
 
     /// <summary>
@@ -1267,7 +1267,7 @@ internal partial class Module1
         return 2uL;
     }
 
-    internal static unsafe void sharedPointerDestroy(std.vd* _0)
+    internal static unsafe void sharedPointerDestroy(std.SharedPointer* _0)
     {
         sharedPointerRelease(_0);
     }
@@ -1277,7 +1277,7 @@ internal partial class Module1
         return 1;
     }
 
-    internal static unsafe weldavik.log.LoggerInterface* ixx(std.vb* _0)
+    internal static unsafe weldavik.log.LoggerInterface* ixx(std.LoggerInterfaceHolder* _0)
     {
         return *(weldavik.log.LoggerInterface**)_0;
     }
@@ -1305,12 +1305,12 @@ internal partial class Module1
     internal static unsafe void izh(std.wz* _0)
     {
 
-        restProtocolHandlerInterfacePointerRelease((std.xe*)_0);
+        restProtocolHandlerInterfacePointerRelease((std.RestProtocolHandlerInterfacePointer*)_0);
 
 
     }
 
-    internal static unsafe void restProtocolHandlerPointerDestroy(std.xe* _0)
+    internal static unsafe void restProtocolHandlerPointerDestroy(std.RestProtocolHandlerInterfacePointer* _0)
     {
 
         restProtocolHandlerInterfacePointerRelease(_0);
@@ -1321,7 +1321,7 @@ internal partial class Module1
     internal static unsafe void sharedPointerCopyConstruct(std.va* _0, std.va* _Right)
     {
 
-        sharedPointerCopyConstructFrom((std.vd*)_0, (std.vd*)_Right);
+        sharedPointerCopyConstructFrom((std.SharedPointer*)_0, (std.SharedPointer*)_Right);
 
 
     }
@@ -1336,7 +1336,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.vv* errorCollectorPointerForward(std.vv* _Arg)
+    internal static unsafe std.ErrorCollectorPointer* errorCollectorPointerForward(std.ErrorCollectorPointer* _Arg)
     {
         return _Arg;
     }
@@ -1346,24 +1346,24 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.vd* sharedPointerForward(std.vd* _Arg)
+    internal static unsafe std.SharedPointer* sharedPointerForward(std.SharedPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.fo* jbc(std.fo* _Val)
+    internal static unsafe std.@string* jbc(std.@string* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* jbe(std.xg* _0)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface* jbe(std.RestProtocolHandlerInterfaceHolder* _0)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.rest.RestProtocolHandlerInterface**)_0;
     }
 
-    internal static unsafe std.fo* jbf(std.ww* _0)
+    internal static unsafe std.@string* jbf(std.ww* _0)
     {
-        return (std.fo*)_0;
+        return (std.@string*)_0;
     }
 
     internal static unsafe std.ww* jbh(std.ww* _Arg)
@@ -1385,7 +1385,7 @@ internal partial class Module1
     /// Deletes the 16-byte block only when _Dealloc is true. Otherwise the memory stays with the
     /// caller.
     /// </summary>
-    internal static unsafe void functionImplDeleteThis(std.xo* _0, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
+    internal static unsafe void functionImplDeleteThis(std.FunctionImpl* _0, [MarshalAs(UnmanagedType.U1)] bool _Dealloc)
     {
 
         if (_Dealloc)
@@ -1399,17 +1399,17 @@ internal partial class Module1
 
     }
 
-    internal static unsafe std.fo* jbu(std.fo* _Arg)
+    internal static unsafe std.@string* jbu(std.@string* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe void stringConstructInPlace(std.fo* _Obj, std.fo* _Other)
+    internal static unsafe void stringConstructInPlace(std.@string* _Obj, std.@string* _Other)
     {
         stringCopyConstruct(_Obj, _Other);
     }
 
-    internal static unsafe std.ko* jbw(std.ko* _Arg)
+    internal static unsafe std.CharAllocator* jbw(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -1441,7 +1441,7 @@ internal partial class Module1
         return _0;
     }
 
-    internal static unsafe void* stringVoidify(std.fo* _It)
+    internal static unsafe void* stringVoidify(std.@string* _It)
     {
         return _It;
     }
@@ -1478,7 +1478,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool restCommentInterfacePointerToBool(std.za* _0)
+    internal static unsafe bool restCommentInterfacePointerToBool(std.RestCommentInterfacePointer* _0)
     {
 
         if (*(void**)_0 == null)
@@ -1494,7 +1494,7 @@ internal partial class Module1
 
     }
 
-    internal static unsafe void commentActionVectorDestroy(std.yv* _0)
+    internal static unsafe void commentActionVectorDestroy(std.CommentActionVector* _0)
     {
 
         commentActionVectorTidy(_0);
@@ -1502,10 +1502,10 @@ internal partial class Module1
 
     }
 
-    internal static unsafe void restTopicInterfacePointerDestroy(std.yy* _0)
+    internal static unsafe void restTopicInterfacePointerDestroy(std.RestTopicInterfaceUniquePointer* _0)
     {
 
-        restTopicInterfacePointerRelease((std.zf*)_0);
+        restTopicInterfacePointerRelease((std.RestTopicInterfacePointer*)_0);
 
 
     }

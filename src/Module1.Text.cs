@@ -1,9 +1,9 @@
 using Error = weldavik.format.external.bcf.error.Error;
 
 /// <summary>
-/// Strings, wide strings, marshal buffers and error records. A string (std.fo) is 32 bytes: [0]
+/// Strings, wide strings, marshal buffers and error records. A string (std.@string) is 32 bytes: [0]
 /// the data (null when empty, else capacity + 1 units ending in 0), [8] the size, [16] the
-/// capacity; a wide string (std.fp) is the same in UTF-16 units. An Error is its message string at
+/// capacity; a wide string (std.wstring) is the same in UTF-16 units. An Error is its message string at
 /// [0] and its detail string at [32].
 /// </summary>
 internal unsafe partial class Module1
@@ -15,7 +15,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs c from _Right in a buffer of its own.
     /// </summary>
-    internal static std.fo* stringCopyConstruct(std.fo* c, std.fo* _Right)
+    internal static std.@string* stringCopyConstruct(std.@string* c, std.@string* _Right)
     {
         ulong size = ((ulong*)_Right)[1];
         sbyte* data = null;
@@ -35,7 +35,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Frees the buffer and leaves c empty.
     /// </summary>
-    internal static void stringDestroy(std.fo* c)
+    internal static void stringDestroy(std.@string* c)
     {
         delete(*(void**)c, ((ulong*)c)[2] + 1);
         *(void**)c = null;
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies _Right into c, which stringDestroy has emptied.
     /// </summary>
-    internal static void stringCopyIntoEmpty(std.fo* c, std.fo* _Right)
+    internal static void stringCopyIntoEmpty(std.@string* c, std.@string* _Right)
     {
         stringCopyConstruct(c, _Right);
     }
@@ -55,7 +55,7 @@ internal unsafe partial class Module1
     /// Equal when both hold the same number of bytes and the same bytes.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool stringEquals(std.fo* _Left, std.fo* _Right)
+    internal static bool stringEquals(std.@string* _Left, std.@string* _Right)
     {
         ulong size = ((ulong*)_Left)[1];
         if (size != ((ulong*)_Right)[1])
@@ -76,7 +76,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static std.fp* wideStringConstruct(std.fp* c)
+    internal static std.wstring* wideStringConstruct(std.wstring* c)
     {
         *(char**)c = null;
         ((ulong*)c)[1] = 0;
@@ -87,7 +87,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copy-constructs the wide string c from _Right in a buffer of its own.
     /// </summary>
-    internal static std.fp* wideStringConstruct(std.fp* c, std.fp* _Right)
+    internal static std.wstring* wideStringConstruct(std.wstring* c, std.wstring* _Right)
     {
         ulong size = ((ulong*)_Right)[1];
         char* data = null;
@@ -142,14 +142,14 @@ internal unsafe partial class Module1
     /// </summary>
     private static void copyStringPair(void* c, void* _Right)
     {
-        stringCopyConstruct((std.fo*)c, (std.fo*)_Right);
-        stringCopyConstruct((std.fo*)((byte*)c + 32), (std.fo*)((byte*)_Right + 32));
+        stringCopyConstruct((std.@string*)c, (std.@string*)_Right);
+        stringCopyConstruct((std.@string*)((byte*)c + 32), (std.@string*)((byte*)_Right + 32));
     }
 
     private static void destroyStringPair(void* c)
     {
-        stringDestroy((std.fo*)c);
-        stringDestroy((std.fo*)((byte*)c + 32));
+        stringDestroy((std.@string*)c);
+        stringDestroy((std.@string*)((byte*)c + 32));
     }
 
     internal static Error* errorCopyConstruct(Error* c, Error* _Right)

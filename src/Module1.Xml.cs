@@ -18,19 +18,19 @@ using XmlTopic = weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTo
 /// </summary>
 internal unsafe partial class Module1
 {
-    internal static XmlTopic* xmlTopicConstruct(XmlTopic* c, std.fo* guid, std.fo* title)
+    internal static XmlTopic* xmlTopicConstruct(XmlTopic* c, std.@string* guid, std.@string* title)
     {
-        stringCopyConstruct((std.fo*)c, guid);
-        stringCopyConstruct((std.fo*)((byte*)c + 32), title);
+        stringCopyConstruct((std.@string*)c, guid);
+        stringCopyConstruct((std.@string*)((byte*)c + 32), title);
         return c;
     }
 
-    internal static XmlDocumentReference* xmlDocumentReferenceConstruct(XmlDocumentReference* c, std.fo* guid, std.fo* url, bool external, std.fo* description)
+    internal static XmlDocumentReference* xmlDocumentReferenceConstruct(XmlDocumentReference* c, std.@string* guid, std.@string* url, bool external, std.@string* description)
     {
-        stringCopyConstruct((std.fo*)c, guid);
-        stringCopyConstruct((std.fo*)((byte*)c + 32), url);
+        stringCopyConstruct((std.@string*)c, guid);
+        stringCopyConstruct((std.@string*)((byte*)c + 32), url);
         *((byte*)c + 64) = external ? (byte)1 : (byte)0;
-        stringCopyConstruct((std.fo*)((byte*)c + 72), description);
+        stringCopyConstruct((std.@string*)((byte*)c + 72), description);
         return c;
     }
 
@@ -59,10 +59,10 @@ internal unsafe partial class Module1
     /// <summary>
     /// The document takes over the project the holder owns and clears the holder.
     /// </summary>
-    internal static XmlDocument* xmlDocumentConstruct(XmlDocument* c, std.fo* guid, std.fo* filename, std.alb* project)
+    internal static XmlDocument* xmlDocumentConstruct(XmlDocument* c, std.@string* guid, std.@string* filename, std.alb* project)
     {
-        stringCopyConstruct((std.fo*)c, guid);
-        stringCopyConstruct((std.fo*)((byte*)c + 32), filename);
+        stringCopyConstruct((std.@string*)c, guid);
+        stringCopyConstruct((std.@string*)((byte*)c + 32), filename);
         *(long*)((byte*)c + 64) = *(long*)project;
         *(long*)project = 0;
         return c;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 internal unsafe partial class Module1
 {
-    internal static unsafe void availableServerAllocatorConstructElementCopy(std.xh* __unnamed000, weldavik.format.external.bcf.entities.AvailableServer*
+    internal static unsafe void availableServerAllocatorConstructElementCopy(std.AvailableServerAllocator* __unnamed000, weldavik.format.external.bcf.entities.AvailableServer*
         _Ptr, weldavik.format.external.bcf.entities.AvailableServer* c)
     {
         {
@@ -74,7 +74,7 @@ internal unsafe partial class Module1
     internal static unsafe void xmlCommentInterfacePointerDestroy(std.akn* c)
     {
         {
-            xmlCommentInterfacePointerRelease((std.akr*)c);
+            xmlCommentInterfacePointerRelease((std.XmlCommentInterfacePointer*)c);
         }
     }
 
@@ -88,7 +88,7 @@ internal unsafe partial class Module1
     /// True when the first 8-byte field is non-zero, which means a pointer is held.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool xmlTopicHolderIsSet(std.ako* c)
+    internal static unsafe bool xmlTopicHolderIsSet(std.XmlTopicHolder* c)
     {
         return *(long*)c != 0L;
     }
@@ -96,30 +96,30 @@ internal unsafe partial class Module1
     internal static unsafe void xmlTopicPointerDestroy(std.akm* c)
     {
         {
-            xmlTopicPointerRelease((std.akp*)c);
+            xmlTopicPointerRelease((std.XmlTopicPointer*)c);
         }
     }
 
     internal static unsafe void mcy(std.akq* c)
     {
         {
-            xmlCommentInterfacePointerRelease((std.akr*)c);
+            xmlCommentInterfacePointerRelease((std.XmlCommentInterfacePointer*)c);
         }
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicPointerGet(std.akp*
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicPointerGet(std.XmlTopicPointer*
         c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicHolderGet(std.ako*
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicHolderGet(std.XmlTopicHolder*
         c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic**)c;
     }
 
-    internal static unsafe std.ako* xmlTopicHolderForward(std.ako* _Arg)
+    internal static unsafe std.XmlTopicHolder* xmlTopicHolderForward(std.XmlTopicHolder* _Arg)
     {
         return _Arg;
     }
@@ -182,7 +182,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void xmlProjectInterfacePointerDestroy(std.alb* c)
     {
-        xmlProjectInterfacePointerRelease((std.ald*)c);
+        xmlProjectInterfacePointerRelease((std.XmlProjectInterfacePointer*)c);
     }
 
     internal static unsafe std.alc* xmlProjectInterfaceHolderForward(std.alc* _Arg)
@@ -222,42 +222,42 @@ internal unsafe partial class Module1
 
     internal static unsafe void xmlProjectPointerDestroy(std.alr* c)
     {
-        xmlProjectPointerRelease((std.aly*)c);
+        xmlProjectPointerRelease((std.XmlProjectPointer*)c);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool xmlTopicInterfacePointerIsSet(std.als* c)
+    internal static unsafe bool xmlTopicInterfacePointerIsSet(std.XmlTopicInterfacePointer* c)
     {
         return *(long*)c != 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool protocolHandlerInterfacePointerIsSet(std.wc* c)
+    internal static unsafe bool protocolHandlerInterfacePointerIsSet(std.ProtocolHandlerInterfacePointer* c)
     {
         return *(long*)c != 0L;
     }
 
-    internal static unsafe std.abe* documentSharedPointerVectorData(std.aav* c)
+    internal static unsafe std.DocumentSharedPointer* documentSharedPointerVectorData(std.DocumentSharedPointerVector* c)
     {
-        return *(std.abe**)c;
+        return *(std.DocumentSharedPointer**)c;
     }
 
-    internal static unsafe void documentSharedPointerVectorPushBackMove(std.aav* c, std.abe* _Val)
+    internal static unsafe void documentSharedPointerVectorPushBackMove(std.DocumentSharedPointerVector* c, std.DocumentSharedPointer* _Val)
     {
         documentSharedPointerVectorEmplaceOneAtBackMove(c, _Val);
     }
 
-    internal static unsafe std.he* topicSharedPointerVectorData(std.hk* c)
+    internal static unsafe std.TopicSharedPointer* topicSharedPointerVectorData(std.TopicSharedPointerVector* c)
     {
-        return *(std.he**)c;
+        return *(std.TopicSharedPointer**)c;
     }
 
     internal static unsafe void mhb(std.alv* c)
     {
-        xmlProjectPointerRelease((std.aly*)c);
+        xmlProjectPointerRelease((std.XmlProjectPointer*)c);
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* xmlTopicInterfacePointerBaseGet(std.alx* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* xmlTopicInterfacePointerBaseGet(std.XmlTopicInterfacePointerBase* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface**)c;
     }
@@ -267,12 +267,12 @@ internal unsafe partial class Module1
         return *(weldavik.format.external.bcf.entities.ProjectAction**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* xmlTopicInterfacePointerGet(std.als* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface* xmlTopicInterfacePointerGet(std.XmlTopicInterfacePointer* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopicInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.DocumentInterface* documentSharedPointerGet(std.abe* c)
+    internal static unsafe weldavik.format.external.bcf.entities.DocumentInterface* documentSharedPointerGet(std.DocumentSharedPointer* c)
     {
         return *(weldavik.format.external.bcf.entities.DocumentInterface**)c;
     }
@@ -281,54 +281,54 @@ internal unsafe partial class Module1
     /// The second argument is ignored. The result is true when the stored pointer is zero.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool documentSharedPointerEqualsNull(std.abe* _Left, void* __unnamed001)
+    internal static unsafe bool documentSharedPointerEqualsNull(std.DocumentSharedPointer* _Left, void* __unnamed001)
     {
         return *(long*)_Left == 0L;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* xmlProjectInterfaceHolderGet(std.alt* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* xmlProjectInterfaceHolderGet(std.XmlProjectInterfaceHolder* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerPointerGet(std.wc* c)
+    internal static unsafe weldavik.format.external.bcf.protocol.ProtocolHandlerInterface* protocolHandlerPointerGet(std.ProtocolHandlerInterfacePointer* c)
     {
         return *(weldavik.format.external.bcf.protocol.ProtocolHandlerInterface**)c;
     }
 
-    internal static unsafe std.hk* topicSharedPointerVectorAddressOf(std.hk* _Val)
+    internal static unsafe std.TopicSharedPointerVector* topicSharedPointerVectorAddressOf(std.TopicSharedPointerVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void topicSharedPointerAllocatorPropagate(std.abf* _Left, std.abf* _Right)
+    internal static unsafe void topicSharedPointerAllocatorPropagate(std.TopicSharedPointerAllocator* _Left, std.TopicSharedPointerAllocator* _Right)
     {
     }
 
-    internal static unsafe std.ys* topicActionVectorAddressOfTwin(std.ys* _Val)
-    {
-        return _Val;
-    }
-
-    internal static unsafe void topicActionAllocatorPropagateTwin(std.zl* _Left, std.zl* _Right)
-    {
-    }
-
-    internal static unsafe std.zb* projectActionVectorAddressOfTwin(std.zb* _Val)
+    internal static unsafe std.TopicActionVector* topicActionVectorAddressOfTwin(std.TopicActionVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void projectActionAllocatorPropagateTwin(std.zg* _Left, std.zg* _Right)
+    internal static unsafe void topicActionAllocatorPropagateTwin(std.TopicActionAllocator* _Left, std.TopicActionAllocator* _Right)
     {
     }
 
-    internal static unsafe std.go* stringVectorAddressOfTwin(std.go* _Val)
+    internal static unsafe std.ProjectActionVector* projectActionVectorAddressOfTwin(std.ProjectActionVector* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void stringAllocatorPropagateTwin(std.lz* _Left, std.lz* _Right)
+    internal static unsafe void projectActionAllocatorPropagateTwin(std.ProjectActionAllocator* _Left, std.ProjectActionAllocator* _Right)
+    {
+    }
+
+    internal static unsafe std.StringVector* stringVectorAddressOfTwin(std.StringVector* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void stringAllocatorPropagateTwin(std.StringVectorAllocator* _Left, std.StringVectorAllocator* _Right)
     {
     }
 
@@ -340,17 +340,17 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores the raw pointer value into the iterator's first 8-byte field.
     /// </summary>
-    internal static unsafe void topicSharedPointerVectorMutableIteratorSeekWrapped(std.adz* _It, std.he** _UIt)
+    internal static unsafe void topicSharedPointerVectorMutableIteratorSeekWrapped(std.TopicSharedPointerVectorMutableIterator* _It, std.TopicSharedPointer** _UIt)
     {
         *(long*)_It = *(long*)_UIt;
     }
 
-    internal static unsafe std.alu* xmlProjectHolderForward(std.alu* _Arg)
+    internal static unsafe std.XmlProjectHolder* xmlProjectHolderForward(std.XmlProjectHolder* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.abe* documentSharedPointerForwardTwin(std.abe* _Arg)
+    internal static unsafe std.DocumentSharedPointer* documentSharedPointerForwardTwin(std.DocumentSharedPointer* _Arg)
     {
         return _Arg;
     }
@@ -387,7 +387,7 @@ internal unsafe partial class Module1
     /// Two positions count as equal when their first 8-byte fields hold the same value.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool topicSharedPointerEquals(std.he* _Left, std.he* _Right)
+    internal static unsafe bool topicSharedPointerEquals(std.TopicSharedPointer* _Left, std.TopicSharedPointer* _Right)
     {
         return *(long*)_Left == *(long*)_Right;
     }
@@ -405,7 +405,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies only the first 4 bytes of the ProjectAction.
     /// </summary>
-    internal static unsafe void projectActionAllocatorTraitsConstructTwin(std.zg* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr,
+    internal static unsafe void projectActionAllocatorTraitsConstructTwin(std.ProjectActionAllocator* __unnamed000, weldavik.format.external.bcf.entities.ProjectAction* _Ptr,
         weldavik.format.external.bcf.entities.ProjectAction* c)
     {
         *(int*)_Ptr = *(int*)c;
@@ -508,63 +508,63 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool xmlViewPointInterfaceHolderIsSet(std.amn* c)
+    internal static unsafe bool xmlViewPointInterfaceHolderIsSet(std.XmlViewPointInterfaceHolder* c)
     {
         return *(long*)c != 0L;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool xmlProjectHolderIsSet(std.alu* c)
+    internal static unsafe bool xmlProjectHolderIsSet(std.XmlProjectHolder* c)
     {
         return *(long*)c != 0L;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerVectorFront(std.ho* c)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerVectorFront(std.ViewPointSharedPointerVector* c)
     {
-        return *(std.hd**)c;
+        return *(std.ViewPointSharedPointer**)c;
     }
 
     /// <summary>
     /// Copies the first 8-byte field of c into r and returns r, so the result can be chained.
     /// </summary>
-    internal static unsafe std.aml* viewPointSharedPointerVectorBegin(std.ho* c, std.aml* r)
+    internal static unsafe std.ViewPointSharedPointerVectorMutableIterator* viewPointSharedPointerVectorBegin(std.ViewPointSharedPointerVector* c, std.ViewPointSharedPointerVectorMutableIterator* r)
     {
         *(long*)r = *(long*)c;
         return r;
     }
 
-    internal static unsafe void viewPointSharedPointerVectorPushBack(std.ho* c, std.hd* _Val)
+    internal static unsafe void viewPointSharedPointerVectorPushBack(std.ViewPointSharedPointerVector* c, std.ViewPointSharedPointer* _Val)
     {
         viewPointSharedPointerVectorEmplaceOneAtBackCopy(c, _Val);
     }
 
-    internal static unsafe void viewPointSharedPointerVectorPushBackMove(std.ho* c, std.hd* _Val)
+    internal static unsafe void viewPointSharedPointerVectorPushBackMove(std.ViewPointSharedPointerVector* c, std.ViewPointSharedPointer* _Val)
     {
         viewPointSharedPointerVectorEmplaceOneAtBackMove(c, _Val);
     }
 
-    internal static unsafe void viewPointSharedPointerVectorDestroy(std.ho* c)
+    internal static unsafe void viewPointSharedPointerVectorDestroy(std.ViewPointSharedPointerVector* c)
     {
         viewPointSharedPointerVectorTidy(c);
     }
 
-    internal static unsafe std.hg* commentSharedPointerVectorFront(std.hp* c)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerVectorFront(std.CommentSharedPointerVector* c)
     {
-        return *(std.hg**)c;
+        return *(std.CommentSharedPointer**)c;
     }
 
-    internal static unsafe std.amk* commentSharedPointerVectorBegin(std.hp* c, std.amk* r)
+    internal static unsafe std.CommentSharedPointerVectorMutableIterator* commentSharedPointerVectorBegin(std.CommentSharedPointerVector* c, std.CommentSharedPointerVectorMutableIterator* r)
     {
         *(long*)r = *(long*)c;
         return r;
     }
 
-    internal static unsafe void commentSharedPointerVectorPushBack(std.hp* c, std.hg* _Val)
+    internal static unsafe void commentSharedPointerVectorPushBack(std.CommentSharedPointerVector* c, std.CommentSharedPointer* _Val)
     {
         commentSharedPointerVectorEmplaceOneAtBack(c, _Val);
     }
 
-    internal static unsafe void commentSharedPointerVectorDestroy(std.hp* c)
+    internal static unsafe void commentSharedPointerVectorDestroy(std.CommentSharedPointerVector* c)
     {
         commentSharedPointerVectorTidy(c);
     }
@@ -572,15 +572,15 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores A_0 as the position. A_1 is not used.
     /// </summary>
-    internal static unsafe std.aml* viewPointSharedPointerVectorMutableIteratorConstruct(std.aml* c, std.hd* A_0, std._Container_base0* A_1)
+    internal static unsafe std.ViewPointSharedPointerVectorMutableIterator* viewPointSharedPointerVectorMutableIteratorConstruct(std.ViewPointSharedPointerVectorMutableIterator* c, std.ViewPointSharedPointer* A_0, std._Container_base0* A_1)
     {
-        *(std.hd**)c = A_0;
+        *(std.ViewPointSharedPointer**)c = A_0;
         return c;
     }
 
-    internal static unsafe std.amk* commentSharedPointerVectorMutableIteratorConstruct(std.amk* c, std.hg* A_0, std._Container_base0* A_1)
+    internal static unsafe std.CommentSharedPointerVectorMutableIterator* commentSharedPointerVectorMutableIteratorConstruct(std.CommentSharedPointerVectorMutableIterator* c, std.CommentSharedPointer* A_0, std._Container_base0* A_1)
     {
-        *(std.hg**)c = A_0;
+        *(std.CommentSharedPointer**)c = A_0;
         return c;
     }
 
@@ -589,75 +589,75 @@ internal unsafe partial class Module1
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectPointerGet(std.aly* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectPointerGet(std.XmlProjectPointer* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject**)c;
     }
 
-    internal static unsafe std.amr* viewPointSharedPointerVectorGetAllocator(std.ho* c)
+    internal static unsafe std.ViewPointSharedPointerVectorAllocator* viewPointSharedPointerVectorGetAllocator(std.ViewPointSharedPointerVector* c)
     {
-        return (std.amr*)c;
+        return (std.ViewPointSharedPointerVectorAllocator*)c;
     }
 
-    internal static unsafe void viewPointSharedPointerVectorOrphanRange(std.ho* c, std.hd* A_0, std.hd* A_1)
-    {
-    }
-
-    internal static unsafe std.ams* commentSharedPointerVectorGetAllocator(std.hp* c)
-    {
-        return (std.ams*)c;
-    }
-
-    internal static unsafe void commentSharedPointerVectorOrphanRange(std.hp* c, std.hg* A_0, std.hg* A_1)
+    internal static unsafe void viewPointSharedPointerVectorOrphanRange(std.ViewPointSharedPointerVector* c, std.ViewPointSharedPointer* A_0, std.ViewPointSharedPointer* A_1)
     {
     }
 
-    internal static unsafe std.amr* viewPointSharedPointerVectorPairGetFirst(std.amu* c)
+    internal static unsafe std.CommentSharedPointerVectorAllocator* commentSharedPointerVectorGetAllocator(std.CommentSharedPointerVector* c)
     {
-        return (std.amr*)c;
+        return (std.CommentSharedPointerVectorAllocator*)c;
     }
 
-    internal static unsafe std.ams* commentSharedPointerVectorPairGetFirst(std.amv* c)
+    internal static unsafe void commentSharedPointerVectorOrphanRange(std.CommentSharedPointerVector* c, std.CommentSharedPointer* A_0, std.CommentSharedPointer* A_1)
     {
-        return (std.ams*)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* xmlCommentInterfaceHolderGet(std.amm* c)
+    internal static unsafe std.ViewPointSharedPointerVectorAllocator* viewPointSharedPointerVectorPairGetFirst(std.ViewPointSharedPointerVectorPair* c)
+    {
+        return (std.ViewPointSharedPointerVectorAllocator*)c;
+    }
+
+    internal static unsafe std.CommentSharedPointerVectorAllocator* commentSharedPointerVectorPairGetFirst(std.CommentSharedPointerVectorPair* c)
+    {
+        return (std.CommentSharedPointerVectorAllocator*)c;
+    }
+
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* xmlCommentInterfaceHolderGet(std.XmlCommentInterfaceHolder* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentSharedPointerGet(std.hg* c)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentSharedPointerGet(std.CommentSharedPointer* c)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)c;
     }
 
-    internal static unsafe std.hg* commentSharedPointerVectorMutableIteratorGetUnwrapped(std.amk* _It)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerVectorMutableIteratorGetUnwrapped(std.CommentSharedPointerVectorMutableIterator* _It)
     {
-        return *(std.hg**)_It;
+        return *(std.CommentSharedPointer**)_It;
     }
 
-    internal static unsafe std.hg* commentSharedPointerVectorMutableIteratorGetUnwrappedTwin(std.amk* _It)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerVectorMutableIteratorGetUnwrappedTwin(std.CommentSharedPointerVectorMutableIterator* _It)
     {
-        return *(std.hg**)_It;
+        return *(std.CommentSharedPointer**)_It;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerVectorMutableIteratorGetUnwrapped(std.aml* _It)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerVectorMutableIteratorGetUnwrapped(std.ViewPointSharedPointerVectorMutableIterator* _It)
     {
-        return *(std.hd**)_It;
+        return *(std.ViewPointSharedPointer**)_It;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerVectorMutableIteratorGetUnwrappedTwin(std.aml* _It)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerVectorMutableIteratorGetUnwrappedTwin(std.ViewPointSharedPointerVectorMutableIterator* _It)
     {
-        return *(std.hd**)_It;
+        return *(std.ViewPointSharedPointer**)_It;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface* xmlViewPointInterfaceHolderGet(std.amn* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface* xmlViewPointInterfaceHolderGet(std.XmlViewPointInterfaceHolder* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPointInterface**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectHolderGet(std.alu* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectHolderGet(std.XmlProjectHolder* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject**)c;
     }
@@ -667,7 +667,7 @@ internal unsafe partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerAddressUnfancy(std.hd* _Ptr)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerAddressUnfancy(std.ViewPointSharedPointer* _Ptr)
     {
         return _Ptr;
     }
@@ -677,7 +677,7 @@ internal unsafe partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.hg* commentSharedPointerAddressUnfancy(std.hg* _Ptr)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerAddressUnfancy(std.CommentSharedPointer* _Ptr)
     {
         return _Ptr;
     }
@@ -690,65 +690,65 @@ internal unsafe partial class Module1
         *_Right = c;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerVectorMutableIteratorUnwrapped(std.aml* c)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerVectorMutableIteratorUnwrapped(std.ViewPointSharedPointerVectorMutableIterator* c)
     {
-        return *(std.hd**)c;
+        return *(std.ViewPointSharedPointer**)c;
     }
 
-    internal static unsafe std.hg* commentSharedPointerVectorMutableIteratorUnwrapped(std.amk* c)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerVectorMutableIteratorUnwrapped(std.CommentSharedPointerVectorMutableIterator* c)
     {
-        return *(std.hg**)c;
+        return *(std.CommentSharedPointer**)c;
     }
 
-    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* xmlCommentInterfacePointerGet(std.akr* c)
+    internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface* xmlCommentInterfacePointerGet(std.XmlCommentInterfacePointer* c)
     {
         return *(weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlCommentInterface**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfaceHolderGet(std.kp* c)
+    internal static unsafe weldavik.format.external.bcf.entities.CommentInterface* commentInterfaceHolderGet(std.CommentInterfaceHolder* c)
     {
         return *(weldavik.format.external.bcf.entities.CommentInterface**)c;
     }
 
-    internal static unsafe std.amr* viewPointSharedPointerVectorAllocatorConstruct(std.amr* c)
+    internal static unsafe std.ViewPointSharedPointerVectorAllocator* viewPointSharedPointerVectorAllocatorConstruct(std.ViewPointSharedPointerVectorAllocator* c)
     {
         return c;
     }
 
-    internal static unsafe std.ams* commentSharedPointerVectorAllocatorConstruct(std.ams* c)
+    internal static unsafe std.CommentSharedPointerVectorAllocator* commentSharedPointerVectorAllocatorConstruct(std.CommentSharedPointerVectorAllocator* c)
     {
         return c;
     }
 
-    internal static unsafe void commentSharedPointerVectorMutableIteratorVerifyRange(std.amk* _First, std.amk* _Last)
+    internal static unsafe void commentSharedPointerVectorMutableIteratorVerifyRange(std.CommentSharedPointerVectorMutableIterator* _First, std.CommentSharedPointerVectorMutableIterator* _Last)
     {
     }
 
-    internal static unsafe void commentSharedPointerVectorMutableIteratorSeekWrapped(std.amk* _It, std.hg** _UIt)
-    {
-        *(long*)_It = *(long*)_UIt;
-    }
-
-    internal static unsafe void viewPointSharedPointerVectorMutableIteratorVerifyRange(std.aml* _First, std.aml* _Last)
-    {
-    }
-
-    internal static unsafe void viewPointSharedPointerVectorMutableIteratorSeekWrapped(std.aml* _It, std.hd** _UIt)
+    internal static unsafe void commentSharedPointerVectorMutableIteratorSeekWrapped(std.CommentSharedPointerVectorMutableIterator* _It, std.CommentSharedPointer** _UIt)
     {
         *(long*)_It = *(long*)_UIt;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerForwardTwin(std.hd* _Arg)
+    internal static unsafe void viewPointSharedPointerVectorMutableIteratorVerifyRange(std.ViewPointSharedPointerVectorMutableIterator* _First, std.ViewPointSharedPointerVectorMutableIterator* _Last)
+    {
+    }
+
+    internal static unsafe void viewPointSharedPointerVectorMutableIteratorSeekWrapped(std.ViewPointSharedPointerVectorMutableIterator* _It, std.ViewPointSharedPointer** _UIt)
+    {
+        *(long*)_It = *(long*)_UIt;
+    }
+
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerForwardTwin(std.ViewPointSharedPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerForwardTwin2(std.hd* _Arg)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerForwardTwin2(std.ViewPointSharedPointer* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hg* commentSharedPointerForward(std.hg* _Arg)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerForward(std.CommentSharedPointer* _Arg)
     {
         return _Arg;
     }
@@ -775,21 +775,21 @@ internal unsafe partial class Module1
         *_Right = c;
     }
 
-    internal static unsafe void viewPointSharedPointerVectorIteratorSeekTo(std.hh* c, std.hd* _It)
+    internal static unsafe void viewPointSharedPointerVectorIteratorSeekTo(std.ViewPointSharedPointerVectorIterator* c, std.ViewPointSharedPointer* _It)
     {
-        *(std.hd**)c = _It;
+        *(std.ViewPointSharedPointer**)c = _It;
     }
 
-    internal static unsafe void commentSharedPointerVectorIteratorSeekTo(std.hf* c, std.hg* _It)
+    internal static unsafe void commentSharedPointerVectorIteratorSeekTo(std.CommentSharedPointerVectorIterator* c, std.CommentSharedPointer* _It)
     {
-        *(std.hg**)c = _It;
+        *(std.CommentSharedPointer**)c = _It;
     }
 
     /// <summary>
     /// This maximum element count matches the overflow limit checked in viewPointSharedPointerVectorAllocate. If one changes, the
     /// other must change with it.
     /// </summary>
-    internal static unsafe ulong viewPointSharedPointerVectorMaxSize(std.ho* c)
+    internal static unsafe ulong viewPointSharedPointerVectorMaxSize(std.ViewPointSharedPointerVector* c)
     {
         return 1152921504606846975ul;
     }
@@ -799,7 +799,7 @@ internal unsafe partial class Module1
     /// allocationSizeOverflowThrow() first, because that limit times 16 is the largest multiple of 16 that still fits in a
     /// ulong, so the multiplication below cannot wrap.
     /// </summary>
-    internal static unsafe std.hd* viewPointSharedPointerVectorAllocate(std.amr* c, ulong _Count)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerVectorAllocate(std.ViewPointSharedPointerVectorAllocator* c, ulong _Count)
     {
         if (_Count > 1152921504606846975ul)
         {
@@ -825,22 +825,22 @@ internal unsafe partial class Module1
             // for an empty range.
             memory = null;
         }
-        return (std.hd*)memory;
+        return (std.ViewPointSharedPointer*)memory;
     }
 
     /// <summary>
     /// Matches the limit checked in commentSharedPointerVectorAllocate. The two must stay equal.
     /// </summary>
-    internal static unsafe ulong commentSharedPointerVectorMaxSize(std.hp* c)
+    internal static unsafe ulong commentSharedPointerVectorMaxSize(std.CommentSharedPointerVector* c)
     {
         return 1152921504606846975ul;
     }
 
     /// <summary>
     /// Same sizing rule as viewPointSharedPointerVectorAllocate, with the same 16-byte element size, limit and 4096-byte split, but
-    /// typed for std.hg.
+    /// typed for std.CommentSharedPointer.
     /// </summary>
-    internal static unsafe std.hg* commentSharedPointerVectorAllocate(std.ams* c, ulong _Count)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerVectorAllocate(std.CommentSharedPointerVectorAllocator* c, ulong _Count)
     {
         if (_Count > 1152921504606846975ul)
         {
@@ -860,46 +860,46 @@ internal unsafe partial class Module1
         {
             memory = null;
         }
-        return (std.hg*)memory;
+        return (std.CommentSharedPointer*)memory;
     }
 
-    internal static unsafe std.amr* viewPointSharedPointerVectorGetAllocatorConst(std.ho* c)
+    internal static unsafe std.ViewPointSharedPointerVectorAllocator* viewPointSharedPointerVectorGetAllocatorConst(std.ViewPointSharedPointerVector* c)
     {
-        return (std.amr*)c;
+        return (std.ViewPointSharedPointerVectorAllocator*)c;
     }
 
     /// <summary>
-    /// Same limit as viewPointSharedPointerVectorMaxSize, reached through the std.amr view.
+    /// Same limit as viewPointSharedPointerVectorMaxSize, reached through the std.ViewPointSharedPointerVectorAllocator view.
     /// </summary>
-    internal static unsafe ulong viewPointSharedPointerVectorAllocatorMaxSize(std.amr* A_0)
+    internal static unsafe ulong viewPointSharedPointerVectorAllocatorMaxSize(std.ViewPointSharedPointerVectorAllocator* A_0)
     {
         return 1152921504606846975ul;
     }
 
-    internal static unsafe std.ams* commentSharedPointerVectorGetAllocatorConst(std.hp* c)
+    internal static unsafe std.CommentSharedPointerVectorAllocator* commentSharedPointerVectorGetAllocatorConst(std.CommentSharedPointerVector* c)
     {
-        return (std.ams*)c;
+        return (std.CommentSharedPointerVectorAllocator*)c;
     }
 
     /// <summary>
-    /// Same limit as commentSharedPointerVectorMaxSize, reached through the std.ams view.
+    /// Same limit as commentSharedPointerVectorMaxSize, reached through the std.CommentSharedPointerVectorAllocator view.
     /// </summary>
-    internal static unsafe ulong commentSharedPointerVectorAllocatorMaxSize(std.ams* A_0)
+    internal static unsafe ulong commentSharedPointerVectorAllocatorMaxSize(std.CommentSharedPointerVectorAllocator* A_0)
     {
         return 1152921504606846975ul;
     }
 
-    internal static unsafe std.amr* viewPointSharedPointerVectorPairGetFirstConst(std.amu* c)
+    internal static unsafe std.ViewPointSharedPointerVectorAllocator* viewPointSharedPointerVectorPairGetFirstConst(std.ViewPointSharedPointerVectorPair* c)
     {
-        return (std.amr*)c;
+        return (std.ViewPointSharedPointerVectorAllocator*)c;
     }
 
-    internal static unsafe std.ams* commentSharedPointerVectorPairGetFirstConst(std.amv* c)
+    internal static unsafe std.CommentSharedPointerVectorAllocator* commentSharedPointerVectorPairGetFirstConst(std.CommentSharedPointerVectorPair* c)
     {
-        return (std.ams*)c;
+        return (std.CommentSharedPointerVectorAllocator*)c;
     }
 
-    internal static unsafe std.fo* stringPointerGetUnwrappedTwin(std.fo** _It)
+    internal static unsafe std.@string* stringPointerGetUnwrappedTwin(std.@string** _It)
     {
         return *_It;
     }
@@ -909,7 +909,7 @@ internal unsafe partial class Module1
     /// size. Example: a gap of 96 bytes means 3 elements. The result is negative if _Last comes
     /// before _First.
     /// </summary>
-    internal static unsafe long stringPointerDistance(std.fo** _First, std.fo** _Last)
+    internal static unsafe long stringPointerDistance(std.@string** _First, std.@string** _Last)
     {
         return (*(long*)_Last - *(long*)_First) >> 5;
     }
@@ -917,39 +917,39 @@ internal unsafe partial class Module1
     /// <summary>
     /// _Off is ignored, and the element at _It itself is returned.
     /// </summary>
-    internal static unsafe std.fo* stringPointerGetUnwrappedN(std.fo** _It, long _Off)
+    internal static unsafe std.@string* stringPointerGetUnwrappedN(std.@string** _It, long _Off)
     {
         return *_It;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool commentSharedPointerEquals(std.hg* _Left, std.hg* _Right)
+    internal static unsafe bool commentSharedPointerEquals(std.CommentSharedPointer* _Left, std.CommentSharedPointer* _Right)
     {
         return *(long*)_Left == *(long*)_Right;
     }
 
-    internal static unsafe std.hg** commentSharedPointerAddressForward(std.hg** _Arg)
+    internal static unsafe std.CommentSharedPointer** commentSharedPointerAddressForward(std.CommentSharedPointer** _Arg)
     {
         return _Arg;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool viewPointSharedPointerEquals(std.hd* _Left, std.hd* _Right)
+    internal static unsafe bool viewPointSharedPointerEquals(std.ViewPointSharedPointer* _Left, std.ViewPointSharedPointer* _Right)
     {
         return *(long*)_Left == *(long*)_Right;
     }
 
-    internal static unsafe std.hd** viewPointSharedPointerAddressForward(std.hd** _Arg)
+    internal static unsafe std.ViewPointSharedPointer** viewPointSharedPointerAddressForward(std.ViewPointSharedPointer** _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerAddressGetUnwrapped(std.hd** _It)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerAddressGetUnwrapped(std.ViewPointSharedPointer** _It)
     {
         return *_It;
     }
 
-    internal static unsafe std.hg* commentSharedPointerAddressGetUnwrapped(std.hg** _It)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerAddressGetUnwrapped(std.CommentSharedPointer** _It)
     {
         return *_It;
     }
@@ -964,17 +964,17 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerAddressUnfancyTwin(std.hd* _Ptr)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerAddressUnfancyTwin(std.ViewPointSharedPointer* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe std.hg* commentSharedPointerAddressUnfancyTwin(std.hg* _Ptr)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerAddressUnfancyTwin(std.CommentSharedPointer* _Ptr)
     {
         return _Ptr;
     }
 
-    internal static unsafe void stringPointerVerifyRange(std.fo** _First, std.fo** _Last)
+    internal static unsafe void stringPointerVerifyRange(std.@string** _First, std.@string** _Last)
     {
     }
 
@@ -982,32 +982,32 @@ internal unsafe partial class Module1
     /// The comparer argument c is not used; the comparison is delegated to stringEquals.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool stringEqualToInvoke(std.ek* c, std.fo* _Left, std.fo* _Right)
+    internal static unsafe bool stringEqualToInvoke(std.StringEqualTo* c, std.@string* _Left, std.@string* _Right)
     {
         return stringEquals(_Left, _Right);
     }
 
-    internal static unsafe std.hd* viewPointSharedPointerAddressOf(std.hd* _Val)
+    internal static unsafe std.ViewPointSharedPointer* viewPointSharedPointerAddressOf(std.ViewPointSharedPointer* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* viewPointSharedPointerAddressVoidify(std.hd* _It)
+    internal static unsafe void* viewPointSharedPointerAddressVoidify(std.ViewPointSharedPointer* _It)
     {
         return _It;
     }
 
-    internal static unsafe std.hg* commentSharedPointerAddressOf(std.hg* _Val)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerAddressOf(std.CommentSharedPointer* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe void* commentSharedPointerAddressVoidify(std.hg* _It)
+    internal static unsafe void* commentSharedPointerAddressVoidify(std.CommentSharedPointer* _It)
     {
         return _It;
     }
 
-    internal static unsafe std.hg* commentSharedPointerForwardTwin(std.hg* _Arg)
+    internal static unsafe std.CommentSharedPointer* commentSharedPointerForwardTwin(std.CommentSharedPointer* _Arg)
     {
         return _Arg;
     }
@@ -1040,7 +1040,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe void mve(weldavik.bridge.format.external.bcf.protocol.xml.XmlProtocolHandler* c, std.fo* A_0)
+    internal static unsafe void mve(weldavik.bridge.format.external.bcf.protocol.xml.XmlProtocolHandler* c, std.@string* A_0)
     {
     }
 
@@ -1071,7 +1071,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler xmlProtocolModuleWrapperHandlerGet(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
     {
-        return xmlHandlerHandleGet((aov*)c);
+        return xmlHandlerHandleGet((XmlHandlerHandle*)c);
     }
 
     /// <summary>
@@ -1079,25 +1079,25 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void xmlProtocolModuleWrapperDestroy(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
     {
-        xmlHandlerHandleDestroy((aov*)c);
+        xmlHandlerHandleDestroy((XmlHandlerHandle*)c);
     }
 
-    internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions* projectExtensionsPointerGet(std.aou* c)
+    internal static unsafe weldavik.format.external.bcf.entities.ProjectExtensions* projectExtensionsPointerGet(std.ProjectExtensionsPointer* c)
     {
         return *(weldavik.format.external.bcf.entities.ProjectExtensions**)c;
     }
 
-    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGetTwin(std.hm* c)
+    internal static unsafe weldavik.format.external.bcf.workflow.WorkflowHandlerInterface* workflowHandlerPointerGetTwin(std.WorkflowHandlerPointer* c)
     {
         return *(weldavik.format.external.bcf.workflow.WorkflowHandlerInterface**)c;
     }
 
     /// <summary>
-    /// The first 8 bytes of aov hold a GCHandle stored as a 64-bit integer. A zero there, as left
+    /// The first 8 bytes of XmlHandlerHandle hold a GCHandle stored as a 64-bit integer. A zero there, as left
     /// by xmlHandlerHandleDestroy, is not a valid handle and must not reach FromIntPtr.
     /// </summary>
     [SecuritySafeCritical]
-    internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler xmlHandlerHandleGet(aov* c)
+    internal static unsafe weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler xmlHandlerHandleGet(XmlHandlerHandle* c)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)c));
         return (weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler)handle.Target;
@@ -1109,7 +1109,7 @@ internal unsafe partial class Module1
     /// </summary>
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe aov* xmlHandlerHandleAssign(aov* c, weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler t)
+    internal static unsafe XmlHandlerHandle* xmlHandlerHandleAssign(XmlHandlerHandle* c, weldavik.format.external.bcf.protocol.xml.interfaces.IXmlHandler t)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)c));
         handle.Target = t;
@@ -1123,7 +1123,7 @@ internal unsafe partial class Module1
     /// </summary>
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void xmlHandlerHandleDestroy(aov* c)
+    internal static unsafe void xmlHandlerHandleDestroy(XmlHandlerHandle* c)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(long*)c));
         handle.Free();
@@ -1136,7 +1136,7 @@ internal unsafe partial class Module1
     /// </summary>
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal static unsafe aov* xmlHandlerHandleConstruct(aov* c)
+    internal static unsafe XmlHandlerHandle* xmlHandlerHandleConstruct(XmlHandlerHandle* c)
     {
         // A normal handle keeps its target reachable even when no managed field refers to it.
         IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(null));
@@ -1149,7 +1149,7 @@ internal unsafe partial class Module1
     /// reaches the end value.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool documentSharedPointerVectorIteratorNotEquals(std.aor* c, std.aor* _Right)
+    internal static unsafe bool documentSharedPointerVectorIteratorNotEquals(std.DocumentSharedPointerVectorIterator* c, std.DocumentSharedPointerVectorIterator* _Right)
     {
         return *(long*)c != *(long*)_Right;
     }
@@ -1157,15 +1157,15 @@ internal unsafe partial class Module1
     /// <summary>
     /// Moves forward by one 16-byte element by adding to the stored pointer value.
     /// </summary>
-    internal static unsafe std.aor* documentSharedPointerVectorIteratorIncrement(std.aor* c)
+    internal static unsafe std.DocumentSharedPointerVectorIterator* documentSharedPointerVectorIteratorIncrement(std.DocumentSharedPointerVectorIterator* c)
     {
         *(long*)c = *(long*)c + 16L;
         return c;
     }
 
-    internal static unsafe std.abe* documentSharedPointerVectorIteratorDereference(std.aor* c)
+    internal static unsafe std.DocumentSharedPointer* documentSharedPointerVectorIteratorDereference(std.DocumentSharedPointerVectorIterator* c)
     {
-        return *(std.abe**)c;
+        return *(std.DocumentSharedPointer**)c;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1189,7 +1189,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool componentSharedPointerVectorIteratorNotEquals(std.aon* c, std.aon* _Right)
+    internal static unsafe bool componentSharedPointerVectorIteratorNotEquals(std.ComponentSharedPointerVectorIterator* c, std.ComponentSharedPointerVectorIterator* _Right)
     {
         return *(long*)c != *(long*)_Right;
     }
@@ -1197,7 +1197,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Moves forward by 16 bytes, the same stride as documentSharedPointerVectorIteratorIncrement.
     /// </summary>
-    internal static unsafe std.aon* componentSharedPointerVectorIteratorIncrement(std.aon* c)
+    internal static unsafe std.ComponentSharedPointerVectorIterator* componentSharedPointerVectorIteratorIncrement(std.ComponentSharedPointerVectorIterator* c)
     {
         *(long*)c = *(long*)c + 16L;
         return c;

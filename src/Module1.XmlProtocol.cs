@@ -12,19 +12,19 @@ internal partial class Module1
   /// The first eight bytes of the holder are its element pointer. All the accessors in this class
   /// depend on that layout.
   /// </summary>
-  internal static unsafe std.acs* componentSharedPointerVectorIteratorDereference(std.aon* c) => (std.acs*) *(long*) c;
+  internal static unsafe std.ComponentSharedPointer* componentSharedPointerVectorIteratorDereference(std.ComponentSharedPointerVectorIterator* c) => (std.ComponentSharedPointer*) *(long*) c;
 
   /// <summary>
   /// Reports whether the holder's stored pointer is non-null. The result is marshalled as a single
   /// byte.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlPerspectiveCameraPointerIsSet(std.aol* c) => *(long*) c != 0L;
+  internal static unsafe bool xmlPerspectiveCameraPointerIsSet(std.XmlPerspectiveCameraPointer* c) => *(long*) c != 0L;
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlOrthogonalCameraPointerIsSet(std.aok* c) => *(long*) c != 0L;
+  internal static unsafe bool xmlOrthogonalCameraPointerIsSet(std.XmlOrthogonalCameraPointer* c) => *(long*) c != 0L;
 
-  internal static unsafe std.aon* componentSharedPointerVectorBegin(std.ace* c, std.aon* r)
+  internal static unsafe std.ComponentSharedPointerVectorIterator* componentSharedPointerVectorBegin(std.ComponentSharedPointerVector* c, std.ComponentSharedPointerVectorIterator* r)
   {
     *(long*) r = *(long*) c;
     return r;
@@ -36,22 +36,22 @@ internal partial class Module1
     return r;
   }
 
-  internal static unsafe void errorVectorPushBack(std.aoc* c, weldavik.format.external.bcf.error.Error* _Val) => errorVectorEmplaceOneAtBack(c, _Val);
+  internal static unsafe void errorVectorPushBack(std.ErrorVector* c, weldavik.format.external.bcf.error.Error* _Val) => errorVectorEmplaceOneAtBack(c, _Val);
 
-  internal static unsafe void errorVectorDestroy(std.aoc* c) => errorVectorTidy(c);
+  internal static unsafe void errorVectorDestroy(std.ErrorVector* c) => errorVectorTidy(c);
 
-  internal static unsafe std.aor* documentSharedPointerVectorBegin(std.aav* c, std.aor* r)
+  internal static unsafe std.DocumentSharedPointerVectorIterator* documentSharedPointerVectorBegin(std.DocumentSharedPointerVector* c, std.DocumentSharedPointerVectorIterator* r)
   {
     *(long*) r = *(long*) c;
     return r;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlProtocolModuleWrapperPointerIsSet(std.aos* c) => *(long*) c != 0L;
+  internal static unsafe bool xmlProtocolModuleWrapperPointerIsSet(std.XmlProtocolModuleWrapperPointer* c) => *(long*) c != 0L;
 
-  internal static unsafe std.apg* projectExtensionsPointerPairGetDeleter(std.apf* c) => (std.apg*) c;
+  internal static unsafe std.ProjectExtensionsPointerDeleter* projectExtensionsPointerPairGetDeleter(std.ProjectExtensionsPointerPair* c) => (std.ProjectExtensionsPointerDeleter*) c;
 
-  internal static unsafe std.ij* nbw(std.aoa* c) => (std.ij*) *(long*) c;
+  internal static unsafe std.ProjectSharedPointer* nbw(std.aoa* c) => (std.ProjectSharedPointer*) *(long*) c;
 
   /// <summary>
   /// Iterators are equal only when their stored pointers are identical. The container argument that
@@ -59,13 +59,13 @@ internal partial class Module1
   /// address also compare equal.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool documentSharedPointerVectorIteratorEquals(std.aor* c, std.aor* _Right) => *(long*) c == *(long*) _Right;
+  internal static unsafe bool documentSharedPointerVectorIteratorEquals(std.DocumentSharedPointerVectorIterator* c, std.DocumentSharedPointerVectorIterator* _Right) => *(long*) c == *(long*) _Right;
 
   /// <summary>
   /// Builds an iterator from a raw element pointer. _Pvector is accepted for signature
   /// compatibility but ignored, so no ownership check happens here.
   /// </summary>
-  internal static unsafe std.aor* documentSharedPointerVectorIteratorConstruct(std.aor* c, std.abe* _Parg, std._Container_base0* _Pvector)
+  internal static unsafe std.DocumentSharedPointerVectorIterator* documentSharedPointerVectorIteratorConstruct(std.DocumentSharedPointerVectorIterator* c, std.DocumentSharedPointer* _Parg, std._Container_base0* _Pvector)
   {
     *(long*) c = (long) _Parg;
     return c;
@@ -90,12 +90,12 @@ internal partial class Module1
   /// This compares stored pointer values only.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool componentSharedPointerVectorIteratorEquals(std.aon* c, std.aon* _Right) => *(long*) c == *(long*) _Right;
+  internal static unsafe bool componentSharedPointerVectorIteratorEquals(std.ComponentSharedPointerVectorIterator* c, std.ComponentSharedPointerVectorIterator* _Right) => *(long*) c == *(long*) _Right;
 
   /// <summary>
   /// This stores _Parg as the iterator position. _Pvector is unused.
   /// </summary>
-  internal static unsafe std.aon* componentSharedPointerVectorIteratorConstruct(std.aon* c, std.acs* _Parg, std._Container_base0* _Pvector)
+  internal static unsafe std.ComponentSharedPointerVectorIterator* componentSharedPointerVectorIteratorConstruct(std.ComponentSharedPointerVectorIterator* c, std.ComponentSharedPointer* _Parg, std._Container_base0* _Pvector)
   {
     *(long*) c = (long) _Parg;
     return c;
@@ -113,7 +113,7 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera*) *(long*) c;
   }
 
-  internal static unsafe std.apj* errorVectorGetAllocator(std.aoc* c) => (std.apj*) c;
+  internal static unsafe std.ErrorAllocator* errorVectorGetAllocator(std.ErrorVector* c) => (std.ErrorAllocator*) c;
 
   internal static unsafe weldavik.format.external.bcf.entities.CommentAction* ncy(std.ant* c) 
     => (weldavik.format.external.bcf.entities.CommentAction*) *(long*) c;
@@ -128,7 +128,7 @@ internal partial class Module1
   /// Intentionally empty. Iterators here carry no container link, so there is nothing to check
   /// against _Right.
   /// </summary>
-  internal static unsafe void documentSharedPointerVectorIteratorCheckCompatible(std.aor* c, std.aor* _Right)
+  internal static unsafe void documentSharedPointerVectorIteratorCheckCompatible(std.DocumentSharedPointerVectorIterator* c, std.DocumentSharedPointerVectorIterator* _Right)
   {
   }
 
@@ -136,11 +136,11 @@ internal partial class Module1
   {
   }
 
-  internal static unsafe void componentSharedPointerVectorIteratorCheckCompatible(std.aon* c, std.aon* _Right)
+  internal static unsafe void componentSharedPointerVectorIteratorCheckCompatible(std.ComponentSharedPointerVectorIterator* c, std.ComponentSharedPointerVectorIterator* _Right)
   {
   }
 
-  internal static unsafe std.apj* errorVectorPairGetAllocator(std.apk* c) => (std.apj*) c;
+  internal static unsafe std.ErrorAllocator* errorVectorPairGetAllocator(std.ErrorVectorPair* c) => (std.ErrorAllocator*) c;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* ndt(
     std.aoe* c)
@@ -149,36 +149,36 @@ internal partial class Module1
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* ndv(
-    std.aof* c)
+    std.XmlDocumentReferencePointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference*) *(long*) c;
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent* ndx(
-    std.aoh* c)
+    std.XmlComponentPointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComponent*) *(long*) c;
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera* nea(
-    std.aok* c)
+    std.XmlOrthogonalCameraPointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlOrthogonalCamera*) *(long*) c;
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera* neb(
-    std.aol* c)
+    std.XmlPerspectiveCameraPointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlPerspectiveCamera*) *(long*) c;
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint* nee(
-    std.aom* c)
+    std.XmlViewPointPointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlViewPoint*) *(long*) c;
   }
 
-  internal static unsafe std.aom* xmlViewPointPointerForward(std.aom* _Arg) => _Arg;
+  internal static unsafe std.XmlViewPointPointer* xmlViewPointPointerForward(std.XmlViewPointPointer* _Arg) => _Arg;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment* nek(
     std.aod* c)
@@ -187,7 +187,7 @@ internal partial class Module1
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* nes(
-    std.aop* c)
+    std.XmlDocumentPointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument*) *(long*) c;
   }
@@ -196,10 +196,10 @@ internal partial class Module1
   /// Reports whether the holder currently owns a non-null pointer. The second argument is ignored.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlTopicPointerNotEqualsNull(std.ako* _Left, void* __unnamed001) => *(long*) _Left != 0L;
+  internal static unsafe bool xmlTopicPointerNotEqualsNull(std.XmlTopicHolder* _Left, void* __unnamed001) => *(long*) _Left != 0L;
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlDocumentPointerNotEqualsNull(std.aop* _Left, void* __unnamed001) => *(long*) _Left != 0L;
+  internal static unsafe bool xmlDocumentPointerNotEqualsNull(std.XmlDocumentPointer* _Left, void* __unnamed001) => *(long*) _Left != 0L;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* nfb(
     std.alc* c)
@@ -208,7 +208,7 @@ internal partial class Module1
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* xmlProtocolModuleWrapperPointerGet(
-    std.aos* c)
+    std.XmlProtocolModuleWrapperPointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper*) *(long*) c;
   }
@@ -217,25 +217,25 @@ internal partial class Module1
   /// Returns true when the stored pointer is null, which is the reverse of xmlTopicPointerNotEqualsNull and xmlDocumentPointerNotEqualsNull.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool xmlProjectInterfacePointerEqualsNull(std.alt* _Left, void* __unnamed001) => *(long*) _Left == 0L;
+  internal static unsafe bool xmlProjectInterfacePointerEqualsNull(std.XmlProjectInterfaceHolder* _Left, void* __unnamed001) => *(long*) _Left == 0L;
 
-  internal static unsafe std.alt* nfv(std.alt* _Arg) => _Arg;
+  internal static unsafe std.XmlProjectInterfaceHolder* nfv(std.XmlProjectInterfaceHolder* _Arg) => _Arg;
 
-  internal static unsafe std.aop* xmlDocumentPointerForward(std.aop* _Arg) => _Arg;
+  internal static unsafe std.XmlDocumentPointer* xmlDocumentPointerForward(std.XmlDocumentPointer* _Arg) => _Arg;
 
-  internal static unsafe std.als* xmlTopicInterfacePointerForward(std.als* _Arg) => _Arg;
+  internal static unsafe std.XmlTopicInterfacePointer* xmlTopicInterfacePointerForward(std.XmlTopicInterfacePointer* _Arg) => _Arg;
 
-  internal static unsafe std.amn* xmlViewPointInterfacePointerForward(std.amn* _Arg) => _Arg;
+  internal static unsafe std.XmlViewPointInterfaceHolder* xmlViewPointInterfacePointerForward(std.XmlViewPointInterfaceHolder* _Arg) => _Arg;
 
-  internal static unsafe std.aol* xmlPerspectiveCameraPointerForward(std.aol* _Arg) => _Arg;
+  internal static unsafe std.XmlPerspectiveCameraPointer* xmlPerspectiveCameraPointerForward(std.XmlPerspectiveCameraPointer* _Arg) => _Arg;
 
-  internal static unsafe std.aok* xmlOrthogonalCameraPointerForward(std.aok* _Arg) => _Arg;
+  internal static unsafe std.XmlOrthogonalCameraPointer* xmlOrthogonalCameraPointerForward(std.XmlOrthogonalCameraPointer* _Arg) => _Arg;
 
-  internal static unsafe std.aoh* xmlComponentPointerForward(std.aoh* _Arg) => _Arg;
+  internal static unsafe std.XmlComponentPointer* xmlComponentPointerForward(std.XmlComponentPointer* _Arg) => _Arg;
 
   internal static unsafe std.acm* ngo(std.acm* _Val) => _Val;
 
-  internal static unsafe std.aof* xmlDocumentReferencePointerForward(std.aof* _Arg) => _Arg;
+  internal static unsafe std.XmlDocumentReferencePointer* xmlDocumentReferencePointerForward(std.XmlDocumentReferencePointer* _Arg) => _Arg;
 
   internal static unsafe std.amo* ngr(std.amo* _Arg) => _Arg;
 
@@ -249,7 +249,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe std.apj* ngz(std.apj* _Arg) => _Arg;
+  internal static unsafe std.ErrorAllocator* ngz(std.ErrorAllocator* _Arg) => _Arg;
 
   /// <summary>
   /// Stores the new value in _Val and returns the old one. Ownership of the returned Error passes
@@ -266,7 +266,7 @@ internal partial class Module1
 
   internal static unsafe std.abs* nhd(std.abs* _Val) => _Val;
 
-  internal static unsafe std.aos* xmlProtocolModuleWrapperPointerForward(std.aos* _Arg) => _Arg;
+  internal static unsafe std.XmlProtocolModuleWrapperPointer* xmlProtocolModuleWrapperPointerForward(std.XmlProtocolModuleWrapperPointer* _Arg) => _Arg;
 
   /// <summary>
   /// Swaps the two stored pointers without touching the objects they point to, so ownership moves
@@ -306,7 +306,7 @@ internal partial class Module1
   }
 
   [SpecialName]
-  internal static unsafe std.apj* errorAllocatorConstruct(std.apj* c, std.apj* A_0) => c;
+  internal static unsafe std.ErrorAllocator* errorAllocatorConstruct(std.ErrorAllocator* c, std.ErrorAllocator* A_0) => c;
 
   /// <summary>
   /// A zero stored pointer means nothing is held, and projectSharedPointerVectorTidy is skipped. Any other value is passed to
@@ -325,8 +325,8 @@ internal partial class Module1
   /// Stores _Ptr without releasing any earlier value, so this must only be used on a holder that is
   /// not yet initialised.
   /// </summary>
-  internal static unsafe std.app* xmlProtocolHandlerPointerConstruct(
-    std.app* c,
+  internal static unsafe std.XmlProtocolHandlerPointer* xmlProtocolHandlerPointerConstruct(
+    std.XmlProtocolHandlerPointer* c,
     weldavik.bridge.format.external.bcf.protocol.xml.XmlProtocolHandler* _Ptr_)
   {
     *(long*) c = (long) _Ptr_;
@@ -337,7 +337,7 @@ internal partial class Module1
   /// Capacities above 1152921504606846975 (2^60 - 1) go to projectSharedPointerVectorThrowLengthError before projectSharedPointerVectorReallocateExactly is called. Growth
   /// requests must pass through here rather than calling projectSharedPointerVectorReallocateExactly directly.
   /// </summary>
-  internal static unsafe void projectSharedPointerVectorReserve(std.afw* c, ulong _Newcapacity)
+  internal static unsafe void projectSharedPointerVectorReserve(std.ProjectSharedPointerVector* c, ulong _Newcapacity)
   {
     if (_Newcapacity > 1152921504606846975UL)
       projectSharedPointerVectorThrowLengthError();
@@ -351,13 +351,13 @@ internal partial class Module1
   }
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface* xmlProjectInterfacePointerGet(
-    std.ald* c)
+    std.XmlProjectInterfacePointer* c)
   {
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProjectInterface*) *(long*) c;
   }
 
   internal static unsafe weldavik.format.external.bcf.entities.DocumentReferenceInterface* documentReferenceInterfacePointerGet(
-    std.ahg* c)
+    std.DocumentReferenceInterfacePointer* c)
   {
     return (weldavik.format.external.bcf.entities.DocumentReferenceInterface*) *(long*) c;
   }
@@ -392,7 +392,7 @@ internal partial class Module1
     return (weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlComment*) *(long*) c;
   }
 
-  internal static unsafe std.apj* errorAllocatorConstruct(std.apj* c) => c;
+  internal static unsafe std.ErrorAllocator* errorAllocatorConstruct(std.ErrorAllocator* c) => c;
 
   internal static unsafe void njy(std.apl* c)
   {
@@ -456,7 +456,7 @@ internal partial class Module1
     return _Val;
   }
 
-  internal static unsafe std.go* stringVectorForward(std.go* _Arg) => _Arg;
+  internal static unsafe std.StringVector* stringVectorForward(std.StringVector* _Arg) => _Arg;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* xmlTopicAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _Val)
@@ -480,7 +480,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe std.wc* protocolHandlerInterfacePointerForward(std.wc* _Arg) => _Arg;
+  internal static unsafe std.ProtocolHandlerInterfacePointer* protocolHandlerInterfacePointerForward(std.ProtocolHandlerInterfacePointer* _Arg) => _Arg;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* xmlProjectAddressOf(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlProject* _Val)
@@ -492,8 +492,8 @@ internal partial class Module1
   /// Adopts _Ptr. The holder now owns it, and any pointer it held before is overwritten without
   /// being released.
   /// </summary>
-  internal static unsafe std.aou* projectExtensionsPointerConstruct(
-    std.aou* c,
+  internal static unsafe std.ProjectExtensionsPointer* projectExtensionsPointerConstruct(
+    std.ProjectExtensionsPointer* c,
     weldavik.format.external.bcf.entities.ProjectExtensions* _Ptr)
   {
     *(long*) c = (long) _Ptr;
@@ -508,7 +508,7 @@ internal partial class Module1
 
   internal static unsafe a.bu* nmy(a.bu* _Arg) => _Arg;
 
-  internal static unsafe std.ako* xmlTopicPointerForward(std.ako* _Arg) => _Arg;
+  internal static unsafe std.XmlTopicHolder* xmlTopicPointerForward(std.XmlTopicHolder* _Arg) => _Arg;
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* xmlProtocolModuleWrapperForward(
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Arg)
@@ -522,13 +522,13 @@ internal partial class Module1
     return _Val;
   }
 
-  internal static unsafe std.alu* xmlProjectPointerForward(std.alu* _Arg) => _Arg;
+  internal static unsafe std.XmlProjectHolder* xmlProjectPointerForward(std.XmlProjectHolder* _Arg) => _Arg;
 
-  internal static unsafe std.ahi* projectSharedPointerAllocatorForward(std.ahi* _Arg) => _Arg;
+  internal static unsafe std.ProjectSharedPointerAllocator* projectSharedPointerAllocatorForward(std.ProjectSharedPointerAllocator* _Arg) => _Arg;
 
-  internal static unsafe std.ij** projectSharedPointerRawPointerForward(std.ij** _Arg) => _Arg;
+  internal static unsafe std.ProjectSharedPointer** projectSharedPointerRawPointerForward(std.ProjectSharedPointer** _Arg) => _Arg;
 
-  internal static unsafe std.ij* projectSharedPointerRawPointerGetUnwrapped(std.ij** _It) => (std.ij*) *(long*) _It;
+  internal static unsafe std.ProjectSharedPointer* projectSharedPointerRawPointerGetUnwrapped(std.ProjectSharedPointer** _It) => (std.ProjectSharedPointer*) *(long*) _It;
 
   internal static unsafe weldavik.format.external.bcf.error.Error* nnp(
     weldavik.format.external.bcf.error.Error* _Arg)
@@ -536,7 +536,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe std.apj* nns(std.apj* _Arg) => _Arg;
+  internal static unsafe std.ErrorAllocator* nns(std.ErrorAllocator* _Arg) => _Arg;
 
   internal static unsafe weldavik.format.external.bcf.error.Error** errorRawPointerForward(
     weldavik.format.external.bcf.error.Error** _Arg)
@@ -544,7 +544,7 @@ internal partial class Module1
     return _Arg;
   }
 
-  internal static unsafe std.zj* commentActionAllocatorForward(std.zj* _Arg) => _Arg;
+  internal static unsafe std.CommentActionAllocator* commentActionAllocatorForward(std.CommentActionAllocator* _Arg) => _Arg;
 
   internal static unsafe weldavik.format.external.bcf.entities.CommentAction* commentActionRawPointerGetUnwrapped(
     weldavik.format.external.bcf.entities.CommentAction** _It)
@@ -558,7 +558,7 @@ internal partial class Module1
     return (weldavik.format.external.bcf.entities.CommentAction*) *(long*) _Val;
   }
 
-  internal static unsafe std.zl* topicActionAllocatorForward(std.zl* _Arg) => _Arg;
+  internal static unsafe std.TopicActionAllocator* topicActionAllocatorForward(std.TopicActionAllocator* _Arg) => _Arg;
 
   internal static unsafe weldavik.format.external.bcf.entities.TopicAction** topicActionRawPointerForward(
     weldavik.format.external.bcf.entities.TopicAction** _Arg)
@@ -578,7 +578,7 @@ internal partial class Module1
     return (weldavik.format.external.bcf.entities.TopicAction*) *(long*) _Val;
   }
 
-  internal static unsafe std.zg* projectActionAllocatorForward(std.zg* _Arg) => _Arg;
+  internal static unsafe std.ProjectActionAllocator* projectActionAllocatorForward(std.ProjectActionAllocator* _Arg) => _Arg;
 
   internal static unsafe weldavik.format.external.bcf.entities.ProjectAction** projectActionRawPointerForward(
     weldavik.format.external.bcf.entities.ProjectAction** _Arg)
@@ -592,7 +592,7 @@ internal partial class Module1
     return _Ptr;
   }
 
-  internal static unsafe void errorAllocatorDestroy(std.apj* __unnamed000, weldavik.format.external.bcf.error.Error* _Ptr) => errorDestroy(_Ptr);
+  internal static unsafe void errorAllocatorDestroy(std.ErrorAllocator* __unnamed000, weldavik.format.external.bcf.error.Error* _Ptr) => errorDestroy(_Ptr);
 
   internal static unsafe weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** xmlDocumentRawPointerForward(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument** _Arg)
@@ -615,7 +615,7 @@ internal partial class Module1
   /// <summary>
   /// Destroying the wrapper frees only its own handle, never a copy made by xmlHandlerHandleConstruct.
   /// </summary>
-  internal static unsafe void xmlProtocolModuleWrapperDestroyInPlace(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj) => xmlHandlerHandleDestroy((aov*) _Obj);
+  internal static unsafe void xmlProtocolModuleWrapperDestroyInPlace(weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj) => xmlHandlerHandleDestroy((XmlHandlerHandle*) _Obj);
 
   internal static unsafe std.aoj* now(std.aoj* _Arg) => _Arg;
 
@@ -658,14 +658,14 @@ internal partial class Module1
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c,
     uint A_0)
   {
-    xmlHandlerHandleDestroy((aov*) c);
+    xmlHandlerHandleDestroy((XmlHandlerHandle*) c);
     if ((int) A_0 % 2 != 0)
       delete((void*) c, 8UL);
     return (void*) c;
   }
 
   internal static unsafe void errorVectorOrphanRange(
-    std.aoc* c,
+    std.ErrorVector* c,
     weldavik.format.external.bcf.error.Error* A_0,
     weldavik.format.external.bcf.error.Error* A_1)
   {
@@ -675,14 +675,14 @@ internal partial class Module1
   /// This maximum element count is 2^58 - 1, the largest count whose size at 64 bytes per record
   /// still fits in a ulong. It has to agree with the guard in errorVectorAllocate and errorRecordsByteSize.
   /// </summary>
-  internal static unsafe ulong errorVectorMaxSize(std.aoc* c) => 288230376151711743;
+  internal static unsafe ulong errorVectorMaxSize(std.ErrorVector* c) => 288230376151711743;
 
   /// <summary>
   /// Allocates raw storage for _Count Error records of 64 bytes each and constructs none of them.
   /// Counts above 288230376151711743 (2^58 - 1) go to allocationSizeOverflowThrow before multiplying, because 2^58 * 64 =
   /// 2^64 would wrap to zero. For example, a count of 3 asks for 192 bytes.
   /// </summary>
-  internal static unsafe weldavik.format.external.bcf.error.Error* errorVectorAllocate(std.apj* c, ulong _Count)
+  internal static unsafe weldavik.format.external.bcf.error.Error* errorVectorAllocate(std.ErrorAllocator* c, ulong _Count)
   {
     if (_Count > 288230376151711743UL)
       allocationSizeOverflowThrow();
@@ -701,21 +701,21 @@ internal partial class Module1
     return errorPtr;
   }
 
-  internal static unsafe std.apj* errorVectorGetAllocatorConst(std.aoc* c) => (std.apj*) c;
+  internal static unsafe std.ErrorAllocator* errorVectorGetAllocatorConst(std.ErrorVector* c) => (std.ErrorAllocator*) c;
 
   /// <summary>
   /// This is the same 2^58 - 1 limit as errorVectorMaxSize, reported for the apj view.
   /// </summary>
-  internal static unsafe ulong errorVectorAllocatorMaxSize(std.apj* A_0) => 288230376151711743;
+  internal static unsafe ulong errorVectorAllocatorMaxSize(std.ErrorAllocator* A_0) => 288230376151711743;
 
-  internal static unsafe std.apj* errorVectorPairGetAllocatorConst(std.apk* c) => (std.apj*) c;
+  internal static unsafe std.ErrorAllocator* errorVectorPairGetAllocatorConst(std.ErrorVectorPair* c) => (std.ErrorAllocator*) c;
 
   internal static unsafe void xmlDocumentReferenceConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocumentReference* _Obj,
-    std.fo* c,
-    std.fo* r,
+    std.@string* c,
+    std.@string* r,
     bool* s,
-    std.fo* t)
+    std.@string* t)
   {
     // The stored bool is read as a byte, and any nonzero byte counts as true.
     xmlDocumentReferenceConstruct(_Obj, c, r, *(byte*) s != (byte) 0, t);
@@ -747,8 +747,8 @@ internal partial class Module1
 
   internal static unsafe void xmlDocumentConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlDocument* _Obj,
-    std.fo* c,
-    std.fo* r,
+    std.@string* c,
+    std.@string* r,
     std.alb* s)
   {
     xmlDocumentConstruct(_Obj, c, r, s);
@@ -758,8 +758,8 @@ internal partial class Module1
   /// This takes over the ProjectExtensions pointer held in r without clearing r, so the caller must
   /// not release it through r as well.
   /// </summary>
-  internal static unsafe std.apf* projectExtensionsPointerPairConstruct(
-    std.apf* c,
+  internal static unsafe std.ProjectExtensionsPointerPair* projectExtensionsPointerPairConstruct(
+    std.ProjectExtensionsPointerPair* c,
     std._Zero_then_variadic_args_t __unnamed000,
     weldavik.format.external.bcf.entities.ProjectExtensions** r)
   {
@@ -769,8 +769,8 @@ internal partial class Module1
 
   internal static unsafe void xmlTopicConstructInPlace(
     weldavik.bridge.format.external.bcf.protocol.xml.entities.XmlTopic* _Obj,
-    std.fo* c,
-    std.fo* r)
+    std.@string* c,
+    std.@string* r)
   {
     xmlTopicConstruct(_Obj, c, r);
   }
@@ -782,10 +782,10 @@ internal partial class Module1
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* _Obj,
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c)
   {
-    xmlHandlerHandleConstruct((aov*) _Obj, (aov*) c);
+    xmlHandlerHandleConstruct((XmlHandlerHandle*) _Obj, (XmlHandlerHandle*) c);
   }
 
-  internal static unsafe std.ij** projectSharedPointerRawPointerForwardTwin(std.ij** _Arg) => _Arg;
+  internal static unsafe std.ProjectSharedPointer** projectSharedPointerRawPointerForwardTwin(std.ProjectSharedPointer** _Arg) => _Arg;
 
   internal static unsafe void errorCopyConstructInPlace(
     weldavik.format.external.bcf.error.Error* _Obj,
@@ -795,7 +795,7 @@ internal partial class Module1
   }
 
   internal static unsafe void errorAllocatorTraitsConstruct(
-    std.apj* __unnamed000,
+    std.ErrorAllocator* __unnamed000,
     weldavik.format.external.bcf.error.Error* _Ptr,
     weldavik.format.external.bcf.error.Error* c)
   {
@@ -845,7 +845,7 @@ internal partial class Module1
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* c,
     weldavik.bridge.format.external.bcf.protocol.xml.details.XmlProtocolModuleWrapper* A_0)
   {
-    xmlHandlerHandleConstruct((aov*) c, (aov*) A_0);
+    xmlHandlerHandleConstruct((XmlHandlerHandle*) c, (XmlHandlerHandle*) A_0);
     return c;
   }
 
@@ -856,7 +856,7 @@ internal partial class Module1
   /// throws.
   /// </summary>
   [SpecialName]
-  internal static unsafe aov* xmlHandlerHandleConstruct(aov* c, aov* r)
+  internal static unsafe XmlHandlerHandle* xmlHandlerHandleConstruct(XmlHandlerHandle* c, XmlHandlerHandle* r)
   {
     IntPtr handle = new IntPtr(*(long*) r);
     // The new handle is a normal (strong) handle, so the target stays reachable until this copy is
@@ -932,7 +932,7 @@ internal partial class Module1
     return (void*) _It;
   }
 
-  internal static unsafe std.ij* projectSharedPointerForwardTwin(std.ij* _Arg) => _Arg;
+  internal static unsafe std.ProjectSharedPointer* projectSharedPointerForwardTwin(std.ProjectSharedPointer* _Arg) => _Arg;
 
   internal static unsafe weldavik.format.external.bcf.error.Error* errorAddressOf(
     weldavik.format.external.bcf.error.Error* _Val)
@@ -953,7 +953,7 @@ internal partial class Module1
   /// allocator argument is unused.
   /// </summary>
   internal static unsafe void commentActionAllocatorTraitsConstructTwin(
-    std.zj* __unnamed000,
+    std.CommentActionAllocator* __unnamed000,
     weldavik.format.external.bcf.entities.CommentAction* _Ptr,
     weldavik.format.external.bcf.entities.CommentAction* c)
   {
@@ -970,7 +970,7 @@ internal partial class Module1
   /// This is the same 32-bit value copy, for TopicAction.
   /// </summary>
   internal static unsafe void topicActionAllocatorTraitsConstructTwin(
-    std.zl* __unnamed000,
+    std.TopicActionAllocator* __unnamed000,
     weldavik.format.external.bcf.entities.TopicAction* _Ptr,
     weldavik.format.external.bcf.entities.TopicAction* c)
   {

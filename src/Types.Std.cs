@@ -18,43 +18,43 @@ namespace std
     internal struct aac { }
     internal struct aad { }
     internal struct aar { }
-    internal struct aas { }
+    internal struct ProjectInterfacePointer { }
     internal struct aat { }
     internal struct aau { }
-    internal struct aav { }
+    internal struct DocumentSharedPointerVector { }
     internal struct aax { }
     internal struct aay { }
-    internal struct abb { }
-    internal struct abc { }
-    internal struct abd { }
-    internal struct abe { }
-    internal struct abf { }
-    internal struct abg { }
-    internal struct abh { }
-    internal struct abm { }
+    internal struct RestProjectPointer { }
+    internal struct RestDocumentPointer { }
+    internal struct DocumentSharedPointerAllocator { }
+    internal struct DocumentSharedPointer { }
+    internal struct TopicSharedPointerAllocator { }
+    internal struct DocumentSharedPointerVectorPair { }
+    internal struct TopicSharedPointerVectorPair { }
+    internal struct DocumentInterfaceHolder { }
     internal struct abs { }
     internal struct abv { }
-    internal struct abw { }
-    internal struct abx { }
-    internal struct ace { }
+    internal struct RestProjectInterfaceHolder { }
+    internal struct RestProjectInterfacePointer { }
+    internal struct ComponentSharedPointerVector { }
     internal struct acf { }
-    internal struct acg { }
-    internal struct ach { }
+    internal struct RestViewPointInterfaceHolder { }
+    internal struct RestViewPointInterfacePointer { }
     internal struct aci { }
     internal struct acj { }
     internal struct ack { }
-    internal struct acl { }
+    internal struct RestViewPointInterfacePointerBase { }
     internal struct acm { }
-    internal struct acn { }
-    internal struct aco { }
-    internal struct acq { }
-    internal struct acr { }
-    internal struct acs { }
-    internal struct act { }
-    internal struct acu { }
-    internal struct acv { }
+    internal struct ComponentSharedPointerAllocator { }
+    internal struct ByteVectorAllocator { }
+    internal struct RestViewPointPointer { }
+    internal struct ComponentSharedPointerVectorPair { }
+    internal struct ComponentSharedPointer { }
+    internal struct ByteVectorPair { }
+    internal struct ByteBufferHolder { }
+    internal struct ComponentInterfacePointerBase { }
     internal struct acy { }
-    internal struct adz { }
+    internal struct TopicSharedPointerVectorMutableIterator { }
     internal struct aeb { }
     internal struct aed { }
     internal struct aek { }
@@ -65,108 +65,108 @@ namespace std
     internal struct afo { }
     internal struct afp { }
     internal struct aft { }
-    internal struct afu { }
+    internal struct RestProtocolModuleWrapperPointer { }
     internal struct afv { }
-    internal struct afw { }
+    internal struct ProjectSharedPointerVector { }
     internal struct afy { }
     internal struct afz { }
-    internal struct aga { }
-    internal struct agb { }
-    internal struct agc { }
+    internal struct RestTopicInterfaceSharedPointerVector { }
+    internal struct RestTopicInterfaceSharedPointer { }
+    internal struct RestCommentInterfacePointerVector { }
     internal struct agd { }
-    internal struct age { }
-    internal struct agf { }
+    internal struct RestViewPointInterfacePointerVector { }
+    internal struct RestTopicInterfacePointerBase { }
     internal struct agg { }
-    internal struct agl { }
+    internal struct RestComponentPointer { }
     internal struct agu { }
-    internal struct agy { }
-    internal struct agz { }
-    internal struct aha { }
-    internal struct ahb { }
+    internal struct ViewPointInterfacePointerBase { }
+    internal struct DocumentInterfacePointerBase { }
+    internal struct RestCommentInterfacePointerBase { }
+    internal struct RestViewPointInterfacePointerAllocator { }
     internal struct ahc { }
-    internal struct ahd { }
-    internal struct ahe { }
+    internal struct RestCommentInterfacePointerAllocator { }
+    internal struct RestTopicInterfaceSharedPointerAllocator { }
     internal struct ahf { }
-    internal struct ahg { }
-    internal struct ahi { }
+    internal struct DocumentReferenceInterfacePointer { }
+    internal struct ProjectSharedPointerAllocator { }
     internal struct ahl { }
-    internal struct ahm { }
-    internal struct ahn { }
-    internal struct aho { }
-    internal struct ahp { }
+    internal struct RestViewPointInterfacePointerVectorPair { }
+    internal struct RestCommentInterfacePointerVectorPair { }
+    internal struct RestTopicInterfaceSharedPointerVectorPair { }
+    internal struct ProjectSharedPointerVectorPair { }
     internal struct ahq { }
     internal struct ahr { }
-    internal struct ahs { }
-    internal struct aib { }
+    internal struct TopicSharedPointerVectorTidyGuard { }
+    internal struct RestProtocolHandlerTemporaryOwner { }
     internal struct aiu { }
     internal struct akm { }
     internal struct akn { }
-    internal struct ako { }
-    internal struct akp { }
+    internal struct XmlTopicHolder { }
+    internal struct XmlTopicPointer { }
     internal struct akq { }
-    internal struct akr { }
+    internal struct XmlCommentInterfacePointer { }
     internal struct alb { }
     internal struct alc { }
-    internal struct ald { }
+    internal struct XmlProjectInterfacePointer { }
     internal struct alq { }
     internal struct alr { }
-    internal struct als { }
-    internal struct alt { }
-    internal struct alu { }
+    internal struct XmlTopicInterfacePointer { }
+    internal struct XmlProjectInterfaceHolder { }
+    internal struct XmlProjectHolder { }
     internal struct alv { }
     internal struct alw { }
-    internal struct alx { }
-    internal struct aly { }
-    internal struct amk { }
-    internal struct aml { }
-    internal struct amm { }
-    internal struct amn { }
+    internal struct XmlTopicInterfacePointerBase { }
+    internal struct XmlProjectPointer { }
+    internal struct CommentSharedPointerVectorMutableIterator { }
+    internal struct ViewPointSharedPointerVectorMutableIterator { }
+    internal struct XmlCommentInterfaceHolder { }
+    internal struct XmlViewPointInterfaceHolder { }
     internal struct amo { }
     internal struct amq { }
-    internal struct amr { }
-    internal struct ams { }
-    internal struct amu { }
-    internal struct amv { }
+    internal struct ViewPointSharedPointerVectorAllocator { }
+    internal struct CommentSharedPointerVectorAllocator { }
+    internal struct ViewPointSharedPointerVectorPair { }
+    internal struct CommentSharedPointerVectorPair { }
     internal struct anl { }
     internal struct ant { }
     internal struct anu { }
     internal struct aoa { }
-    internal struct aoc { }
+    internal struct ErrorVector { }
     internal struct aod { }
     internal struct aoe { }
-    internal struct aof { }
+    internal struct XmlDocumentReferencePointer { }
     internal struct aog { }
-    internal struct aoh { }
+    internal struct XmlComponentPointer { }
     internal struct aoi { }
     internal struct aoj { }
-    internal struct aok { }
-    internal struct aol { }
-    internal struct aom { }
-    internal struct aon { }
+    internal struct XmlOrthogonalCameraPointer { }
+    internal struct XmlPerspectiveCameraPointer { }
+    internal struct XmlViewPointPointer { }
+    internal struct ComponentSharedPointerVectorIterator { }
     internal struct aoo { }
-    internal struct aop { }
+    internal struct XmlDocumentPointer { }
     internal struct aoq { }
-    internal struct aor { }
-    internal struct aos { }
+    internal struct DocumentSharedPointerVectorIterator { }
+    internal struct XmlProtocolModuleWrapperPointer { }
     internal struct aot { }
-    internal struct aou { }
+    internal struct ProjectExtensionsPointer { }
     internal struct aoz { }
     internal struct apa { }
     internal struct apb { }
     internal struct apc { }
     internal struct apd { }
     internal struct ape { }
-    internal struct apf { }
-    internal struct apg { }
+    internal struct ProjectExtensionsPointerPair { }
+    internal struct ProjectExtensionsPointerDeleter { }
     internal struct api { }
-    internal struct apj { }
-    internal struct apk { }
+    internal struct ErrorAllocator { }
+    internal struct ErrorVectorPair { }
     internal struct apl { }
     internal struct apm { }
-    internal struct app { }
-    internal struct bt { }
+    internal struct XmlProtocolHandlerPointer { }
+    internal struct CharSequence { }
     internal struct ci { }
-    internal struct ek { }
+    internal struct StringEqualTo { }
     internal struct error_category
     {
         internal struct _Addr_storage { }
@@ -174,109 +174,109 @@ namespace std
     internal struct error_code { }
     internal struct error_condition { }
     internal struct fn { }
-    internal struct fo { }
-    internal struct fp { }
+    internal struct @string { }
+    internal struct wstring { }
     internal struct gm { }
-    internal struct go { }
-    internal struct gt { }
-    internal struct hb { }
-    internal struct hc { }
-    internal struct hd { }
-    internal struct he { }
-    internal struct hf { }
-    internal struct hg { }
-    internal struct hh { }
-    internal struct hj { }
-    internal struct hk { }
+    internal struct StringVector { }
+    internal struct CommentPointer { }
+    internal struct OrthogonalCameraPointer { }
+    internal struct PerspectiveCameraPointer { }
+    internal struct ViewPointSharedPointer { }
+    internal struct TopicSharedPointer { }
+    internal struct CommentSharedPointerVectorIterator { }
+    internal struct CommentSharedPointer { }
+    internal struct ViewPointSharedPointerVectorIterator { }
+    internal struct ProjectPointer { }
+    internal struct TopicSharedPointerVector { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    internal struct hl { }
-    internal struct hm { }
-    internal struct ho { }
-    internal struct hp { }
-    internal struct hq { }
-    internal struct ij { }
+    internal struct TopicSharedPointerVectorIterator { }
+    internal struct WorkflowHandlerPointer { }
+    internal struct ViewPointSharedPointerVector { }
+    internal struct CommentSharedPointerVector { }
+    internal struct ByteVector { }
+    internal struct ProjectSharedPointer { }
     internal struct im { }
     internal struct io { }
-    internal struct ip { }
+    internal struct ExcelExportModuleWrapperPointer { }
     internal struct kl { }
     internal struct km { }
-    internal struct kn { }
-    internal struct ko { }
-    internal struct kp { }
-    internal struct kq { }
-    internal struct kr { }
-    internal struct ks { }
-    internal struct kt { }
-    internal struct kx { }
-    internal struct lc { }
-    internal struct ld { }
-    internal struct lg
+    internal struct WideCharAllocator { }
+    internal struct CharAllocator { }
+    internal struct CommentInterfaceHolder { }
+    internal struct TopicInterfacePointer { }
+    internal struct ViewPointInterfacePointer { }
+    internal struct PerspectiveCameraInterfacePointer { }
+    internal struct OrthogonalCameraInterfacePointer { }
+    internal struct CommentInterfacePointer { }
+    internal struct WideStringCompressedPair { }
+    internal struct StringCompressedPair { }
+    internal struct WideStringValue
     {
         internal struct _Bxty { }
     }
-    internal struct lh
+    internal struct StringValue
     {
         internal struct _Bxty { }
     }
     internal struct lm { }
     internal struct ln { }
-    internal struct lo { }
+    internal struct ProjectUniquePointer { }
     internal struct lp { }
     internal struct ly { }
-    internal struct lz { }
-    internal struct me { }
-    internal struct nd { }
+    internal struct StringVectorAllocator { }
+    internal struct ExcelExportModuleWrapperHolder { }
+    internal struct StringVectorPair { }
     internal struct ob { }
     internal struct od { }
     internal struct oe { }
     internal struct of { }
-    internal struct ow { }
-    internal struct pr { }
+    internal struct DateTimeHolder { }
+    internal struct AtomicValue { }
     internal struct va { }
-    internal struct vb { }
-    internal struct vd { }
+    internal struct LoggerInterfaceHolder { }
+    internal struct SharedPointer { }
     internal struct ve { }
-    internal struct vv { }
-    internal struct wc { }
+    internal struct ErrorCollectorPointer { }
+    internal struct ProtocolHandlerInterfacePointer { }
     internal struct ww { }
     internal struct wy { }
     internal struct wz { }
-    internal struct xa { }
-    internal struct xd { }
-    internal struct xe { }
-    internal struct xf { }
-    internal struct xg { }
-    internal struct xh { }
+    internal struct ProtocolHandlerInterfaceHolder { }
+    internal struct AvailableServerVector { }
+    internal struct RestProtocolHandlerInterfacePointer { }
+    internal struct ErrorCollectorInterfaceHolder { }
+    internal struct RestProtocolHandlerInterfaceHolder { }
+    internal struct AvailableServerAllocator { }
     internal struct xi { }
-    internal struct xj { }
-    internal struct xo { }
-    internal struct yr { }
-    internal struct ys { }
+    internal struct AvailableServerVectorPair { }
+    internal struct FunctionImpl { }
+    internal struct CommentActionVectorIterator { }
+    internal struct TopicActionVector { }
     internal struct yt { }
     internal struct yu { }
-    internal struct yv { }
-    internal struct yw { }
-    internal struct yy { }
+    internal struct CommentActionVector { }
+    internal struct RestCommentPointer { }
+    internal struct RestTopicInterfaceUniquePointer { }
     internal struct yz { }
-    internal struct za { }
-    internal struct zb { }
+    internal struct RestCommentInterfacePointer { }
+    internal struct ProjectActionVector { }
     internal struct zc { }
     internal struct zd { }
-    internal struct ze { }
-    internal struct zf { }
-    internal struct zg { }
-    internal struct zi { }
-    internal struct zj { }
-    internal struct zl { }
-    internal struct zp { }
-    internal struct zq { }
-    internal struct zr { }
+    internal struct RestCommentHolder { }
+    internal struct RestTopicInterfacePointer { }
+    internal struct ProjectActionAllocator { }
+    internal struct TopicInterfaceHolder { }
+    internal struct CommentActionAllocator { }
+    internal struct TopicActionAllocator { }
+    internal struct ProjectActionVectorPair { }
+    internal struct CommentActionVectorPair { }
+    internal struct TopicActionVectorPair { }
     internal struct zs { }
-    internal struct zt { }
-    internal struct zu { }
-    internal struct zv { }
-    internal struct zw { }
-    internal struct zx { }
+    internal struct ProjectActionBuffer { }
+    internal struct CommentActionBuffer { }
+    internal struct TopicActionBuffer { }
+    internal struct ProjectInterfaceSharedPointerBuffer { }
+    internal struct RestCommentTemporaryOwner { }
     internal struct zz { }
 }
 

@@ -1,9 +1,9 @@
 // The native types of the interop helpers and placement-new tags, declared once each and empty: the code reaches
 // them through raw pointers and byte offsets only.
 
-internal struct agh { }
-internal struct aov { }
-internal struct hn { }
+internal struct RestProtocolModuleGcRoot { }
+internal struct XmlHandlerHandle { }
+internal struct ExcelExporterHandle { }
 internal struct type_info { }
 
 namespace a
@@ -78,7 +78,7 @@ namespace m
 
 namespace msclr.interop.details
 {
-    internal struct gs { }
+    internal struct MarshalCharBuffer { }
 }
 
 namespace o

@@ -25,7 +25,7 @@ namespace weldavik.bridge.format.external.bcf.protocol.rest
 
 namespace weldavik.bridge.format.external.bcf.protocol.rest.ag.__l6
 {
-    internal struct ady { }
+    internal struct RestLambdaStringCapture { }
 }
 
 namespace weldavik.bridge.format.external.bcf.protocol.rest.details
@@ -156,5 +156,5 @@ namespace weldavik.str.ai.__l2
 
 namespace weldavik.unit
 {
-    internal struct gz { }
+    internal struct UnitValue { }
 }

@@ -23,7 +23,7 @@ public unsafe class BridgeAndDateTests
         Assert.Equal(0L, slot);
 
         var exporter = new ExcelExporter();
-        Assert.Same(exporter, Module1.excelExporterHandleGet(Module1.excelExporterHandleConstruct((hn*)w, exporter)));
+        Assert.Same(exporter, Module1.excelExporterHandleGet(Module1.excelExporterHandleConstruct((ExcelExporterHandle*)w, exporter)));
         Module1.excelExportModuleWrapperDestroy(w);
         Assert.Equal(0L, slot);
 
@@ -42,12 +42,12 @@ public unsafe class BridgeAndDateTests
     {
         long slot = 0;
         Assert.IsType<RestModule>(Module1.restProtocolModuleWrapperGet(Module1.restProtocolModuleWrapperConstruct((RestWrapper*)&slot)));
-        Module1.restProtocolModuleGcRootDestroy((agh*)&slot);
+        Module1.restProtocolModuleGcRootDestroy((RestProtocolModuleGcRoot*)&slot);
         Assert.Equal(0L, slot);
 
         var module = new RestModule();
-        Assert.Same(module, Module1.restProtocolModuleGcRootGet(Module1.restProtocolModuleGcRootConstruct((agh*)&slot, module)));
-        Module1.restProtocolModuleGcRootDestroy((agh*)&slot);
+        Assert.Same(module, Module1.restProtocolModuleGcRootGet(Module1.restProtocolModuleGcRootConstruct((RestProtocolModuleGcRoot*)&slot, module)));
+        Module1.restProtocolModuleGcRootDestroy((RestProtocolModuleGcRoot*)&slot);
         Assert.Equal(0L, slot);
     }
 
@@ -56,18 +56,18 @@ public unsafe class BridgeAndDateTests
     {
         long slot = 0, copy = 0, copy2 = 0;
         XmlWrapper* w = (XmlWrapper*)&slot;
-        Module1.xmlHandlerHandleConstruct((aov*)w);
-        Assert.Null(Module1.xmlHandlerHandleGet((aov*)w));
+        Module1.xmlHandlerHandleConstruct((XmlHandlerHandle*)w);
+        Assert.Null(Module1.xmlHandlerHandleGet((XmlHandlerHandle*)w));
         long handle = slot;
         var handler = new Handler();
-        Module1.xmlHandlerHandleAssign((aov*)w, handler);
+        Module1.xmlHandlerHandleAssign((XmlHandlerHandle*)w, handler);
         Assert.Equal(handle, slot);
         Assert.Same(handler, Module1.xmlProtocolModuleWrapperHandlerGet(w));
 
         Module1.xmlProtocolModuleWrapperCopyConstruct((XmlWrapper*)&copy, w);
         Module1.xmlProtocolModuleWrapperCopyConstructInPlace((XmlWrapper*)&copy2, w);
-        Assert.Same(handler, Module1.xmlHandlerHandleGet((aov*)&copy));
-        Assert.Same(handler, Module1.xmlHandlerHandleGet((aov*)&copy2));
+        Assert.Same(handler, Module1.xmlHandlerHandleGet((XmlHandlerHandle*)&copy));
+        Assert.Same(handler, Module1.xmlHandlerHandleGet((XmlHandlerHandle*)&copy2));
         Module1.xmlProtocolModuleWrapperDestroy((XmlWrapper*)&copy);
         Module1.xmlProtocolModuleWrapperDestroyInPlace((XmlWrapper*)&copy2);
         Assert.Equal(0L, copy);
@@ -109,9 +109,9 @@ public unsafe class BridgeAndDateTests
     public void ReleasedSlotsReadAsZeroAndThrowOnRead()
     {
         long* slot = stackalloc long[3];
-        hn* excel = (hn*)slot;
-        agh* rest = (agh*)(slot + 1);
-        aov* xml = (aov*)(slot + 2);
+        ExcelExporterHandle* excel = (ExcelExporterHandle*)slot;
+        RestProtocolModuleGcRoot* rest = (RestProtocolModuleGcRoot*)(slot + 1);
+        XmlHandlerHandle* xml = (XmlHandlerHandle*)(slot + 2);
         Module1.excelExportModuleWrapperConstruct((ExcelWrapper*)excel);
         Module1.excelExporterHandleDestroy(excel);
         Assert.Equal(0L, slot[0]);
@@ -134,12 +134,12 @@ public unsafe class BridgeAndDateTests
     {
         long slot = 0, copy = 0;
         var handler = new Handler();
-        Module1.xmlHandlerHandleAssign(Module1.xmlHandlerHandleConstruct((aov*)&slot), handler);
-        Module1.xmlHandlerHandleConstruct((aov*)&copy, (aov*)&slot);
+        Module1.xmlHandlerHandleAssign(Module1.xmlHandlerHandleConstruct((XmlHandlerHandle*)&slot), handler);
+        Module1.xmlHandlerHandleConstruct((XmlHandlerHandle*)&copy, (XmlHandlerHandle*)&slot);
         Assert.NotEqual(slot, copy);
-        Module1.xmlHandlerHandleDestroy((aov*)&slot);
-        Assert.Same(handler, Module1.xmlHandlerHandleGet((aov*)&copy));
-        Module1.xmlHandlerHandleDestroy((aov*)&copy);
+        Module1.xmlHandlerHandleDestroy((XmlHandlerHandle*)&slot);
+        Assert.Same(handler, Module1.xmlHandlerHandleGet((XmlHandlerHandle*)&copy));
+        Module1.xmlHandlerHandleDestroy((XmlHandlerHandle*)&copy);
     }
 
     // Local time (zone away from UTC) gives its UTC twin's milliseconds; dateTimeConstructFromManaged → dateTimeToManaged keeps the instant, sub-ms part too.

@@ -39,13 +39,13 @@ public unsafe class ContainerTests
         long* v = Zeroed(24);
         for (int i = 1; i <= 3; i++)
         {
-            Module1.projectActionVectorPushBack((std.zb*)v, (ProjectAction*)&i);
+            Module1.projectActionVectorPushBack((std.ProjectActionVector*)v, (ProjectAction*)&i);
         }
 
         int* first = (int*)v[0];
         Assert.Equal(12L, v[1] - v[0]);
         Assert.Equal(new[] { 1, 2, 3 }, new[] { first[0], first[1], first[2] });
-        var e = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.projectActionVectorReserve((std.zb*)v, 4611686018427387904UL));
+        var e = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.projectActionVectorReserve((std.ProjectActionVector*)v, 4611686018427387904UL));
         Assert.Contains("vector too long", e.Message);
         Assert.Equal((long)first, v[0]);
 
@@ -55,45 +55,45 @@ public unsafe class ContainerTests
         Assert.True(Module1.topicActionCopyNUnchecked((TopicAction*)first, 1, (TopicAction*)d + 2) == (TopicAction*)(d + 3));
         Assert.Equal(new[] { 3, 2, 1 }, new[] { d[0], d[1], d[2] });
 
-        Module1.projectActionVectorDestroyInPlace((std.zb*)v);
+        Module1.projectActionVectorDestroyInPlace((std.ProjectActionVector*)v);
         Empty(v);
-        Module1.projectActionVectorPushBack((std.zb*)v, (ProjectAction*)d);
-        Assert.True(Module1.projectActionVectorDeletingDestroy((std.zb*)v, 1) == v);
+        Module1.projectActionVectorPushBack((std.ProjectActionVector*)v, (ProjectAction*)d);
+        Assert.True(Module1.projectActionVectorDeletingDestroy((std.ProjectActionVector*)v, 1) == v);
     }
 
     [Fact]
     public void StringAndSharedVectorsFillInsertAndTearDown()
     {
         long* strings = Zeroed(24);
-        std.fo* a = Native.Text("alpha"), b = Native.Text("beta");
-        Module1.stringVectorPushBack((std.go*)strings, a);
-        Module1.stringVectorPushBack((std.go*)strings, b);
-        std.fo* first = Module1.stringVectorFront((std.go*)strings);
+        std.@string* a = Native.Text("alpha"), b = Native.Text("beta");
+        Module1.stringVectorPushBack((std.StringVector*)strings, a);
+        Module1.stringVectorPushBack((std.StringVector*)strings, b);
+        std.@string* first = Module1.stringVectorFront((std.StringVector*)strings);
         Assert.Equal("alpha", Native.Read(first));
-        Assert.Equal("beta", Native.Read((std.fo*)((byte*)first + 32)));
+        Assert.Equal("beta", Native.Read((std.@string*)((byte*)first + 32)));
         Assert.NotEqual(*(long*)a, *(long*)first);
-        Module1.stringVectorDestroy((std.go*)strings);
+        Module1.stringVectorDestroy((std.StringVector*)strings);
         Empty(strings);
 
         long* v = Zeroed(24);
         long* x = Shared(), y = Shared(), z = Shared();
         long* moved = stackalloc long[2];
-        Module1.topicSharedPointerVectorPushBack((std.hk*)v, (std.he*)x);
+        Module1.topicSharedPointerVectorPushBack((std.TopicSharedPointerVector*)v, (std.TopicSharedPointer*)x);
         Module1.sharedPointerCopyConstruct((std.va*)moved, (std.va*)y);
-        Module1.topicSharedPointerVectorPushBackMove((std.hk*)v, (std.he*)moved);
+        Module1.topicSharedPointerVectorPushBackMove((std.TopicSharedPointerVector*)v, (std.TopicSharedPointer*)moved);
         Assert.Equal(new long[2], Read(moved, 0, 1));
         Assert.Equal(2, Uses(y));
 
-        std.hl where;
+        std.TopicSharedPointerVectorIterator where;
         *(long*)&where = v[0] + 16;
         long r;
-        Assert.True(Module1.topicSharedPointerVectorInsert((std.hk*)v, (std.adz*)&r, where, (std.he*)z) == (std.adz*)&r);
+        Assert.True(Module1.topicSharedPointerVectorInsert((std.TopicSharedPointerVector*)v, (std.TopicSharedPointerVectorMutableIterator*)&r, where, (std.TopicSharedPointer*)z) == (std.TopicSharedPointerVectorMutableIterator*)&r);
         Assert.Equal(v[0] + 16, r);
         Assert.Equal(48L, v[1] - v[0]);
         Assert.Equal(new[] { x[0], x[1], z[0], z[1], y[0], y[1] }, Read((long*)v[0], 0, 1, 2, 3, 4, 5));
         Assert.Equal(2, Uses(z));
 
-        Module1.topicSharedPointerVectorDestroy((std.hk*)v);
+        Module1.topicSharedPointerVectorDestroy((std.TopicSharedPointerVector*)v);
         Empty(v);
         Assert.Equal(new[] { 1, 1, 1 }, new[] { Uses(x), Uses(y), Uses(z) });
     }
@@ -103,13 +103,13 @@ public unsafe class ContainerTests
     {
         long* comments = Zeroed(24), views = Zeroed(24);
         long comment = (long)Zeroed(8), view = (long)Zeroed(8), c = comment, w = view;
-        Module1.restCommentInterfacePointerVectorPushBack((std.agc*)comments, (std.za*)&c);
-        Module1.restViewPointInterfacePointerVectorPushBack((std.age*)views, (std.ach*)&w);
+        Module1.restCommentInterfacePointerVectorPushBack((std.RestCommentInterfacePointerVector*)comments, (std.RestCommentInterfacePointer*)&c);
+        Module1.restViewPointInterfacePointerVectorPushBack((std.RestViewPointInterfacePointerVector*)views, (std.RestViewPointInterfacePointer*)&w);
         long[] found = { c, w, comments[1] - comments[0], *(long*)comments[0], *(long*)views[0] };
         Assert.Equal(new[] { 0, 0, 8, comment, view }, found);
 
-        Module1.restCommentInterfacePointerVectorDestroy((std.agc*)comments);
-        Module1.restViewPointInterfacePointerVectorDestroy((std.age*)views);
+        Module1.restCommentInterfacePointerVectorDestroy((std.RestCommentInterfacePointerVector*)comments);
+        Module1.restViewPointInterfacePointerVectorDestroy((std.RestViewPointInterfacePointerVector*)views);
         Empty(comments);
         Empty(views);
     }
@@ -119,8 +119,8 @@ public unsafe class ContainerTests
     {
         var releases = new Action<IntPtr>[]
         {
-            h => Module1.jed((std.yz*)h), h => Module1.jfs((std.zc*)h), h => Module1.restTopicInterfacePointerDestroy((std.yy*)h),
-            h => Module1.restProjectPointerDestroy((std.aar*)h), h => Module1.restDocumentPointerDestroy((std.aat*)h), h => Module1.projectInterfacePointerDestroy((std.aas*)h),
+            h => Module1.jed((std.yz*)h), h => Module1.jfs((std.zc*)h), h => Module1.restTopicInterfacePointerDestroy((std.RestTopicInterfaceUniquePointer*)h),
+            h => Module1.restProjectPointerDestroy((std.aar*)h), h => Module1.restDocumentPointerDestroy((std.aat*)h), h => Module1.projectInterfacePointerDestroy((std.ProjectInterfacePointer*)h),
             h => Module1.restProjectInterfacePointerDestroy((std.abv*)h), h => Module1.restViewPointPointerDestroy((std.acf*)h), h => Module1.izh((std.wz*)h),
             h => Module1.xmlCommentInterfacePointerDestroy((std.akn*)h), h => Module1.xmlTopicPointerDestroy((std.akm*)h), h => Module1.xmlProjectInterfacePointerDestroy((std.alb*)h),
             h => Module1.xmlProjectPointerDestroy((std.alr*)h),
@@ -163,13 +163,13 @@ public unsafe class ContainerTests
         long* strings = Zeroed(24);
         for (int i = 0; i < 200; i++)
         {
-            Module1.stringVectorPushBack((std.go*)strings, Native.Text("s" + i));
+            Module1.stringVectorPushBack((std.StringVector*)strings, Native.Text("s" + i));
         }
 
         Assert.Equal(256L * 32, strings[2] - strings[0]);
         for (int i = 0; i < 200; i++)
         {
-            Assert.Equal("s" + i, Native.Read((std.fo*)(strings[0] + 32 * i)));
+            Assert.Equal("s" + i, Native.Read((std.@string*)(strings[0] + 32 * i)));
         }
     }
 
@@ -182,21 +182,21 @@ public unsafe class ContainerTests
         long* items = stackalloc long[8] { 1, 0, 2, 0, 3, 0, 4, 0 };
         for (int i = 0; i < 6; i += 2)
         {
-            Module1.topicSharedPointerVectorPushBack((std.hk*)v, (std.he*)(items + i));
+            Module1.topicSharedPointerVectorPushBack((std.TopicSharedPointerVector*)v, (std.TopicSharedPointer*)(items + i));
         }
 
-        std.hl where;
+        std.TopicSharedPointerVectorIterator where;
         long r;
         *(long*)&where = v[0];
-        Module1.topicSharedPointerVectorInsert((std.hk*)v, (std.adz*)&r, where, (std.he*)(items + 6));
+        Module1.topicSharedPointerVectorInsert((std.TopicSharedPointerVector*)v, (std.TopicSharedPointerVectorMutableIterator*)&r, where, (std.TopicSharedPointer*)(items + 6));
         Assert.Equal(v[0], r);
         *(long*)&where = v[1];
-        Module1.topicSharedPointerVectorInsert((std.hk*)v, (std.adz*)&r, where, (std.he*)s);
+        Module1.topicSharedPointerVectorInsert((std.TopicSharedPointerVector*)v, (std.TopicSharedPointerVectorMutableIterator*)&r, where, (std.TopicSharedPointer*)s);
         Assert.Equal(v[0] + 64, r);
         Assert.Equal(128L, v[2] - v[0]);
         Assert.Equal(new[] { 4L, 1, 2, 3, s[0] }, Read((long*)v[0], 0, 2, 4, 6, 8));
         Assert.Equal(2, Uses(s));
-        Module1.topicSharedPointerVectorDestroy((std.hk*)v);
+        Module1.topicSharedPointerVectorDestroy((std.TopicSharedPointerVector*)v);
         Assert.Equal(1, Uses(s));
     }
 
@@ -206,17 +206,17 @@ public unsafe class ContainerTests
     {
         long* actions = Zeroed(24), strings = Zeroed(24), shared = Zeroed(24);
         int action = 7;
-        Module1.projectActionVectorPushBack((std.zb*)actions, (ProjectAction*)&action);
-        Module1.projectActionVectorPushBack((std.zb*)actions, (ProjectAction*)actions[0]);
+        Module1.projectActionVectorPushBack((std.ProjectActionVector*)actions, (ProjectAction*)&action);
+        Module1.projectActionVectorPushBack((std.ProjectActionVector*)actions, (ProjectAction*)actions[0]);
         Assert.Equal(new[] { 7, 7 }, new[] { ((int*)actions[0])[0], ((int*)actions[0])[1] });
 
-        Module1.stringVectorPushBack((std.go*)strings, Native.Text("own"));
-        Module1.stringVectorPushBack((std.go*)strings, (std.fo*)strings[0]);
-        Assert.Equal("own", Native.Read((std.fo*)(strings[0] + 32)));
+        Module1.stringVectorPushBack((std.StringVector*)strings, Native.Text("own"));
+        Module1.stringVectorPushBack((std.StringVector*)strings, (std.@string*)strings[0]);
+        Assert.Equal("own", Native.Read((std.@string*)(strings[0] + 32)));
 
         long* s = Shared();
-        Module1.topicSharedPointerVectorPushBack((std.hk*)shared, (std.he*)s);
-        Module1.topicSharedPointerVectorPushBack((std.hk*)shared, (std.he*)shared[0]);
+        Module1.topicSharedPointerVectorPushBack((std.TopicSharedPointerVector*)shared, (std.TopicSharedPointer*)s);
+        Module1.topicSharedPointerVectorPushBack((std.TopicSharedPointerVector*)shared, (std.TopicSharedPointer*)shared[0]);
         Assert.Equal(Read(s, 0, 1), Read((long*)shared[0], 2, 3));
         Assert.Equal(3, Uses(s));
     }
@@ -227,9 +227,9 @@ public unsafe class ContainerTests
         long* v = stackalloc long[3];
         var teardowns = new Action[]
         {
-            () => Module1.projectActionVectorDestroyInPlace((std.zb*)v), () => Module1.projectActionVectorDeletingDestroy((std.zb*)v, 0), () => Module1.commentActionVectorDestroy((std.yv*)v),
-            () => Module1.topicActionVectorDestroy((std.ys*)v), () => Module1.stringVectorDestroy((std.go*)v), () => Module1.topicSharedPointerVectorDestroy((std.hk*)v),
-            () => Module1.restViewPointInterfacePointerVectorDestroy((std.age*)v), () => Module1.restCommentInterfacePointerVectorDestroy((std.agc*)v), () => Module1.ixh((std.va*)v),
+            () => Module1.projectActionVectorDestroyInPlace((std.ProjectActionVector*)v), () => Module1.projectActionVectorDeletingDestroy((std.ProjectActionVector*)v, 0), () => Module1.commentActionVectorDestroy((std.CommentActionVector*)v),
+            () => Module1.topicActionVectorDestroy((std.TopicActionVector*)v), () => Module1.stringVectorDestroy((std.StringVector*)v), () => Module1.topicSharedPointerVectorDestroy((std.TopicSharedPointerVector*)v),
+            () => Module1.restViewPointInterfacePointerVectorDestroy((std.RestViewPointInterfacePointerVector*)v), () => Module1.restCommentInterfacePointerVectorDestroy((std.RestCommentInterfacePointerVector*)v), () => Module1.ixh((std.va*)v),
         };
         foreach (var teardown in teardowns)
         {

@@ -61,7 +61,7 @@ public unsafe class ModuleTests
     public void TeardownReleasesTheModuleHoldersNewestFirstAndOnce()
     {
         *(RestProtocolModuleWrapper**)Module1.restProtocolModuleHolder = Module1.restProtocolModuleWrapperConstruct((RestProtocolModuleWrapper*)Module1.@new(8));
-        *(aov**)Module1.xmlProtocolModuleHolder = Module1.xmlHandlerHandleConstruct((aov*)Module1.@new(8));
+        *(XmlHandlerHandle**)Module1.xmlProtocolModuleHolder = Module1.xmlHandlerHandleConstruct((XmlHandlerHandle*)Module1.@new(8));
         Module1.moduleUninitializerRegister((sender, e) => teardown.Add("handler"));
         Module1._atexit_m(&recordAtExit);
 

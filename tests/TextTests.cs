@@ -21,19 +21,19 @@ public unsafe class TextTests
 
     private static string Message(Error* e)
     {
-        return Native.Read((std.fo*)e);
+        return Native.Read((std.@string*)e);
     }
 
     private static string Detail(Error* e)
     {
-        return Native.Read((std.fo*)((byte*)e + 32));
+        return Native.Read((std.@string*)((byte*)e + 32));
     }
 
     [Fact]
     public void CopyAssignReplacesTextAndSelfAssignmentKeepsIt()
     {
-        std.fo* a = Native.Text("old text");
-        std.fo* b = Native.Text("new");
+        std.@string* a = Native.Text("old text");
+        std.@string* b = Native.Text("new");
         Assert.True(Module1.stringAssign(a, b) == a);
         Assert.Equal("new", Native.Read(a));
         Assert.True(*(void**)a != *(void**)b);
@@ -44,8 +44,8 @@ public unsafe class TextTests
     [Fact]
     public void CopyConstructGivesOwnTerminatedBuffer()
     {
-        std.fo* src = Native.Text("hello");
-        std.fo* dst = (std.fo*)Module1.@new(32);
+        std.@string* src = Native.Text("hello");
+        std.@string* dst = (std.@string*)Module1.@new(32);
         Module1.stringConstructInPlace(dst, src);
         Assert.True(*(void**)dst != *(void**)src);
         Assert.Equal("hello", Native.Read(dst));
@@ -55,12 +55,12 @@ public unsafe class TextTests
     [Fact]
     public void EmptyStringCopiesAsEmpty()
     {
-        std.fo* empty = Native.Text("");
-        std.fo* dst = (std.fo*)Module1.@new(32);
+        std.@string* empty = Native.Text("");
+        std.@string* dst = (std.@string*)Module1.@new(32);
         Module1.stringConstructInPlace(dst, empty);
         Assert.True(*(void**)dst == null);
         Assert.Equal(0L, ((long*)dst)[1]);
-        std.fo* target = Native.Text("full");
+        std.@string* target = Native.Text("full");
         Module1.stringAssign(target, empty);
         Assert.True(*(void**)target == null);
         Assert.Equal(0L, ((long*)target)[1]);
@@ -69,8 +69,8 @@ public unsafe class TextTests
     [Fact]
     public void EqualTextsInOtherBuffersCompareEqual()
     {
-        std.fo* a = Native.Text("abc");
-        std.fo* b = Native.Text("abc");
+        std.@string* a = Native.Text("abc");
+        std.@string* b = Native.Text("abc");
         Assert.True(Module1.stringOperatorEquals(a, b));
         Assert.True(Module1.stringEqualToInvoke(null, a, b));
         Assert.True(Module1.stringOperatorEquals(Native.Text(""), Native.Text("")));
@@ -79,7 +79,7 @@ public unsafe class TextTests
     [Fact]
     public void OtherBytesOrOtherLengthsCompareUnequal()
     {
-        std.fo* abc = Native.Text("abc");
+        std.@string* abc = Native.Text("abc");
         Assert.False(Module1.stringOperatorEquals(abc, Native.Text("abd")));
         Assert.False(Module1.stringEqualToInvoke(null, Native.Text("xbc"), abc));
         Assert.False(Module1.stringOperatorEquals(abc, Native.Text("ab")));
@@ -110,7 +110,7 @@ public unsafe class TextTests
     public void MarshalBufferIsMadeReadHandedOverAndFreed()
     {
         sbyte* slot = null;
-        var buffer = (msclr.interop.details.gs*)&slot;
+        var buffer = (msclr.interop.details.MarshalCharBuffer*)&slot;
         Assert.True(Module1.marshalCharBufferConstruct(buffer, 16) == buffer);
         Assert.True(slot != null);
         Assert.True(Module1.marshalCharBufferGet(buffer) == slot);
@@ -152,7 +152,7 @@ public unsafe class TextTests
     public void ErrorVectorGrowsKeepsCopiesAndTearsDown()
     {
         long* v = stackalloc long[3] { 0, 0, 0 };
-        var errors = (std.aoc*)v;
+        var errors = (std.ErrorVector*)v;
         for (int i = 0; i < 3; i++)
         {
             Module1.errorVectorPushBack(errors, NewError("m" + i, "detail " + i));
@@ -178,7 +178,7 @@ public unsafe class TextTests
         Assert.True(Module1.errorDeletingDestroy(kept, 2) == kept);
         long* k = (long*)kept;
         Assert.Equal(new long[] { 0, 0, 0, 0 }, new[] { k[0], k[1], k[4], k[5] });
-        Module1.stringAssign((std.fo*)kept, Native.Text("still usable"));
+        Module1.stringAssign((std.@string*)kept, Native.Text("still usable"));
         Assert.Equal("still usable", Message(kept));
         Module1.errorDeletingDestroy(kept, 1);
 

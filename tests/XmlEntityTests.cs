@@ -17,12 +17,12 @@ public unsafe class XmlEntityTests
     [Fact]
     public void TopicCopiesGuidAndTitle()
     {
-        std.fo* guid = Native.Text("g-1");
-        std.fo* title = Native.Text("Leak");
+        std.@string* guid = Native.Text("g-1");
+        std.@string* title = Native.Text("Leak");
         byte* t = (byte*)Module1.@new(64);
         Module1.xmlTopicConstructInPlace((XmlEntities.XmlTopic*)t, guid, title);
-        Assert.Equal("g-1", Native.Read((std.fo*)t));
-        Assert.Equal("Leak", Native.Read((std.fo*)(t + 32)));
+        Assert.Equal("g-1", Native.Read((std.@string*)t));
+        Assert.Equal("Leak", Native.Read((std.@string*)(t + 32)));
         Assert.NotEqual(Data(guid), Data(t));
         Assert.NotEqual(Data(title), Data(t + 32));
     }
@@ -30,14 +30,14 @@ public unsafe class XmlEntityTests
     [Fact]
     public void DocumentReferenceReadsExternalThroughPointer()
     {
-        std.fo* url = Native.Text("http://x/d");
+        std.@string* url = Native.Text("http://x/d");
         byte flag = 2;
         byte* r = (byte*)Module1.@new(104);
         Module1.xmlDocumentReferenceConstructInPlace((XmlEntities.XmlDocumentReference*)r, Native.Text("d-1"), url, (bool*)&flag, Native.Text("plan"));
-        Assert.Equal("d-1", Native.Read((std.fo*)r));
-        Assert.Equal("http://x/d", Native.Read((std.fo*)(r + 32)));
+        Assert.Equal("d-1", Native.Read((std.@string*)r));
+        Assert.Equal("http://x/d", Native.Read((std.@string*)(r + 32)));
         Assert.Equal(1, r[64]);
-        Assert.Equal("plan", Native.Read((std.fo*)(r + 72)));
+        Assert.Equal("plan", Native.Read((std.@string*)(r + 72)));
         Assert.NotEqual(Data(url), Data(r + 32));
     }
 
@@ -78,13 +78,13 @@ public unsafe class XmlEntityTests
     [Fact]
     public void DocumentTakesProjectAndClearsHolder()
     {
-        std.fo* name = Native.Text("model.ifc");
+        std.@string* name = Native.Text("model.ifc");
         long* holder = (long*)Module1.@new(8);
         *holder = 0x1234560;
         byte* d = (byte*)Module1.@new(72);
         Module1.xmlDocumentConstructInPlace((XmlEntities.XmlDocument*)d, Native.Text("doc-7"), name, (std.alb*)holder);
-        Assert.Equal("doc-7", Native.Read((std.fo*)d));
-        Assert.Equal("model.ifc", Native.Read((std.fo*)(d + 32)));
+        Assert.Equal("doc-7", Native.Read((std.@string*)d));
+        Assert.Equal("model.ifc", Native.Read((std.@string*)(d + 32)));
         Assert.NotEqual(Data(name), Data(d + 32));
         Assert.Equal(0x1234560L, *(long*)(d + 64));
         Assert.Equal(0L, *holder);
@@ -98,8 +98,8 @@ public unsafe class XmlEntityTests
         System.Buffer.MemoryCopy(Native.Text("https://bcf.example/api"), source + 32, 32, 32);
         byte* copy = (byte*)Module1.@new(64);
         Module1.availableServerAllocatorConstructElementCopy(null, (Entities.AvailableServer*)copy, (Entities.AvailableServer*)source);
-        Assert.Equal("main", Native.Read((std.fo*)copy));
-        Assert.Equal("https://bcf.example/api", Native.Read((std.fo*)(copy + 32)));
+        Assert.Equal("main", Native.Read((std.@string*)copy));
+        Assert.Equal("https://bcf.example/api", Native.Read((std.@string*)(copy + 32)));
         Assert.NotEqual(Data(source), Data(copy));
         Assert.NotEqual(Data(source + 32), Data(copy + 32));
     }
